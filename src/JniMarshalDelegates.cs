@@ -7,6 +7,7 @@ internal delegate IntPtr _JniMarshal_PPDZ_L(IntPtr jnienv, IntPtr klass, double 
 internal delegate IntPtr _JniMarshal_PPD_L(IntPtr jnienv, IntPtr klass, double p0);
 internal delegate void _JniMarshal_PPFFFF_V(IntPtr jnienv, IntPtr klass, float p0, float p1, float p2, float p3);
 internal delegate void _JniMarshal_PPFFF_V(IntPtr jnienv, IntPtr klass, float p0, float p1, float p2);
+internal delegate void _JniMarshal_PPFF_V(IntPtr jnienv, IntPtr klass, float p0, float p1);
 internal delegate bool _JniMarshal_PPFF_Z(IntPtr jnienv, IntPtr klass, float p0, float p1);
 internal delegate void _JniMarshal_PPF_V(IntPtr jnienv, IntPtr klass, float p0);
 internal delegate bool _JniMarshal_PPF_Z(IntPtr jnienv, IntPtr klass, float p0);

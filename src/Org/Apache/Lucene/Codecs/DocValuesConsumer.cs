@@ -59,7 +59,7 @@ namespace Org.Apache.Lucene.Codecs
             : base(javaReference, transfer) { }
 
         [Register(".ctor", "()V", "")]
-        protected DocValuesConsumer() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        protected unsafe DocValuesConsumer() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass constructed from Java already has a peer handle by the time this body
             // runs, so creating a second Java instance here would orphan it; only managed-side

@@ -66,7 +66,7 @@ namespace Org.Apache.Lucene.Index
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected TermsEnum () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe TermsEnum () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have bound a Java peer. Creating a second
 			// one here would orphan the first.

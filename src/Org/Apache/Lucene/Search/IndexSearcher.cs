@@ -361,7 +361,7 @@ namespace Org.Apache.Lucene.Search {
 		/// </summary>
 		protected IndexSearcher (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public virtual global::Org.Apache.Lucene.Index.IndexReader IndexReader {
+		public virtual unsafe global::Org.Apache.Lucene.Index.IndexReader IndexReader {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.lucene.search']/class[@name='IndexSearcher']/method[@name='getIndexReader' and count(parameter)=0]"
 			[Register ("getIndexReader", "()Lorg/apache/lucene/index/IndexReader;", "GetGetIndexReaderHandler")]
 			get {
@@ -371,7 +371,7 @@ namespace Org.Apache.Lucene.Search {
 			}
 		}
 
-		public virtual global::Org.Apache.Lucene.Index.IndexReaderContext TopReaderContext {
+		public virtual unsafe global::Org.Apache.Lucene.Index.IndexReaderContext TopReaderContext {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.lucene.search']/class[@name='IndexSearcher']/method[@name='getTopReaderContext' and count(parameter)=0]"
 			[Register ("getTopReaderContext", "()Lorg/apache/lucene/index/IndexReaderContext;", "GetGetTopReaderContextHandler")]
 			get {

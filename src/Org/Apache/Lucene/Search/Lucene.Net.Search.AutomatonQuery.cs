@@ -108,8 +108,8 @@ namespace Org.Apache.Lucene.Search
 			global::Org.Apache.Lucene.Search.AutomatonQuery __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Search.AutomatonQuery> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument references belong to the Java caller, so the wrappers are obtained
 			// without taking ownership.
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Index.Terms> (native_p0, JniHandleOwnership.None)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Util.AttributeSource> (native_p1, JniHandleOwnership.None)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Index.Terms> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Util.AttributeSource> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			var __ret = __this.GetTermsEnum (p0, p1);
 			// Hands the result back as a new local reference owned by the Java caller.
 			return JNIEnv.ToLocalJniHandle (__ret);

@@ -353,9 +353,9 @@ namespace Org.Apache.Lucene.Store
 		static void n_WriteBytes_arrayBII (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
 		{
 			global::Org.Apache.Lucene.Store.RAMOutputStream __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Store.RAMOutputStream> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// JniHandleOwnership.None leaves native_p0 owned by the Java caller, and p0 is a
+			// JniHandleOwnership.DoNotTransfer leaves native_p0 owned by the Java caller, and p0 is a
 			// managed copy of its contents.
-			var p0 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.None, typeof (byte));
+			var p0 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.WriteBytes (p0, p1, p2);
 			if (p0 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p0, native_p0);
@@ -396,7 +396,7 @@ namespace Org.Apache.Lucene.Store
 		static void n_WriteTo_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			global::Org.Apache.Lucene.Store.RAMOutputStream __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Store.RAMOutputStream> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.None, typeof (byte));
+			var p0 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.WriteTo (p0, p1);
 			// p0 is a managed copy made by GetArray, so the override's changes reach the Java
 			// caller's array only through this copy back.
@@ -434,7 +434,7 @@ namespace Org.Apache.Lucene.Store
 			global::Org.Apache.Lucene.Store.RAMOutputStream __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Store.RAMOutputStream> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument reference belongs to the Java caller, so the wrapper does not take
 			// ownership of it.
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Store.DataOutput> (native_p0, JniHandleOwnership.None)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Org.Apache.Lucene.Store.DataOutput> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.WriteTo (p0);
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Org.Apache.Lucene.Store {
 
@@ -192,11 +193,11 @@ namespace Org.Apache.Lucene.Store {
 			// are invisible until the copy back in the finally block.
 			var native_p0 = JNIEnv.NewArray (p0);
 			try {
-				JValue* __args = stackalloc JValue [4];
-				__args [0] = new JValue (native_p0);
-				__args [1] = new JValue (p1);
-				__args [2] = new JValue (p2);
-				__args [3] = new JValue (p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
 				const string __id = "readBytes.([BIIZ)V";
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -532,10 +533,10 @@ namespace Org.Apache.Lucene.Store {
 		[Register ("skipBytes", "(J)V", "GetSkipBytes_JHandler")]
 		public virtual unsafe void SkipBytes (long p0)
 		{
-			// A long fits one JValue, so the single argument sits on the stack with no heap
+			// A long fits one JniArgumentValue, so the single argument sits on the stack with no heap
 			// allocation.
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
 			const string __id = "skipBytes.(J)V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
@@ -592,10 +593,10 @@ namespace Org.Apache.Lucene.Store {
 			// is abstract dispatch on a Java object with no managed subclass.
 			var native_p0 = JNIEnv.NewArray (p0);
 			try {
-				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue (native_p0);
-				__args [1] = new JValue (p1);
-				__args [2] = new JValue (p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
 				const string __id = "readBytes.([BII)V";
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {

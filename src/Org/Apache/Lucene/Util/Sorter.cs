@@ -33,7 +33,7 @@ namespace Org.Apache.Lucene.Util
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.lucene.util']/class[@name='Sorter']/constructor[@name='Sorter' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		protected Sorter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe Sorter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived constructor chain or the runtime may already have bound a Java peer, so a
 			// second Java instance must not be created.

@@ -1,0 +1,50 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Apache.Lucene.Util {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.lucene.util']/class[@name='Counter']"
+	[global::Android.Runtime.Register ("org/apache/lucene/util/Counter", DoNotGenerateAcw=true)]
+	public abstract class Counter : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/lucene/util/Counter", typeof (Counter));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Counter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[global::Android.Runtime.Register ("org/apache/lucene/util/Counter", DoNotGenerateAcw=true)]
+	internal class CounterInvoker : Counter {
+
+		public CounterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/lucene/util/Counter", typeof (CounterInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}
