@@ -1,0 +1,89 @@
+// The rules the org.json and fastjson jobs rest on: enum constants and arrays of them, Invokers over Java
+// objects, overrides that defer to the bound method, values converted across, Java exceptions surfacing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Android.Runtime;
+using Com.Alibaba.Fastjson;
+using Com.Alibaba.Fastjson.Parser;
+using Com.Alibaba.Fastjson.Parser.Deserializer;
+using Com.Alibaba.Fastjson.Serializer;
+using Com.Alibaba.Fastjson.Util;
+using Org.Json;
+using StandIn;
+using Xunit;
+
+namespace Tests.Json
+{
+	public class JsonRulesTests
+	{
+		[Fact]
+		public void EnumConstantsAreOnePeerEachAndCrossAsJavaArrays ()
+		{
+			var features = new [] { Feature.AllowSingleQuotes, Feature.AllowComment };
+			JSON.Parse ("1", features);
+
+			var sent = (JObject) Vm.LastCall ("com/alibaba/fastjson/JSON", "parse").Args [1];
+			Assert.Equal (new [] { "AllowSingleQuotes", "AllowComment" }, ((JObject []) sent.Value).Select (f => f.EnumName));
+			Assert.Same (Feature.AllowComment, features [1]);
+			Assert.Equal (3, Feature.AllowSingleQuotes.Ordinal ());
+			Assert.Equal ("SnakeCase", PropertyNamingStrategy.SnakeCase.Name ());
+		}
+
+		[Fact]
+		public void InvokersForwardToTheJavaObjectAndRejectOtherTypes ()
+		{
+			Vm.Define ("test/json/Upper", "java/lang/Object", "com/alibaba/fastjson/serializer/ValueFilter")
+				.Method ("process", (s, a) => ((JObject) a [2]).Str.ToUpperInvariant ());
+			var upper = Vm.New ("test/json/Upper");
+			var filter = Vm.Peer<IValueFilter> (upper);
+			Assert.Equal ("AB", filter.Process (null, "k", "ab").ToString ());
+			Assert.Equal ("process.(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;", Vm.LastCall ("test/json/Upper", "process").Id);
+			Assert.Throws<InvalidCastException> (() => Vm.Peer<INameFilter> (upper));
+
+			Vm.Define ("test/json/Field", "com/alibaba/fastjson/parser/deserializer/FieldDeserializer");
+			Vm.Peer<FieldDeserializer> (Vm.New ("test/json/Field")).ParseField (null, "o", null, new Dictionary<string, Java.Lang.Object> { { "k", 1 } });
+			var parse = Vm.LastCall ("test/json/Field", "parseField");
+			Assert.Equal ("{k=1}", parse.Args [3].ToString ());
+		}
+
+		[Fact]
+		public void AnOverrideReachesJavaThroughItsConnectorAndItsBaseCallReachesTheBoundMethod ()
+		{
+			var filter = new AlsoC ();
+			Assert.Equal ("{\"a\":1,\"c\":3}", JSON.ToJSONString (new JavaDictionary<string, int> { { "a", 1 }, { "b", 2 }, { "c", 3 } }, filter));
+			var applies = Vm.Calls.Where (c => c.Name == "apply" && c.Target == Vm.Of (filter)).Select (c => c.Via).ToList ();
+			Assert.Equal (new [] { "managed", "stand-in", "managed", "stand-in", "managed" }, applies);
+		}
+
+		[Fact]
+		public void CollectionsMapsAndStreamsCrossAsJavaValues ()
+		{
+			var a = new JSONArray (new ArrayList { 1, "a" });
+			a.Put (new Dictionary<string, int> { { "k", 3 } });
+			Assert.IsType<JSONObject> (a.GetJSONObject (2));
+			Assert.Equal ("1,\"a\",{\"k\":3}", a.Join (","));
+
+			var t = new JSONTokener (new MemoryStream (Encoding.UTF8.GetBytes ("[true]")));
+			Assert.True (Assert.IsType<JSONArray> (t.NextValue ()).GetBoolean (0));
+		}
+
+		[Fact]
+		public void JavaExceptionsSurfaceAsTheirBoundThrowable ()
+		{
+			var a = new JSONArray ("[\"x\"]");
+			Assert.Equal ("JSONArray[9] not found.", Assert.Throws<JSONException> (() => a.GetString (9)).Message);
+			Assert.StartsWith ("A JSONArray text must start with '['", Assert.Throws<JSONException> (() => new JSONArray ("{}")).Message);
+			Assert.Equal ("can not cast to int, value : abc", Assert.Throws<Java.Lang.RuntimeException> (() => TypeUtils.CastToInt ("abc")).Message);
+		}
+
+		sealed class AlsoC : SimplePropertyPreFilter
+		{
+			public AlsoC () : base ("a") { }
+			public override bool Apply (JSONSerializer serializer, Java.Lang.Object source, string name) => name == "c" || base.Apply (serializer, source, name);
+		}
+	}
+}
