@@ -30,6 +30,7 @@ namespace JavaSide
 
 			Vm.Define (Array)
 				.Method ("<init>", (s, a) => { Init (s, a.Length == 0 ? null : a [0]); return null; })
+				.Method ("<init>.(Ljava/lang/Object;)V", (s, a) => { Init (s, a [0] is JObject o && o.Value is System.Array ? o : Vm.NewMap ()); return null; })
 				.Method ("length", (s, a) => Values (s).Count)
 				.Method ("get", (s, a) => Get (s, (int) a [0]))
 				.Method ("opt", (s, a) => Opt (s, (int) a [0]))

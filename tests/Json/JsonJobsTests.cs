@@ -24,7 +24,7 @@ namespace Tests.Json
 			var a = new JSONArray ();
 			Assert.Same (a, a.Put (7).Put ("x").Put (new List<string> { "p", "q" }).Put (host));
 
-			var put = Vm.CallsTo ("org/json/JSONArray", "put").ElementAt (2);
+			var put = Vm.CallsTo ("org/json/JSONArray", "put").Where (c => c.Target == Vm.Of (a)).ElementAt (2);
 			Assert.Equal ("put.(Ljava/util/Collection;)Lorg/json/JSONArray;", put.Id);
 			Assert.Equal ("[p, q]", put.Args [0].ToString ());
 			Assert.Equal (4, a.Length ());
