@@ -32,7 +32,6 @@ namespace JavaSide
 
 		internal static void Install ()
 		{
-			LoadBindings ();
 			Vm.Define (P + "JSONObject", P + "JSON", "java/util/Map");
 			Vm.Define (P + "JSONArray", P + "JSON", "java/util/List");
 			Vm.Define (P + "JSON")

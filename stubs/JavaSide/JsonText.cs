@@ -16,16 +16,6 @@ namespace JavaSide
 	{
 		internal static string Str (object o) => (o as JObject)?.Str;
 
-		/// <summary>The VM describes a bound class from the bindings assembly when the class is first named; an installer
-		/// can run before that assembly is loaded (the VM scans it on load), so it loads it first.</summary>
-		internal static void LoadBindings ()
-		{
-			try {
-				Assembly.Load ("Com.Ixnotec.NimSDK.Android");
-			} catch (System.IO.FileNotFoundException) {
-			}
-		}
-
 		internal static bool Is (JObject o, string cls) => o != null && o.Class.IsAssignableTo (Vm.Class (cls));
 
 		/// <summary>A Java exception of that class (made on first use with its superclass), as its bound peer, for the caller to throw.</summary>

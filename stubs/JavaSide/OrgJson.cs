@@ -24,7 +24,6 @@ namespace JavaSide
 
 		internal static void Install ()
 		{
-			LoadBindings ();
 			var nul = new JObject (Vm.Define ("org/json/JSONObject$Null", "java/lang/Object").Method ("toString", (s, a) => "null"));
 			Vm.Class (Object).StaticFields ["NULL"] = nul;
 

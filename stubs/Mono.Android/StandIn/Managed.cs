@@ -31,11 +31,17 @@ namespace StandIn
 		static readonly Dictionary<string, List<Type>> byName = new Dictionary<string, List<Type>> ();
 		static readonly Dictionary<Type, Dictionary<string, Connector>> exports = new Dictionary<Type, Dictionary<string, Connector>> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		static readonly List<Type> installers = new List<Type> ();
+		static bool started;
 		internal static readonly IntPtr Env = (IntPtr) 0x7E57;
 
 		internal static void Start ()
 		{
-			AppDomain.CurrentDomain.AssemblyLoad += (s, e) => Scan (e.LoadedAssembly);
+			AppDomain.CurrentDomain.AssemblyLoad += (s, e) => {
+				Scan (e.LoadedAssembly);
+				if (started)
+					Install ();
+			};
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
 				Scan (a);
 			// The app's own assemblies (the bindings, Java-side stand-ins) are loaded at start, as Android does.
@@ -58,6 +64,20 @@ namespace StandIn
 				} catch (FileNotFoundException) {
 				} catch (FileLoadException) {
 				}
+			}
+			// Java-side stand-ins are installed once every managed type they may name is known.
+			started = true;
+			Install ();
+		}
+
+		static void Install ()
+		{
+			lock (Vm.Sync) {
+				Vm.Redescribe ();
+				var pending = installers.ToList ();
+				installers.Clear ();
+				foreach (var i in pending)
+					i.GetMethod ("Install", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
 			}
 		}
 
@@ -85,7 +105,7 @@ namespace StandIn
 				// Xamarin.Android's runtime calls each assembly's generated type registrations at load.
 				asm.GetType ("Java.Interop.__TypeRegistrations", false)?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
 				foreach (JavaSideAttribute side in asm.GetCustomAttributes (typeof (JavaSideAttribute), false))
-					side.Installer.GetMethod ("Install", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+					installers.Add (side.Installer);
 			}
 		}
 
@@ -150,7 +170,7 @@ namespace StandIn
 				if (reg != null && p.PropertyType == m && !c.constantOrder.Contains (reg.Name))
 					c.constantOrder.Add (reg.Name);
 			}
-			if (!m.IsInterface) {
+			if (!m.IsInterface && c.Super == null) {
 				for (var b = m.BaseType; b != null; b = b.BaseType) {
 					var n = JavaName (b);
 					if (n != null) {

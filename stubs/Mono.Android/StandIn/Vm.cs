@@ -221,6 +221,16 @@ namespace StandIn
 			}
 		}
 
+		/// <summary>Describes again, from the managed types known now, the classes made before their managed type was loaded.</summary>
+		internal static void Redescribe ()
+		{
+			lock (Sync) {
+				foreach (var c in classes.Values.ToList ())
+					if (c.ManagedType == null && c.Name != "java/lang/Object")
+						Managed.Describe (c);
+			}
+		}
+
 		/// <summary>Declares a Java-side stand-in class with its superclass and interfaces.</summary>
 		public static JClass Define (string name, string super = null, params string [] interfaces)
 		{
