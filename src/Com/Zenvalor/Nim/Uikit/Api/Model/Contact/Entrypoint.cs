@@ -7,6 +7,7 @@ using Com.Zenvalor.Nimlib.Sdk.Chatroom.Model;
 
 namespace Com.Zenvalor.Nim.Uikit.Api.Model.Contact
 {
+#if UIKIT_SECOND_COPY // built copy: IContactProvider.cs (see the project file)
 	/// <summary>
 	/// Managed view of the Java ContactProvider interface; managed implementations are called from
 	/// Java through the connector methods on IContactProviderInvoker.
@@ -30,6 +31,7 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Contact
 		bool IsMyFriend(string p0);
 	
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java object that implements ContactProvider so managed code can call it;
@@ -236,6 +238,7 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Contact
 		}
 	}
 
+#if UIKIT_SECOND_COPY // built copy: IContactsCustomization.cs (see the project file)
 	/// <summary>
 	/// Managed view of the Java ContactsCustomization interface; calls in either direction go
 	/// through IContactsCustomizationInvoker.
@@ -253,6 +256,7 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Contact
 		Java.Lang.Class OnGetFuncViewHolderClass();
 	
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/zenvalor/nim/uikit/api/model/contact/ContactsCustomization", DoNotGenerateAcw=true)]
 	internal class IContactsCustomizationInvoker : global::Java.Lang.Object, IContactsCustomization {

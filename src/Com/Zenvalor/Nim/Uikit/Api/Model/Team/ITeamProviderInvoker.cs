@@ -131,13 +131,13 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Team {
 			// DoNotTransfer because the incoming argument references belong to the Java caller's
 			// frame and are freed by the JVM when the native call returns.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.FetchTeamById (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_fetchTeamById_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_;
-		public unsafe void FetchTeamById (string p0, global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback p1)
+		public unsafe void FetchTeamById (string p0, global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback p1)
 		{
 			if (id_fetchTeamById_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_ == IntPtr.Zero)
 				id_fetchTeamById_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_ = JNIEnv.GetMethodID (class_ref, "fetchTeamById", "(Ljava/lang/String;Lcom/zenvalor/nim/uikit/api/model/SimpleCallback;)V");
@@ -169,13 +169,13 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Team {
 			global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ITeamProvider __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ITeamProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback p2 = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback p2 = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.FetchTeamMember (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_fetchTeamMember_Ljava_lang_String_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_;
-		public unsafe void FetchTeamMember (string p0, string p1, global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback p2)
+		public unsafe void FetchTeamMember (string p0, string p1, global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback p2)
 		{
 			if (id_fetchTeamMember_Ljava_lang_String_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_ == IntPtr.Zero)
 				id_fetchTeamMember_Ljava_lang_String_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_ = JNIEnv.GetMethodID (class_ref, "fetchTeamMember", "(Ljava/lang/String;Ljava/lang/String;Lcom/zenvalor/nim/uikit/api/model/SimpleCallback;)V");
@@ -205,13 +205,13 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Team {
 		{
 			global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ITeamProvider __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ITeamProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.FetchTeamMemberList (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_fetchTeamMemberList_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_;
-		public unsafe void FetchTeamMemberList (string p0, global::Com.Zenvalor.Nim.Uikit.Api.Model.Team.ISimpleCallback p1)
+		public unsafe void FetchTeamMemberList (string p0, global::Com.Zenvalor.Nim.Uikit.Api.Model.ISimpleCallback p1)
 		{
 			if (id_fetchTeamMemberList_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_ == IntPtr.Zero)
 				id_fetchTeamMemberList_Ljava_lang_String_Lcom_zenvalor_nim_uikit_api_model_SimpleCallback_ = JNIEnv.GetMethodID (class_ref, "fetchTeamMemberList", "(Ljava/lang/String;Lcom/zenvalor/nim/uikit/api/model/SimpleCallback;)V");

@@ -96,7 +96,6 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Session.Module
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public override global::Java.Interop.JniPeerMembers JniPeerMembers
         {
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             get { return _members; }
         }
 
@@ -104,7 +103,6 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Session.Module
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         protected override IntPtr ThresholdClass
         {
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             get { return _members.JniPeerType.PeerReference.Handle; }
         }
 
@@ -112,7 +110,6 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Session.Module
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         protected override global::System.Type ThresholdType
         {
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             get { return _members.ManagedPeerType; }
         }
 

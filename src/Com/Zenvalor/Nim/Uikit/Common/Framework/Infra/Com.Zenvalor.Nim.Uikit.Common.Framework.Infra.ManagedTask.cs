@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 {

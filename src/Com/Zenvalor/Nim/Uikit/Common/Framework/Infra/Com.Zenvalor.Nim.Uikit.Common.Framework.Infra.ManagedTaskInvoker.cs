@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 {

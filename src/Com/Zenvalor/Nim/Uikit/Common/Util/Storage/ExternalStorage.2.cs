@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Zenvalor.Nim.Uikit.Common.Util.Storage
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenvalor.nim.uikit.common.util.storage']/class[@name='ExternalStorage']"
-	[global::System.Runtime.CompilerServices.Preserve (AllMembers = true)]
+	[global::Android.Runtime.Preserve (AllMembers = true)]
 	[Register ("com/zenvalor/nim/uikit/common/util/storage/ExternalStorage", DoNotGenerateAcw=true)]
 	public partial class ExternalStorage : global::Java.Lang.Object
 	{

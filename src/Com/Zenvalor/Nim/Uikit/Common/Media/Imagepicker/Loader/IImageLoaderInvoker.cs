@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker.Loader {
 	/// <summary>
