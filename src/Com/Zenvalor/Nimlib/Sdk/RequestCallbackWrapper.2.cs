@@ -5,14 +5,11 @@ using Java.Interop;
 using Com.Zenvalor.Nimlib.Sdk;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
 using Com.Zenvalor.Nimlib.Sdk.Msg;
-using Com.Zenvalor.Nimlib.Sdk.Rts.Model;
 using Com.Zenvalor.Nimlib.Sdk.Team.Model;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
-using Com.Zenvalor.Nimlib.Sdk.Lifecycle;
 using Com.Zenvalor.Nimlib.Sdk.Auth;
 using Com.Zenvalor.Nimlib.Sdk.Chatroom.Model;
 using Com.Zenvalor.Nimlib.Sdk.Chatroom;
-using Com.Zenvalor.Nimlib.Sdk.Rts;
 using Com.Zenvalor.Nimlib.Sdk.Team;
 using Com.Zenvalor.Nimlib.Sdk.Friend;
 using Com.Zenvalor.Nimlib.Sdk.Friend.Model;
@@ -21,7 +18,6 @@ using Com.Zenvalor.Nimlib.Sdk.Team.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Uinfo.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Settings;
 using Com.Zenvalor.Nimlib.Sdk.Uinfo;
-using Com.Zenvalor.Nimlib.Sdk.Passthrough;
 
 namespace Com.Zenvalor.Nimlib.Sdk
 {
@@ -194,7 +190,7 @@ namespace Com.Zenvalor.Nimlib.Sdk
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// The existing handle is borrowed rather than copied into a new local reference,
 				// so there is nothing to delete afterwards. A null p0 is passed as a JNI null.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Because the handle is borrowed, p0 must stay alive until the call returns, or a

@@ -57,7 +57,7 @@ namespace Com.Zenvalor.Nimlib.Sdk {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 				// The Java method is abstract here, so the call is dispatched only to the concrete
 				// Java class behind this handle.
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

@@ -5,14 +5,11 @@ using Java.Interop;
 using Com.Zenvalor.Nimlib.Sdk;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
 using Com.Zenvalor.Nimlib.Sdk.Msg;
-using Com.Zenvalor.Nimlib.Sdk.Rts.Model;
 using Com.Zenvalor.Nimlib.Sdk.Team.Model;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
-using Com.Zenvalor.Nimlib.Sdk.Lifecycle;
 using Com.Zenvalor.Nimlib.Sdk.Auth;
 using Com.Zenvalor.Nimlib.Sdk.Chatroom.Model;
 using Com.Zenvalor.Nimlib.Sdk.Chatroom;
-using Com.Zenvalor.Nimlib.Sdk.Rts;
 using Com.Zenvalor.Nimlib.Sdk.Team;
 using Com.Zenvalor.Nimlib.Sdk.Friend;
 using Com.Zenvalor.Nimlib.Sdk.Friend.Model;
@@ -21,7 +18,6 @@ using Com.Zenvalor.Nimlib.Sdk.Team.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Uinfo.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Settings;
 using Com.Zenvalor.Nimlib.Sdk.Uinfo;
-using Com.Zenvalor.Nimlib.Sdk.Passthrough;
 
 namespace Com.Zenvalor.Nimlib.Sdk
 {

@@ -10,7 +10,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Misc {
 	/// com/zenvalor/nimlib/sdk/misc/MiscService
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/zenvalor/nimlib/sdk/misc/MiscService", DoNotGenerateAcw=true)]
-	public interface IMiscService : global::Java.Lang.IObject {
+	public interface IMiscService : global::Android.Runtime.IJavaObject {
 
 		/// <summary>
 		/// <para>获取服务端当前时间  </para>

@@ -98,7 +98,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_getAllUserInfo;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetAllUserInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -128,7 +127,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_fetchUserInfo_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_FetchUserInfo_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -163,7 +161,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_getUserInfo_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetUserInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -195,7 +192,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_getUserInfoList_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetUserInfoList_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -228,7 +224,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_setUserState_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_SetUserState_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -256,7 +251,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_updateUserInfo_Ljava_util_Map_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_UpdateUserInfo_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

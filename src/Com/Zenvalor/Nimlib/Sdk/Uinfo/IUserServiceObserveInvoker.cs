@@ -82,7 +82,6 @@ namespace Com.Zenvalor.Nimlib.Sdk.Uinfo {
 			return cb_observeUserInfoUpdate_Lcom_zenvalor_nimlib_sdk_Observer_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_ObserveUserInfoUpdate_Lcom_zenvalor_nimlib_sdk_Observer_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
 			global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserServiceObserve __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserServiceObserve> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

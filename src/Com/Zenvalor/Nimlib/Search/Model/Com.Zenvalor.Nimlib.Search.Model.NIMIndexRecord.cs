@@ -12,7 +12,7 @@ namespace Com.Zenvalor.Nimlib.Search.Model
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zenvalor.nimlib.search.model']/class[@name='NIMIndexRecord']/constructor[@name='NIMIndexRecord' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NIMIndexRecord () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NIMIndexRecord () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when this peer already wraps one.
 			if (Handle != IntPtr.Zero)

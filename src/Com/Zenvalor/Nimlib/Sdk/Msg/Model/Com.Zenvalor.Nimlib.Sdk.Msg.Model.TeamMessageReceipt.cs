@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nimlib.Sdk.Msg.Model
 {

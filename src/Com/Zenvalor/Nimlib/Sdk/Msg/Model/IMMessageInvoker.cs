@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nimlib.Sdk.Msg.Model {
 	/// <summary>
