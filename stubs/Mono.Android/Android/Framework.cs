@@ -231,7 +231,7 @@ namespace Android.Text
 namespace Android.Util
 {
 	[Register ("android/util/AttributeSet", "", "")]
-	public interface IAttributeSet : IJavaObject { }
+	public interface IAttributeSet : IJavaObject, Java.Interop.IJavaPeerable { }
 
 	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
 	public partial class Pair : Java.Lang.Object

@@ -14,7 +14,7 @@ namespace Android.Views
 		public View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Host.Create (this, "android/view/View", "(Landroid/content/Context;)V", context);
 
 		[Register ("android/view/View$OnClickListener", "", "")]
-		public interface IOnClickListener : IJavaObject
+		public interface IOnClickListener : IJavaObject, Java.Interop.IJavaPeerable
 		{
 			void OnClick (View v);
 		}

@@ -49,7 +49,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.UI.Dialog
 					return;
 
 				Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.Transfer);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
