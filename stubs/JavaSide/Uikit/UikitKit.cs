@@ -1,0 +1,91 @@
+// STAND-IN: the Java side of the UI kit's entry classes (com.zenvalor.nim.uikit.api.NimUIKit, which hands
+// every call to impl.NimUIKitImpl) and of its contact-change observable, only as far as the UI jobs need:
+// init keeps the context and options, then the kit reports that it is set up (notifyCacheBuildComplete)
+// to the UIKitInitStateListener; the logged-in account is kept; the observable keeps its observers and
+// hands each notification on to them. The kit's screens, caches and the IM SDK behind them are not rebuilt.
+using System.Collections.Generic;
+using StandIn;
+
+[assembly: JavaSide (typeof (JavaSide.Uikit.UikitKit))]
+
+namespace JavaSide.Uikit
+{
+	static class UikitKit
+	{
+		const string Kit = "com/zenvalor/nim/uikit/api/NimUIKit";
+		const string Impl = "com/zenvalor/nim/uikit/impl/NimUIKitImpl";
+		const string Options = "com/zenvalor/nim/uikit/api/UIKitOptions";
+		const string ContactObservable = "com/zenvalor/nim/uikit/api/model/contact/ContactChangedObservable";
+
+		static JClass State => Vm.Class (Impl);
+
+		static void Install ()
+		{
+			foreach (var c in new [] { Vm.Define (Kit), Vm.Define (Impl) }) {
+				c.Method ("init", Init)
+					.Method ("notifyCacheBuildComplete", (s, a) => { CacheBuilt (); return null; })
+					.Method ("setInitStateListener", (s, a) => Set ("initStateListener", a [0]))
+					.Method ("isInitComplete", (s, a) => Get ("initComplete") ?? false)
+					.Method ("getContext", (s, a) => Get ("context"))
+					.Method ("getOptions", (s, a) => Get ("options"))
+					.Method ("loginSuccess", (s, a) => Set ("account", a [0]))
+					.Method ("setAccount", (s, a) => Set ("account", a [0]))
+					.Method ("getAccount", (s, a) => Get ("account"))
+					.Method ("logout", (s, a) => Set ("account", null))
+					.Method ("getContactChangedObservable", (s, a) => Get ("contactChangedObservable"));
+			}
+			Vm.Define (ContactObservable)
+				.Method ("registerObserver", (s, a) => {
+					var observers = Observers (s);
+					observers.Remove ((JObject) a [0]);
+					if ((bool) a [1])
+						observers.Add ((JObject) a [0]);
+					return null;
+				})
+				.Method ("notifyAddedOrUpdated", (s, a) => Notify (s, "onAddedOrUpdatedFriends", a [0]))
+				.Method ("notifyDelete", (s, a) => Notify (s, "onDeletedFriends", a [0]))
+				.Method ("notifyAddToBlackList", (s, a) => Notify (s, "onAddUserToBlackList", a [0]))
+				.Method ("notifyRemoveFromBlackList", (s, a) => Notify (s, "onRemoveUserFromBlackList", a [0]));
+		}
+
+		static object Get (string field) => State.StaticFields.TryGetValue (field, out var v) ? v : null;
+
+		static object Set (string field, object value)
+		{
+			State.StaticFields [field] = value;
+			return null;
+		}
+
+		// init(context[, options][, userInfoProvider, contactProvider]): options default to a fresh UIKitOptions.
+		static object Init (JObject self, object [] a)
+		{
+			var options = a.Length > 1 && a [1] is JObject o && o.Class.Name == Options ? o : Vm.New (Options);
+			Set ("context", a [0]);
+			Set ("options", options);
+			Set ("contactChangedObservable", Vm.New (ContactObservable, a [0]));
+			CacheBuilt ();
+			return null;
+		}
+
+		static void CacheBuilt ()
+		{
+			Set ("initComplete", true);
+			if (Get ("initStateListener") is JObject listener)
+				Vm.Call (listener, "onFinish", "()V");
+		}
+
+		static List<JObject> Observers (JObject observable)
+		{
+			if (!(observable ["$observers"] is List<JObject> list))
+				observable ["$observers"] = list = new List<JObject> ();
+			return list;
+		}
+
+		static object Notify (JObject observable, string callback, object accounts)
+		{
+			foreach (var observer in Observers (observable).ToArray ())
+				Vm.Call (observer, callback, "(Ljava/util/List;)V", accounts);
+			return null;
+		}
+	}
+}

@@ -1,0 +1,90 @@
+// UI kit jobs of the entry facade: init and its state, login bookkeeping, opening screens, click events,
+// providers and change observables (jobs.md C: UI-1, UI-2, UI-3, UI-4, UI-24, UI-25).
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Com.Zenvalor.Nim.Uikit.Api;
+using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
+using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
+using Com.Zenvalor.Nim.Uikit.Impl;
+using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
+using StandIn;
+using Xunit;
+
+public class Kit
+{
+	const string NimUIKitClass = "com/zenvalor/nim/uikit/api/NimUIKit";
+
+	[Fact]
+	public void UI1_init_raises_InitState_when_the_kit_is_set_up ()
+	{
+		var impl = new NimUIKitImpl ();
+		object sender = null;
+		EventHandler h = (s, e) => sender = s;
+		impl.InitState += h;
+		var options = new UIKitOptions ();
+		NimUIKit.Init (Application.Context, options);
+
+		Assert.Same (impl, sender);
+		Assert.True (NimUIKit.IsInitComplete);
+		Assert.Same (options, NimUIKit.Options);
+		var init = Vm.LastCall (NimUIKitClass, "init");
+		Assert.Equal ("init.(Landroid/content/Context;Lcom/zenvalor/nim/uikit/api/UIKitOptions;)V", init.Id);
+		Assert.Same (Vm.Of (Application.Context), init.Args [0]);
+
+		impl.InitState -= h;
+		Assert.Null (Vm.LastCall ("setInitStateListener").Args [0]);
+	}
+
+	[Fact]
+	public void UI2_login_bookkeeping_keeps_the_account ()
+	{
+		NimUIKit.LoginSuccess ("alice");
+		Assert.Equal ("alice", NimUIKit.Account);
+		NimUIKit.Logout ();
+		Assert.Null (NimUIKit.Account);
+	}
+
+	[Fact]
+	public void UI3_start_chatting_opens_the_session_screen_with_its_arguments ()
+	{
+		var customization = new SessionCustomization ();
+		NimUIKit.StartChatting (Application.Context, "t1", SessionTypeEnum.Team, customization, null);
+		var call = Vm.LastCall (NimUIKitClass, "startChatting");
+		Assert.Equal ("t1", call.ArgString (1));
+		Assert.Equal ("Team", ((JObject) call.Args [2]).EnumName);
+		Assert.Same (Vm.Of (customization), call.Args [3]);
+	}
+
+	[Fact]
+	public void UI4_contact_item_click_from_Java_raises_ItemClick ()
+	{
+		var kit = new NimUIKit ();
+		ItemClickEventArgs got = null;
+		kit.ItemClick += (s, e) => got = e;
+		var listener = (JObject) Vm.LastCall (NimUIKitClass, "setContactEventListener").Args [0];
+
+		Vm.Call (listener, "onItemClick", "(Landroid/content/Context;Ljava/lang/String;)V", Vm.Of (Application.Context), Vm.Str ("bob"));
+		Assert.Equal ("bob", got.P1);
+		Assert.Same (Application.Context, got.P0);
+	}
+
+	class FriendsObserver : Java.Lang.Object, IContactChangedObserver
+	{
+		public readonly List<string> Added = new List<string> ();
+		public void OnAddedOrUpdatedFriends (IList<string> p0) => Added.AddRange (p0);
+		public void OnDeletedFriends (IList<string> p0) { }
+		public void OnAddUserToBlackList (IList<string> p0) { }
+		public void OnRemoveUserFromBlackList (IList<string> p0) { }
+	}
+
+	[Fact]
+	public void UI25_contact_changes_reach_a_registered_observer ()
+	{
+		NimUIKit.Init (Application.Context);
+		var observer = new FriendsObserver ();
+		NimUIKit.ContactChangedObservable.RegisterObserver (observer, true);
+		NimUIKit.ContactChangedObservable.NotifyAddedOrUpdated (new List<string> { "a", "b" });
+		Assert.Equal (new [] { "a", "b" }, observer.Added);
+	}
+}
