@@ -2,7 +2,8 @@
 // every call to impl.NimUIKitImpl) and of its contact-change observable, only as far as the UI jobs need:
 // init keeps the context and options, then the kit reports that it is set up (notifyCacheBuildComplete)
 // to the UIKitInitStateListener; the logged-in account is kept; the observable keeps its observers and
-// hands each notification on to them. The kit's screens, caches and the IM SDK behind them are not rebuilt.
+// hands each notification on to them; each of the kit's singletons (getInstance) is made once. The kit's
+// screens, caches and the IM SDK behind them are not rebuilt.
 using System.Collections.Generic;
 using StandIn;
 
@@ -16,6 +17,20 @@ namespace JavaSide.Uikit
 		const string Impl = "com/zenvalor/nim/uikit/impl/NimUIKitImpl";
 		const string Options = "com/zenvalor/nim/uikit/api/UIKitOptions";
 		const string ContactObservable = "com/zenvalor/nim/uikit/api/model/contact/ContactChangedObservable";
+
+		static readonly string [] Singletons = {
+			"com/zenvalor/nim/uikit/business/session/emoji/StickerManager",
+			"com/zenvalor/nim/uikit/business/session/helper/MessageHelper",
+			"com/zenvalor/nim/uikit/business/session/helper/MessageListPanelHelper",
+			"com/zenvalor/nim/uikit/common/media/imagepicker/ImagePicker",
+			"com/zenvalor/nim/uikit/common/util/storage/ExternalStorage",
+			"com/zenvalor/nim/uikit/impl/cache/ChatRoomMemberCache",
+			"com/zenvalor/nim/uikit/impl/cache/FriendDataCache",
+			"com/zenvalor/nim/uikit/impl/cache/NimUserInfoCache",
+			"com/zenvalor/nim/uikit/impl/cache/RobotInfoCache",
+			"com/zenvalor/nim/uikit/impl/cache/SuperTeamDataCache",
+			"com/zenvalor/nim/uikit/impl/cache/TeamDataCache",
+		};
 
 		static JClass State => Vm.Class (Impl);
 
@@ -46,6 +61,13 @@ namespace JavaSide.Uikit
 				.Method ("notifyDelete", (s, a) => Notify (s, "onDeletedFriends", a [0]))
 				.Method ("notifyAddToBlackList", (s, a) => Notify (s, "onAddUserToBlackList", a [0]))
 				.Method ("notifyRemoveFromBlackList", (s, a) => Notify (s, "onRemoveUserFromBlackList", a [0]));
+			foreach (var name in Singletons) {
+				var c = Vm.Define (name);
+				c.Method ("getInstance", (s, a) => {
+					lock (c)
+						return c.StaticFields.TryGetValue ("$instance", out var one) ? one : c.StaticFields ["$instance"] = Vm.New (name);
+				});
+			}
 		}
 
 		static object Get (string field) => State.StaticFields.TryGetValue (field, out var v) ? v : null;

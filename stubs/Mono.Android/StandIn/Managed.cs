@@ -184,8 +184,10 @@ namespace StandIn
 		{
 			var named = t.IsInterface ? Reg (t)?.Connector : null;
 			Type inv = null;
-			if (!string.IsNullOrEmpty (named))
+			if (!string.IsNullOrEmpty (named)) {
+				named = named.Replace ('/', '+'); // a nested type is named Outer/Inner, as Xamarin.Android's runtime reads it
 				inv = Type.GetType (named, false) ?? t.Assembly.GetType (named.Split (',') [0].Trim (), false);
+			}
 			inv ??= t.Assembly.GetType (t.FullName + "Invoker", false);
 			if (inv == null)
 				throw new InvalidOperationException ($"No Invoker type found for {t.FullName}: a Java object can't be wrapped as it.");
@@ -249,8 +251,10 @@ namespace StandIn
 				return;
 			var parts = reg.Connector.Split (new [] { ':' }, 2);
 			var type = declaring;
-			if (parts.Length == 2)
-				type = Type.GetType (parts [1], false) ?? declaring.Assembly.GetType (parts [1].Split (',') [0].Trim (), false);
+			if (parts.Length == 2) {
+				var name = parts [1].Replace ('/', '+'); // Outer/Inner names a nested type, as Xamarin.Android's runtime reads it
+				type = Type.GetType (name, false) ?? declaring.Assembly.GetType (name.Split (',') [0].Trim (), false);
+			}
 			table [key] = new Connector { Type = type, Handler = parts [0] };
 			if (type == null)
 				throw new InvalidOperationException ($"Connector type '{parts [1]}' of {declaring.FullName}.{reg.Name} does not exist.");
