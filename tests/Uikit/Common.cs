@@ -18,6 +18,8 @@ using Com.Zenvalor.Nimlib.Sdk.Team.Model;
 using StandIn;
 using Xunit;
 
+namespace Tests.Uikit;
+
 public class Common
 {
 	[Fact]

@@ -11,6 +11,8 @@ using Com.Zenvalor.Nim.Uikit.Common.Adapter;
 using StandIn;
 using Xunit;
 
+namespace Tests.Uikit;
+
 public class Contacts
 {
 	const string ModelPackage = "com/zenvalor/nim/uikit/business/contact/core/model/";

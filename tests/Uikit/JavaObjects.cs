@@ -2,6 +2,8 @@
 // of a bound class), and the Java object behind the last call's argument.
 using StandIn;
 
+namespace Tests.Uikit;
+
 static class JavaObjects
 {
 	static readonly JClass message = Vm.Define ("test/uikit/Message", "java/lang/Object", "com/zenvalor/nimlib/sdk/msg/model/IMMessage");

@@ -11,6 +11,8 @@ using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
 using StandIn;
 using Xunit;
 
+namespace Tests.Uikit;
+
 public class Kit
 {
 	const string NimUIKitClass = "com/zenvalor/nim/uikit/api/NimUIKit";

@@ -11,6 +11,8 @@ using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
 using StandIn;
 using Xunit;
 
+namespace Tests.Uikit;
+
 public class Media
 {
 	class Videos : Java.Lang.Object, VideoMessageHelper.IVideoMessageHelperListener

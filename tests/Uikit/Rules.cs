@@ -16,6 +16,8 @@ using Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk;
 using StandIn;
 using Xunit;
 
+namespace Tests.Uikit;
+
 public class Rules
 {
 	const string Kit = "com/zenvalor/nim/uikit/api/NimUIKit";

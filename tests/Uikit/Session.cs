@@ -22,6 +22,8 @@ using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
 using StandIn;
 using Xunit;
 
+namespace Tests.Uikit;
+
 public class Session
 {
 	class Proxy : Java.Lang.Object, IModuleProxy
