@@ -123,7 +123,7 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model {
 			if (id_onException_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_onException_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "onException", "(Ljava/lang/Throwable;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onException_Ljava_lang_Throwable_, __args);
 		}
 

@@ -79,7 +79,7 @@ namespace Com.Zenvalor.Nim.Uikit.Impl.Provider
         }
 
         [Register(".ctor", "()V", "")]
-        public DefaultSuperTeamProvider() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DefaultSuperTeamProvider() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means this object is being built around an existing Java instance,
             // and making a second Java object would orphan it.
@@ -122,7 +122,7 @@ namespace Com.Zenvalor.Nim.Uikit.Impl.Provider
         /// Each read makes a new call into Java, so the list should be kept in a local variable
         /// rather than read again in a loop.
         /// </summary>
-        public virtual IList<ISuperTeam> AllTeams
+        public virtual unsafe IList<ISuperTeam> AllTeams
         {
             [Register("getAllTeams", "()Ljava/util/List;", "GetGetAllTeamsHandler")]
             get

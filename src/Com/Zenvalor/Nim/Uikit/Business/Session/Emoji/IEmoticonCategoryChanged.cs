@@ -4,7 +4,7 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Session.Emoji
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.session.emoji']/interface[@name='IEmoticonCategoryChanged']"
 	[Register ("com/zenvalor/nim/uikit/business/session/emoji/IEmoticonCategoryChanged", "", "Com.Zenvalor.Nim.Uikit.Business.Session.Emoji.IEmoticonCategoryChangedInvoker")]
-	public partial interface IEmoticonCategoryChanged : global::Android.Runtime.IJavaObject {
+	public partial interface IEmoticonCategoryChanged : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.session.emoji']/interface[@name='IEmoticonCategoryChanged']/method[@name='onCategoryChanged' and count(parameter)=1 and parameter[1][@type='int']]"

@@ -5,7 +5,7 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Session.Emoji
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.session.emoji']/interface[@name='IEmoticonSelectedListener']"
 	[Register ("com/zenvalor/nim/uikit/business/session/emoji/IEmoticonSelectedListener", "", "Com.Zenvalor.Nim.Uikit.Business.Session.Emoji.IEmoticonSelectedListenerInvoker")]
-	public partial interface IEmoticonSelectedListener : global::Android.Runtime.IJavaObject {
+	public partial interface IEmoticonSelectedListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.session.emoji']/interface[@name='IEmoticonSelectedListener']/method[@name='onEmojiSelected' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

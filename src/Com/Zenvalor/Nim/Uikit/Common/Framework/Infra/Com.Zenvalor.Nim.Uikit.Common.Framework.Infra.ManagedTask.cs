@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 {
@@ -152,8 +153,8 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "getTaskExtraId.([Ljava/lang/Object;)Ljava/lang/String;";
 			IntPtr native_params = JNIEnv.NewArray (@params);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_params);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_params);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -196,16 +197,16 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "onDepTaskProgress.(Lcom/zenvalor/nim/uikit/common/framework/infra/Task;[Ljava/lang/Object;)V";
 			IntPtr native_params = JNIEnv.NewArray (@params);
 			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (task);
-				__args [1] = new JValue (native_params);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (task);
+				__args [1] = new JniArgumentValue (native_params);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				if (@params != null) {
 					JNIEnv.CopyArray (native_params, @params);
 					JNIEnv.DeleteLocalRef (native_params);
 				}
-				// The task's handle was passed raw in the JValue, so the task must stay alive
+				// The task's handle was passed raw in the argument, so the task must stay alive
 				// until the call ends.
 				GC.KeepAlive (task);
 				GC.KeepAlive (@params);
@@ -238,9 +239,9 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "onDepTaskResult.(Lcom/zenvalor/nim/uikit/common/framework/infra/Task;[Ljava/lang/Object;)V";
 			IntPtr native_results = JNIEnv.NewArray (results);
 			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (task);
-				__args [1] = new JValue (native_results);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (task);
+				__args [1] = new JniArgumentValue (native_results);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				if (results != null) {
@@ -258,8 +259,8 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "onPublishProgress.([Ljava/lang/Object;)V";
 			IntPtr native_params = JNIEnv.NewArray (@params);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_params);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_params);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				if (@params != null) {
@@ -276,8 +277,8 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "onPublishResult.([Ljava/lang/Object;)V";
 			IntPtr native_results = JNIEnv.NewArray (results);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_results);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_results);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				if (results != null) {
@@ -314,8 +315,8 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "onTaskProgress.([Ljava/lang/Object;)V";
 			IntPtr native_params = JNIEnv.NewArray (@params);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_params);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_params);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				if (@params != null) {
@@ -351,8 +352,8 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "onTaskResult.([Ljava/lang/Object;)V";
 			IntPtr native_results = JNIEnv.NewArray (results);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_results);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_results);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				if (results != null) {
@@ -415,12 +416,12 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "schedule.(ZLcom/zenvalor/nim/uikit/common/framework/infra/ManagedTask;[Ljava/lang/Object;)Ljava/lang/String;";
 			IntPtr native_params = JNIEnv.NewArray (@params);
 			try {
-				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue (background);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (background);
 				// The handle of the task to schedule is passed directly; GC.KeepAlive below keeps
 				// that task alive until the call ends.
-				__args [1] = new JValue (task);
-				__args [2] = new JValue (native_params);
+				__args [1] = new JniArgumentValue (task);
+				__args [2] = new JniArgumentValue (native_params);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 {
@@ -26,8 +27,8 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			const string __id = "execute.([Ljava/lang/Object;)[Ljava/lang/Object;";
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				// Execute is abstract in Java, so the call dispatches to the Java object's own
 				// implementation.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);

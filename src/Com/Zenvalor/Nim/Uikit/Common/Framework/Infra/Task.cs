@@ -278,7 +278,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Framework.Infra
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null throwable is sent to Java as a null reference rather than failing here.
-				__args [0] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue (tr == null ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps tr reachable until the Java call has returned, so its handle cannot be

@@ -51,7 +51,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.UI.Dialog
 				// before the Java constructor runs; any virtual call made from Java during
 				// construction then reaches this instance.
 				Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.Transfer);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

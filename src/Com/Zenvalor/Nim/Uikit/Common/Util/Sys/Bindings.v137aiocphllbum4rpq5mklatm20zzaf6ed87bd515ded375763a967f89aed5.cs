@@ -436,7 +436,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Sys {
 		/// <summary>
 		/// Backed by the Java getter getNow, returning a Java int.
 		/// </summary>
-		public static int Now {
+		public static unsafe int Now {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.common.util.sys']/class[@name='TimeUtil']/method[@name='getNow' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getNow", "()I", "")]
 			get {
@@ -449,7 +449,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Sys {
 			}
 		}
 
-		public static string NowDatetime {
+		public static unsafe string NowDatetime {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.common.util.sys']/class[@name='TimeUtil']/method[@name='getNowDatetime' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getNowDatetime", "()Ljava/lang/String;", "")]
 			get {
@@ -465,7 +465,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Sys {
 		/// <summary>
 		/// Backed by getNow_millisecond, returning a Java long, unlike the int returned by Now.
 		/// </summary>
-		public static long Now_millisecond {
+		public static unsafe long Now_millisecond {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.common.util.sys']/class[@name='TimeUtil']/method[@name='getNow_millisecond' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getNow_millisecond", "()J", "")]
 			get {

@@ -51,7 +51,7 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Provider
 		protected ContactSearch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ContactSearch () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ContactSearch () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			// A non-zero handle means a derived Java-side constructor already created the peer, so

@@ -38,7 +38,7 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Provider
 		internal MsgDataProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public MsgDataProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MsgDataProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

@@ -42,7 +42,7 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Provider
 		protected TeamDataProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public TeamDataProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TeamDataProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			// A subclass may have already created the Java peer; returning early avoids creating a

@@ -153,7 +153,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk {
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (native_msg);
 				// A null throwable is passed to Java as a null reference, never as a wrapper.
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("d.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_tag);
@@ -261,7 +261,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (native_msg);
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_tag);
@@ -338,7 +338,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (native_msg);
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("i.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_tag);
@@ -521,7 +521,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (native_msg);
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("v.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_tag);
@@ -598,7 +598,7 @@ namespace Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (native_msg);
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("w.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_tag);
