@@ -1,0 +1,45 @@
+// STAND-IN for the IM SDK's InvocationFuture/AbortableFuture objects (class standin/nim/Future, which
+// implements both). The service does its work when the method is called; the future keeps the outcome
+// and setCallback(RequestCallback) hands it over at once: onSuccess(result), onFailed(code) with a
+// ResponseCode value, or onException(throwable). It answers once. abort() before that cancels the
+// answer (and undoes what can be undone, e.g. a login or an upload) and returns true; afterwards false.
+using System;
+using StandIn;
+
+namespace JavaSide.Nim
+{
+	static class Futures
+	{
+		internal const string Class = "standin/nim/Future";
+
+		internal static void Install ()
+		{
+			Vm.Define (Class, "java/lang/Object", J.Sdk + "InvocationFuture", J.Sdk + "AbortableFuture")
+				.Method ("setCallback", (s, a) => {
+					if (s ["$done"] is true || s ["$aborted"] is true || !(a [0] is JObject cb))
+						return null;
+					s ["$done"] = true;
+					J.Answer (cb, (int) s ["$code"], s ["$result"], s ["$throwable"] as JObject);
+					return null;
+				})
+				.Method ("abort", (s, a) => {
+					if (s ["$done"] is true || s ["$aborted"] is true)
+						return false;
+					s ["$aborted"] = true;
+					(s ["$undo"] as Action)?.Invoke ();
+					return true;
+				});
+		}
+
+		internal static JObject Done (int code, object result = null, Action undo = null) =>
+			J.Obj (Class, ("$code", code), ("$result", result), ("$undo", undo));
+
+		internal static JObject Ok (object result = null, Action undo = null) => Done (ImService.Success, result, undo);
+
+		internal static JObject Failed (int code) => Done (code);
+
+		/// <summary>A future answering onException, as the library does for a bad argument.</summary>
+		internal static JObject Thrown (string message) =>
+			J.Obj (Class, ("$code", ImService.ExceptionCode), ("$throwable", J.Throwable ("java/lang/IllegalArgumentException", message)));
+	}
+}
