@@ -35,6 +35,13 @@ namespace JavaSide.Api
 		/// <summary>The flag given to EnableNotification.</summary>
 		public static bool NotificationEnabled { get; private set; }
 
+		internal static void Reset ()
+		{
+			AllowCommentAndThumb = NotificationEnabled = false;
+			Helpers.Reset ();
+			Devices.Reset ();
+		}
+
 		/// <summary>A call on an SDK service object, as the facade's Java code makes it.</summary>
 		internal static object Sdk (string iface, string name, string sig, params object [] args) =>
 			Vm.Call (Services.Get (J.Sdk + iface), name, sig, args);

@@ -26,6 +26,8 @@ namespace JavaSide.Api
 		const string S2 = "(Ljava/lang/String;Ljava/lang/String;)V";
 		static readonly Dictionary<string, JObject> resources = new Dictionary<string, JObject> ();
 
+		internal static void Reset () => resources.Clear ();
+
 		internal static void Install ()
 		{
 			Vm.Define (Facade.Pkg + "MessageListSendHelper", "java/lang/Object", J.Sdk + "RequestCallback")

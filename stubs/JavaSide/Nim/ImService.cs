@@ -70,7 +70,7 @@ namespace JavaSide.Nim
 		/// <summary>C# listeners of the Java side (the facade), told of every event after the Java observers.</summary>
 		internal static event Action<string, object> Listeners;
 
-		/// <summary>Empties the service: accounts, messages, teams, observers, login state.</summary>
+		/// <summary>Empties the service (accounts, messages, teams, observers, login state) and the facade's state.</summary>
 		public static void Reset ()
 		{
 			accounts.Clear ();
@@ -83,7 +83,7 @@ namespace JavaSide.Nim
 			Options = null;
 			Filter = null;
 			Chatting = null;
-			Api.Devices.Reset ();
+			Api.Facade.Reset ();
 		}
 
 		internal static long Now ()
