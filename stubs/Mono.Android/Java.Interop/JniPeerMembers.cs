@@ -1,6 +1,7 @@
 // STAND-IN for Java.Interop's JniPeerMembers (part of the Mono.Android stand-in; see README): each call
-// is resolved on the stand-in VM, virtually when the peer's threshold type is the declaring type, as
-// Java.Interop does, and otherwise non-virtually from the peer's own bound class.
+// is resolved on the stand-in VM, virtually when the peer's threshold type is its own type, as
+// Xamarin.Android's XAPeerMembers does, and otherwise (a managed subclass calling base) non-virtually
+// from the peer's own bound class.
 using System;
 using StandIn;
 
@@ -76,7 +77,7 @@ namespace Java.Interop
 			var (name, sig) = Signature.Split (encodedMember);
 			var o = JniPeerMembers.Self (self);
 			var args = JniArgs.Read (sig, parameters);
-			if (kind == Dispatch.Virtual && Threshold (self) != members.ManagedPeerType)
+			if (kind == Dispatch.Virtual && Threshold (self) != self.GetType ())
 				return Vm.Invoke (o, Vm.Class (self.JniPeerMembers.JniPeerTypeName), name, sig, args, Dispatch.Nonvirtual);
 			return Vm.Invoke (o, kind == Dispatch.Virtual ? o.Class : members.Class, name, sig, args, kind);
 		}
