@@ -1,0 +1,67 @@
+// Shared helpers of the IM SDK tests: a fresh stand-in host per test, the app's callback and observer
+// (C# implementations that Java calls through their connectors), and Java-made objects for the model
+// classes that the binding gives no constructor.
+using System;
+using System.Collections.Generic;
+using Com.Zenvalor.Nimlib.Sdk;
+using Com.Zenvalor.Nimlib.Sdk.Auth;
+using JavaSide.Nim;
+using StandIn;
+
+namespace Tests.Sdk
+{
+	/// <summary>The app's RequestCallback: what Java answered, converted to C#.</summary>
+	sealed class Callback : Java.Lang.Object, IRequestCallback
+	{
+		public int? Code;
+		public Java.Lang.Object Result;
+		public Java.Lang.Throwable Error;
+		public void OnSuccess (Java.Lang.Object p0) { Code = 200; Result = p0; }
+		public void OnFailed (int p0) => Code = p0;
+		public void OnException (Java.Lang.Throwable p0) { Code = 1000; Error = p0; }
+	}
+
+	/// <summary>The app's Observer: the events Java gave it, as C# peers.</summary>
+	sealed class Observer : Java.Lang.Object, IObserver
+	{
+		public readonly List<Java.Lang.Object> Events = new List<Java.Lang.Object> ();
+		public void OnEvent (Java.Lang.Object p0) => Events.Add (p0);
+	}
+
+	static class Host
+	{
+		/// <summary>An empty IM service, an empty call log.</summary>
+		public static void Fresh ()
+		{
+			Vm.Start ();
+			ImService.Reset ();
+			Vm.ClearCalls ();
+		}
+
+		/// <summary>The service with no NIMSDK getter, as the host hands it over (NIMClient.getService).</summary>
+		public static T Service<T> (string jniName) where T : class, Android.Runtime.IJavaObject => Vm.Peer<T> (Services.Get (jniName));
+
+		/// <summary>A Java object of a model class the binding gives no constructor, made on the Java side.</summary>
+		public static T Make<T> (string jniName, params object [] args) where T : class, Android.Runtime.IJavaObject => Vm.Peer<T> (Vm.New (jniName, args));
+
+		public static LoginInfo Info (string account, string token) => Make<LoginInfo> ("com/zenvalor/nimlib/sdk/auth/LoginInfo", Vm.Str (account), Vm.Str (token));
+
+		/// <summary>Logs in as the app does and gives the callback's answer.</summary>
+		public static Callback Login (string account, string token = "pw")
+		{
+			var cb = new Callback ();
+			NIMSDK.AuthService.Login (Info (account, token)).SetCallback (cb);
+			return cb;
+		}
+
+		public static Callback Answer (IInvocationFuture future)
+		{
+			var cb = new Callback ();
+			future.SetCallback (cb);
+			return cb;
+		}
+
+		/// <summary>A Java list's items as C# peers of T.</summary>
+		public static IList<T> Items<T> (Java.Lang.Object list) => Android.Runtime.JavaList<T>.FromJniHandle (list.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+	}
+}

@@ -1,0 +1,204 @@
+// One test per IM SDK job (jobs.md section B): each runs the job as an app does, on the stand-in host.
+using System.Collections.Generic;
+using System.Linq;
+using Com.Zenvalor.Nimlib.Sdk;
+using Com.Zenvalor.Nimlib.Sdk.Auth;
+using Com.Zenvalor.Nimlib.Sdk.Msg;
+using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
+using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
+using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
+using Com.Zenvalor.Nimlib.Sdk.Team.Constant;
+using Com.Zenvalor.Nimlib.Sdk.Team.Model;
+using Com.Zenvalor.Nimlib.Sdk.Uinfo.Constant;
+using Com.Zenvalor.Nimlib.Sdk.Uinfo.Model;
+using StandIn;
+using Xunit;
+using static Tests.Sdk.Host;
+
+namespace Tests.Sdk
+{
+	public class SdkJobs
+	{
+		public SdkJobs () => Fresh ();
+
+		[Fact] // SDK-1
+		public void ConfigureTheSdk ()
+		{
+			var options = new SDKOptions { AppKey = "app-key", SdkStorageRootPath = "/data/nim" };
+			options.ServerConfig = new ServerAddresses { DefaultLink = "link.example:8080" };
+			var status = Make<StatusBarNotificationConfig> ("com/zenvalor/nimlib/sdk/StatusBarNotificationConfig");
+			options.StatusBarNotificationConfig = status;
+
+			Assert.Equal ("app-key", options.AppKey);
+			Assert.Equal ("link.example:8080", options.ServerConfig.DefaultLink);
+			Assert.Same (status, options.StatusBarNotificationConfig);
+			Assert.Equal ("app-key", Vm.Of (options) ["appKey"].ToString ());
+		}
+
+		[Fact] // SDK-2
+		public void ObtainServicesAndCollectResults ()
+		{
+			Login ("alice");
+			var results = new List<(int, string)> ();
+			var future = NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hi"), false);
+			future.SetCallback (new Wrapper ((code, result) => results.Add ((code, result?.GetType ().Name))));
+
+			Assert.Equal ("standin/nim/MsgService", Vm.LastCall ("sendMessage").Class);
+			Assert.Equal ((200, "IMMessageInvoker"), results.Single ());
+			Assert.NotNull (NIMSuperTeamSDK.SuperTeamService);
+			Assert.NotNull (NIMLuceneSDK.LuceneService);
+		}
+
+		sealed class Wrapper : RequestCallbackWrapper
+		{
+			readonly System.Action<int, Java.Lang.Object> done;
+			public Wrapper (System.Action<int, Java.Lang.Object> done) { this.done = done; }
+			public override void OnResult (int p0, Java.Lang.Object p1, Java.Lang.Throwable p2) => done (p0, p1);
+		}
+
+		[Fact] // SDK-3
+		public void AuthenticateAndManageClients ()
+		{
+			var auth = NIMSDK.AuthService;
+			var login = Answer (auth.Login (Info ("alice", "pw")));
+			var other = Make<IOnlineClient> ("com/zenvalor/nimlib/sdk/auth/OnlineClient");
+			Vm.Of (other) ["os"] = Vm.Str ("tablet");
+			var kick = Answer (auth.KickOtherClient (other));
+
+			Assert.Equal ("alice", Vm.Of (Assert.IsType<LoginInfo> (login.Result)) ["account"].ToString ());
+			Assert.Same (Vm.Of (other), Vm.LastCall ("kickOtherClient").Args [0]);
+			Assert.Equal ("tablet", other.Os);
+			Assert.Equal (404, kick.Code);
+			Assert.True (auth.OpenLocalCache ("alice"));
+			Assert.False (string.IsNullOrEmpty (auth.DeviceID));
+			auth.Logout ();
+			Assert.Null (JavaSide.Nim.ImService.Current);
+		}
+
+		[Fact] // SDK-4
+		public void ObserveLoginState ()
+		{
+			var observer = new Observer ();
+			NIMSDK.AuthServiceObserve.ObserveOnlineStatus (observer, true);
+			Login ("alice");
+
+			Assert.Same (Vm.Of (observer), Vm.LastCall ("observeOnlineStatus").Args [0]);
+			Assert.Equal (new [] { "LOGGING_IN", "LOGGED_IN" }, observer.Events.Select (e => Assert.IsType<StatusCode> (e).Name ()));
+		}
+
+		[Fact] // SDK-5
+		public void ComposeMessages ()
+		{
+			var msg = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hello");
+			msg.RemoteExtension = new Dictionary<string, Java.Lang.Object> { ["k"] = new Java.Lang.String ("v") };
+			var audio = new AudioAttachment ("/sdcard/a.aac") { Duration = 1500 };
+
+			var call = Vm.LastCall ("createTextMessage");
+			Assert.Equal (new [] { "bob", "P2P", "hello" }, call.Args.Select (a => a.ToString ()));
+			Assert.Equal ("hello", msg.Content);
+			Assert.Equal ("bob", msg.SessionId);
+			Assert.Equal ("v", msg.RemoteExtension ["k"].ToString ());
+			Assert.Equal (1500, audio.Duration);
+		}
+
+		[Fact] // SDK-6
+		public void SendRevokeAndNotify ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.MsgService;
+			var msg = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "oops");
+			var sent = Answer (svc.SendMessage (msg, false));
+			var revoked = Answer (svc.RevokeMessage (msg));
+			var note = Make<CustomNotification> ("com/zenvalor/nimlib/sdk/msg/model/CustomNotification");
+			Vm.Of (note) ["sessionId"] = Vm.Str ("bob");
+			Vm.Of (note) ["sessionType"] = Vm.Of (SessionTypeEnum.P2p);
+			var notified = Answer (svc.SendCustomNotification (note));
+			var cancel = Answer (svc.CancelUploadAttachment (msg));
+
+			Assert.Same (msg, sent.Result);
+			Assert.Equal (MsgStatusEnum.Success, msg.Status);
+			Assert.Equal (200, revoked.Code);
+			Assert.Same (Vm.Of (note), Vm.LastCall ("sendCustomNotification").Args [0]);
+			Assert.Equal (200, notified.Code);
+			Assert.Equal ("cancelUploadAttachment.(Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;)Lcom/zenvalor/nimlib/sdk/InvocationFuture;", Vm.LastCall ("cancelUploadAttachment").Id);
+			Assert.Equal (ResponseCode.ResUnsupport, cancel.Code);
+		}
+
+		[Fact] // SDK-7
+		public void QueryHistory ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.MsgService;
+			foreach (var text in new [] { "one", "two", "three" })
+				svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, text), false);
+			var anchor = MessageBuilder.CreateEmptyMessage ("bob", SessionTypeEnum.P2p, 0);
+			var page = Answer (svc.QueryMessageListEx (anchor, QueryDirectionEnum.QueryOld, 2, true));
+
+			Assert.Equal ("QUERY_OLD", Vm.LastCall ("queryMessageListEx").Args [1].ToString ());
+			Assert.Equal (new [] { "two", "three" }, Items<IMMessage> (page.Result).Select (m => m.Content));
+		}
+
+		[Fact] // SDK-8
+		public void RecentsAndUnreadCounts ()
+		{
+			Login ("alice");
+			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "ping"), false);
+			Login ("bob");
+			var svc = NIMSDK.MsgService;
+			var recents = Items<IRecentContact> (Answer (svc.QueryRecentContacts ()).Result);
+			int before = svc.TotalUnreadCount;
+			svc.ClearAllUnreadCount ();
+
+			Assert.Equal (("alice", 1, "ping"), (recents.Single ().ContactId, recents.Single ().UnreadCount, recents.Single ().Content));
+			Assert.Equal (1, before);
+			Assert.Equal (0, svc.TotalUnreadCount);
+			Assert.Equal ("clearAllUnreadCount.()V", Vm.LastCall ("clearAllUnreadCount").Id);
+		}
+
+		[Fact] // SDK-10
+		public void ObserveMessageEvents ()
+		{
+			var received = new Observer ();
+			var revoked = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveReceiveMessage (received, true);
+			NIMSDK.MsgServiceObserve.ObserveRevokeMessage (revoked, true);
+			Login ("alice");
+			var msg = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "see you");
+			NIMSDK.MsgService.SendMessage (msg, false);
+			Login ("bob");
+			Login ("alice");
+			NIMSDK.MsgService.RevokeMessage (msg);
+			Login ("bob");
+
+			Assert.Equal ("see you", Items<IMMessage> (received.Events.Single ()).Single ().Content);
+			var notice = Assert.IsType<RevokeMsgNotification> (revoked.Events.Single ());
+			Assert.Equal ("alice", Vm.Of (notice) ["revokeAccount"].ToString ());
+		}
+
+		[Fact] // SDK-12
+		public void ManageTeams ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.TeamService;
+			var fields = new Dictionary<TeamFieldEnum, Java.IO.ISerializable> { [TeamFieldEnum.Name] = new Java.Lang.String ("crew") };
+			var created = Answer (svc.CreateTeam (fields, TeamTypeEnum.Advanced, "", new [] { "bob" }));
+			var team = Assert.IsType<CreateTeamResult> (created.Result).Team;
+			var members = Items<ITeamMember> (Answer (svc.QueryMemberList (team.Id)).Result);
+
+			Assert.Equal ("Advanced", Vm.LastCall ("createTeam").Args [1].ToString ());
+			Assert.Equal ("crew", team.Name);
+			Assert.Equal (new [] { ("alice", "Owner"), ("bob", "Normal") }, members.Select (m => (m.Account, m.Type.Name ())));
+		}
+
+		[Fact] // SDK-13
+		public void ObserveTeams ()
+		{
+			Login ("alice");
+			var updates = new Observer ();
+			NIMSDK.TeamServiceObserve.ObserveMemberUpdate (updates, true);
+			NIMSDK.TeamService.CreateTeam (new Dictionary<TeamFieldEnum, Java.IO.ISerializable> (), TeamTypeEnum.Normal, null, new [] { "bob" });
+
+			Assert.Equal (new [] { "alice", "bob" }, Items<ITeamMember> (updates.Events.Single ()).Select (m => m.Account));
+		}
+	}
+}
