@@ -11,6 +11,11 @@ using Com.Zenvalor.Nimlib.Sdk.Team.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Team.Model;
 using Com.Zenvalor.Nimlib.Sdk.Uinfo.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Uinfo.Model;
+using Com.Zenvalor.Nimlib.Sdk.Event.Model;
+using Com.Zenvalor.Nimlib.Sdk.Friend.Constant;
+using Com.Zenvalor.Nimlib.Sdk.Friend.Model;
+using Com.Zenvalor.Nimlib.Sdk.Media.Record;
+using Com.Zenvalor.Nimlib.Sdk.Test;
 using StandIn;
 using Xunit;
 using static Tests.Sdk.Host;
@@ -199,6 +204,129 @@ namespace Tests.Sdk
 			NIMSDK.TeamService.CreateTeam (new Dictionary<TeamFieldEnum, Java.IO.ISerializable> (), TeamTypeEnum.Normal, null, new [] { "bob" });
 
 			Assert.Equal (new [] { "alice", "bob" }, Items<ITeamMember> (updates.Events.Single ()).Select (m => m.Account));
+		}
+
+		[Fact] // SDK-14
+		public void SuperTeams ()
+		{
+			Login ("alice");
+			var added = Answer (NIMSuperTeamSDK.SuperTeamService.AddMembers ("9001", new [] { "bob", "carol" }));
+			NIMSuperTeamSDK.SuperTeamServiceObserve.ObserveTeamUpdate (new Observer (), true);
+
+			var call = Vm.LastCall ("addMembers");
+			Assert.Equal (("9001", "[bob, carol]"), (call.Args [0].ToString (), call.Args [1].ToString ()));
+			Assert.Equal (ResponseCode.ResUnsupport, added.Code);
+			Assert.Equal ("standin/nim/SuperTeamServiceObserver", Vm.LastCall ("observeTeamUpdate").Class);
+		}
+
+		[Fact] // SDK-16
+		public void FriendsAndBlacklist ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.FriendService;
+			var data = Make<AddFriendData> ("com/zenvalor/nimlib/sdk/friend/model/AddFriendData", Vm.Str ("bob"), Vm.Of (VerifyType.DirectAdd));
+			var added = Answer (svc.AddFriend (data));
+			var blocked = Answer (svc.AddToBlackList ("mallory"));
+			NIMSDK.FriendServiceObserve.ObserveFriendChangedNotify (new Observer (), true);
+
+			Assert.Same (Vm.Of (data), Vm.LastCall ("addFriend").Args [0]);
+			Assert.Equal ((200, 200), (added.Code, blocked.Code));
+			Assert.True (svc.IsMyFriend ("bob"));
+			Assert.Equal ("bob", svc.Friends.Single ().Account);
+			Assert.Equal (new [] { "mallory" }, svc.BlackList);
+			Assert.Equal ("standin/nim/FriendServiceObserve", Vm.LastCall ("observeFriendChangedNotify").Class);
+		}
+
+		[Fact] // SDK-17
+		public void UserProfiles ()
+		{
+			Login ("alice");
+			var updates = new Observer ();
+			NIMSDK.UserServiceObserve.ObserveUserInfoUpdate (updates, true);
+			var female = Vm.Peer<GenderEnum> (Vm.Class ("com/zenvalor/nimlib/sdk/uinfo/constant/GenderEnum").Constant ("FEMALE"));
+			var done = Answer (NIMSDK.UserService.UpdateUserInfo (new Dictionary<UserInfoFieldEnum, Java.Lang.Object> {
+				[UserInfoFieldEnum.Name] = new Java.Lang.String ("Alice"), [UserInfoFieldEnum.Gender] = female }));
+			var me = NIMSDK.UserService.GetUserInfo ("alice");
+
+			Assert.Equal (200, done.Code);
+			Assert.Equal (("alice", "Alice"), (me.Account, me.Name));
+			Assert.Same (female, me.GenderEnum);
+			Assert.Equal ("Alice", Items<INimUserInfo> (updates.Events.Single ()).Single ().Name);
+		}
+
+		[Fact] // SDK-18
+		public void PresenceEvents ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.EventSubscribeService;
+			var published = Answer (svc.PublishEvent (new Event (100000, 10001, 60)));
+			var request = Make<EventSubscribeRequest> ("com/zenvalor/nimlib/sdk/event/model/EventSubscribeRequest");
+			var subscribed = Answer (svc.SubscribeEvent (request));
+
+			var ev = Assert.IsType<Event> (published.Result);
+			Assert.Equal ((100000, "alice"), (ev.EventType, ev.PublisherAccount));
+			Assert.Same (Vm.Of (request), Vm.LastCall ("subscribeEvent").Args [0]);
+			Assert.Equal (ResponseCode.ResUnsupport, subscribed.Code);
+		}
+
+		[Fact] // SDK-19
+		public void UploadAndDownloadFiles ()
+		{
+			var svc = NIMSDK.NosService;
+			var up = Answer (svc.Upload (new Java.IO.File ("/sdcard/photo.jpg"), "image/jpeg"));
+			var url = up.Result.ToString ();
+			var down = Answer (svc.Download (url, null, "/data/photo.jpg"));
+			var missing = Answer (svc.Download ("nos://nowhere", null, "/data/x"));
+
+			Assert.Equal ("image/jpeg", Vm.LastCall ("upload").Args [1].ToString ());
+			Assert.EndsWith ("/photo.jpg", url);
+			Assert.Equal ("/data/photo.jpg", down.Result.ToString ());
+			Assert.Equal (404, missing.Code);
+		}
+
+		[Fact] // SDK-23
+		public void RedPacketToken ()
+		{
+			var token = Answer (NIMSDK.RedPacketService.RedPacketAuthToken);
+
+			Assert.Equal ("getRedPacketAuthToken.()Lcom/zenvalor/nimlib/sdk/InvocationFuture;", Vm.LastCall ("getRedPacketAuthToken").Id);
+			Assert.Equal (ResponseCode.ResUnsupport, token.Code);
+		}
+
+		[Fact] // SDK-25
+		public void RecordAudio ()
+		{
+			var callback = new Recording ();
+			var recorder = new AudioRecorder (Android.App.Application.Context, RecordType.Aac, 60, callback);
+			recorder.StartRecord ();
+			recorder.CompleteRecord (false);
+
+			Assert.Equal ("AAC", Vm.LastCall ("com/zenvalor/nimlib/sdk/media/record/AudioRecorder", "<init>").Args [1].ToString ());
+			Assert.Equal (new [] { "ready", "start AAC", "success AAC" }, callback.Log);
+			Assert.EndsWith (".aac", callback.File.Path);
+		}
+
+		sealed class Recording : Java.Lang.Object, IAudioRecordCallback
+		{
+			public readonly List<string> Log = new List<string> ();
+			public Java.IO.File File;
+			public void OnRecordReady () => Log.Add ("ready");
+			public void OnRecordStart (Java.IO.File p0, RecordType p1) { File = p0; Log.Add ("start " + p1.Name ()); }
+			public void OnRecordSuccess (Java.IO.File p0, long p1, RecordType p2) => Log.Add ("success " + p2.Name ());
+			public void OnRecordFail () => Log.Add ("fail");
+			public void OnRecordCancel () => Log.Add ("cancel");
+			public void OnRecordReachedMaxTime (int p0) => Log.Add ("max");
+		}
+
+		[Fact] // SDK-26
+		public void MockTestHook ()
+		{
+			var svc = Service<IMockTestService> ("com/zenvalor/nimlib/sdk/test/MockTestService");
+			var probe = new Java.Lang.String ("probe");
+
+			Assert.Null (svc.L (probe));
+			Assert.Same (Vm.Of (probe), Vm.LastCall ("l").Args [0]);
+			Assert.Null (svc.W ());
 		}
 	}
 }
