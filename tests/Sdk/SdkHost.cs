@@ -35,6 +35,7 @@ namespace Tests.Sdk
 		{
 			Vm.Start ();
 			ImService.Reset ();
+			SdkExtras.Reset ();
 			Vm.ClearCalls ();
 		}
 

@@ -16,6 +16,14 @@ using Com.Zenvalor.Nimlib.Sdk.Friend.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Friend.Model;
 using Com.Zenvalor.Nimlib.Sdk.Media.Record;
 using Com.Zenvalor.Nimlib.Sdk.Test;
+using Com.Zenvalor.Nimlib.Sdk.Chatroom;
+using Com.Zenvalor.Nimlib.Sdk.Chatroom.Model;
+using Com.Zenvalor.Nimlib.Sdk.Migration.Processor;
+using Com.Zenvalor.Nimlib.Sdk.Misc;
+using Com.Zenvalor.Nimlib.Sdk.Robot.Model;
+using Com.Zenvalor.Nimlib.Sdk.Search.Model;
+using Com.Zenvalor.Nimlib.Sdk.Settings;
+using JavaSide.Nim;
 using StandIn;
 using Xunit;
 using static Tests.Sdk.Host;
@@ -94,16 +102,33 @@ namespace Tests.Sdk
 		[Fact] // SDK-5
 		public void ComposeMessages ()
 		{
-			var msg = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hello");
-			msg.RemoteExtension = new Dictionary<string, Java.Lang.Object> { ["k"] = new Java.Lang.String ("v") };
-			var audio = new AudioAttachment ("/sdcard/a.aac") { Duration = 1500 };
+			NIMSDK.MsgService.RegisterCustomAttachmentParser (new Parser ());
+			Login ("alice");
+			var text = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hello");
+			text.RemoteExtension = new Dictionary<string, Java.Lang.Object> { ["k"] = new Java.Lang.String ("v") };
+			var card = MessageBuilder.CreateCustomMessage ("bob", SessionTypeEnum.P2p, "a card", new Card ("{\"card\":7}"));
+			NIMSDK.MsgService.SendMessage (card, false);
+			Login ("bob");
+			var received = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("alice", SessionTypeEnum.P2p, 0, 10)).Result).Single ();
 
-			var call = Vm.LastCall ("createTextMessage");
-			Assert.Equal (new [] { "bob", "P2P", "hello" }, call.Args.Select (a => a.ToString ()));
-			Assert.Equal ("hello", msg.Content);
-			Assert.Equal ("bob", msg.SessionId);
-			Assert.Equal ("v", msg.RemoteExtension ["k"].ToString ());
-			Assert.Equal (1500, audio.Duration);
+			Assert.Equal (new [] { "bob", "P2P", "hello" }, Vm.LastCall ("createTextMessage").Args.Select (a => a.ToString ()));
+			Assert.Equal (("hello", "bob", "v"), (text.Content, text.SessionId, text.RemoteExtension ["k"].ToString ()));
+			Assert.Equal ("{\"card\":7}", card.AttachStr);
+			var parsed = Assert.IsType<Card> (received.Attachment);
+			Assert.Equal ("parsed {\"card\":7}", parsed.Json);
+			Assert.Equal (1500, new AudioAttachment ("/sdcard/a.aac") { Duration = 1500 }.Duration);
+		}
+
+		sealed class Card : Java.Lang.Object, IMsgAttachment
+		{
+			public readonly string Json;
+			public Card (string json) { Json = json; }
+			public string ToJson (bool p0) => Json;
+		}
+
+		sealed class Parser : Java.Lang.Object, IMsgAttachmentParser
+		{
+			public IMsgAttachment Parse (string p0) => new Card ("parsed " + p0);
 		}
 
 		[Fact] // SDK-6
@@ -327,6 +352,131 @@ namespace Tests.Sdk
 			Assert.Null (svc.L (probe));
 			Assert.Same (Vm.Of (probe), Vm.LastCall ("l").Args [0]);
 			Assert.Null (svc.W ());
+		}
+
+		[Fact] // SDK-9
+		public void HistoryMaintenance ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.MsgService;
+			svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "old"), false);
+			svc.ClearChattingHistory ("bob", SessionTypeEnum.P2p);
+			var left = Items<IMMessage> (Answer (svc.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
+			var export = Answer (svc.ExportAllMessage (new Exporter (), false));
+
+			Assert.Equal (new [] { "bob", "P2P" }, Vm.LastCall ("clearChattingHistory").Args.Select (a => a.ToString ()));
+			Assert.Empty (left);
+			Assert.IsType<Exporter> (Vm.Peer<IMsgExportProcessor> ((JObject) Vm.LastCall ("exportAllMessage").Args [0]));
+			Assert.Equal (ResponseCode.ResUnsupport, export.Code);
+		}
+
+		sealed class Exporter : Java.Lang.Object, IMsgExportProcessor
+		{
+			public Java.IO.File Encrypt (Java.IO.File p0) => p0;
+			public Java.IO.File Zip (Java.IO.File p0) => p0;
+			public IList<IMMessage> FilterMsg (IList<IMMessage> p0) => p0;
+			public void ProgressUpdate (int p0, int p1) { }
+			public string SecretKey () => "k";
+		}
+
+		[Fact] // SDK-11
+		public void SystemMessages ()
+		{
+			Login ("bob");
+			Login ("alice");
+			NIMSDK.FriendService.AddFriend (Make<AddFriendData> ("com/zenvalor/nimlib/sdk/friend/model/AddFriendData", Vm.Str ("bob"), Vm.Of (VerifyType.VerifyRequest)));
+			Login ("bob");
+			var svc = Service<ISystemMessageService> ("com/zenvalor/nimlib/sdk/msg/SystemMessageService");
+			var unread = new Observer ();
+			Service<ISystemMessageObserver> ("com/zenvalor/nimlib/sdk/msg/SystemMessageObserver").ObserveUnreadCountChange (unread, true);
+			var list = Items<SystemMessage> (Answer (svc.QuerySystemMessages (0, 10)).Result);
+			int before = svc.QuerySystemMessageUnreadCountBlock ();
+			svc.ResetSystemMessageUnreadCount ();
+
+			Assert.Equal (("alice", SystemMessageType.AddFriend, true), (list.Single ().FromAccount, list.Single ().Type, list.Single ().Unread));
+			Assert.Equal (new [] { 1, 0 }, new [] { before, svc.QuerySystemMessageUnreadCountBlock () });
+			Assert.Equal (0, ((Java.Lang.Integer) unread.Events.Single ()).IntValue ());
+		}
+
+		[Fact] // SDK-15
+		public void ChatRooms ()
+		{
+			var rooms = Service<IChatRoomService> ("com/zenvalor/nimlib/sdk/chatroom/ChatRoomService");
+			var data = new EnterChatRoomData ("room-7");
+			data.SetIndependentMode (new Links ("wss://room-7.example"), "guest", null);
+			var entered = Answer (rooms.EnterChatRoomEx (data, 1));
+			var noLogin = Answer (rooms.EnterChatRoom (new EnterChatRoomData ("room-8")));
+
+			Assert.Equal ("room-7", Vm.LastCall ("getChatRoomLinkAddresses").Args [0].ToString ());
+			var result = Assert.IsType<EnterChatRoomResultData> (entered.Result);
+			Assert.Equal ("guest", Vm.Of (result) ["account"].ToString ());
+			Assert.Equal (403, noLogin.Code);
+		}
+
+		sealed class Links : Java.Lang.Object, IChatRoomIndependentCallback
+		{
+			readonly string address;
+			public Links (string address) { this.address = address; }
+			public IList<string> GetChatRoomLinkAddresses (string p0, string p1) => new List<string> { address };
+		}
+
+		[Fact] // SDK-20
+		public void Robots ()
+		{
+			SdkExtras.Robots ["bot-1"] = "Helper";
+			Login ("alice");
+			var changes = new Observer ();
+			NIMSDK.RobotServiceObserve.ObserveRobotChangedNotify (changes, true);
+			var svc = NIMSDK.RobotService;
+			var pulled = Answer (svc.PullAllRobots ());
+
+			Assert.Equal (200, pulled.Code);
+			Assert.True (svc.IsRobot ("bot-1"));
+			Assert.Equal (("bot-1", "Helper"), (svc.GetRobotInfo ("bot-1").BotId, svc.AllRobots.Single ().Name));
+			Assert.Equal ("Helper", Assert.IsType<RobotChangedNotify> (changes.Events.Single ()).AddedOrUpdatedRobots.Single ().Name);
+		}
+
+		[Fact] // SDK-21
+		public void MultiportPushSetting ()
+		{
+			Login ("alice");
+			var svc = Service<ISettingsService> ("com/zenvalor/nimlib/sdk/settings/SettingsService");
+			var notified = new Observer ();
+			Service<ISettingsServiceObserver> ("com/zenvalor/nimlib/sdk/settings/SettingsServiceObserver").ObserveMultiportPushConfigNotify (notified, true);
+			var done = Answer (svc.UpdateMultiportPushConfig (true));
+
+			Assert.Equal (true, Vm.LastCall ("updateMultiportPushConfig").Args [0]);
+			Assert.Equal (200, done.Code);
+			Assert.True (svc.IsMultiportPushOpen);
+			Assert.True (((Java.Lang.Boolean) notified.Events.Single ()).BooleanValue ());
+		}
+
+		[Fact] // SDK-22
+		public void ServerTimeCacheAndLogs ()
+		{
+			var misc = Service<IMiscService> ("com/zenvalor/nimlib/sdk/misc/MiscService");
+			long before = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+			var time = Answer (misc.ServerTime);
+			var cleared = Answer (misc.ClearDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Log }, 0, 0));
+
+			Assert.True (((Java.Lang.Long) time.Result).LongValue () >= before);
+			Assert.Equal ("[IMAGE, LOG]", Vm.LastCall ("clearDirCache").Args [0].ToString ());
+			Assert.Equal (ResponseCode.ResUnsupport, cleared.Code);
+		}
+
+		[Fact] // SDK-24
+		public void FullTextSearch ()
+		{
+			Login ("alice");
+			foreach (var (to, text) in new [] { ("bob", "Lunch at noon?"), ("bob", "lunch moved"), ("carol", "no LUNCH today"), ("carol", "hi") })
+				NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage (to, SessionTypeEnum.P2p, text), false);
+			var lucene = NIMLuceneSDK.LuceneService;
+			var inBob = lucene.SearchSessionBlock ("lunch", SessionTypeEnum.P2p, "bob");
+			var all = lucene.SearchAllSessionBlock ("lunch", 10);
+
+			Assert.Equal (new [] { "lunch moved", "Lunch at noon?" }, inBob.Select (r => Vm.Of (r) ["text"].ToString ()));
+			Assert.All (inBob, r => Assert.IsType<MsgIndexRecord> (r));
+			Assert.Equal (new [] { ("carol", 1), ("bob", 2) }, all.Select (r => (Vm.Of (r) ["sessionId"].ToString (), (int) Vm.Of (r) ["count"])));
 		}
 	}
 }

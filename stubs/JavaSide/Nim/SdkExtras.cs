@@ -1,0 +1,226 @@
+// STAND-IN, added for the IM SDK jobs that the Java side above leaves out (same conventions: the work is
+// done on the in-memory IM service of ImService.cs, futures as Futures.cs says). It declares:
+// - custom attachments: a message's getAttachStr() is its attachment's toJson(false); a received custom
+//   message's getAttachment() is what the parser registered with MsgService.registerCustomAttachmentParser
+//   makes of the sender's attachment JSON (the app's C# parser and attachment, through their connectors);
+// - SystemMessageService / SystemMessageObserver (no NIMSDK getter): the current account's system
+//   messages are the friend requests waiting for it (AddFriend, status init), unread until read or reset;
+//   resetSystemMessageUnreadCount tells the unread-count observers 0;
+// - ChatRoomService: enterChatRoom(Ex) answers an EnterChatRoomResultData (roomId, account); in independent
+//   mode (EnterChatRoomData.setIndependentMode) it asks the app's ChatRoomIndependentCallback for the
+//   room's link addresses (none: RES_ECONNECTION 415), else it needs a logged-in account (403);
+// - RobotService / RobotServiceObserve: the robots the server knows are what the host put in Robots;
+//   pullAllRobots fetches them into the local list (getAllRobots, getRobotInfo, isRobot) and tells the
+//   observers a RobotChangedNotify (added or updated, deleted);
+// - SettingsService / SettingsServiceObserver: the multi-port push switch of the logged-in account;
+// - MiscService.getServerTime: the service's clock;
+// - LuceneService: full-text search over the current account's local messages (content containing the
+//   query, case-insensitive): searchSession(Block) one MsgIndexRecord per message, searchAllSession(Block)
+//   one per session with its count.
+// Reset() empties what these keep (tests).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using StandIn;
+
+[assembly: StandIn.JavaSide (typeof (JavaSide.Nim.SdkExtras))]
+
+namespace JavaSide.Nim
+{
+	public static class SdkExtras
+	{
+		const string Future = ")Lcom/zenvalor/nimlib/sdk/InvocationFuture;";
+		public const int ConnectionError = 415;
+
+		/// <summary>The robots the server knows: account to name (the host sets them up).</summary>
+		public static readonly Dictionary<string, string> Robots = new Dictionary<string, string> ();
+
+		static JObject parser;
+		static readonly Dictionary<string, JObject> pulledRobots = new Dictionary<string, JObject> ();
+		static readonly Dictionary<(string me, string from), long> requestIds = new Dictionary<(string, string), long> ();
+		static readonly HashSet<long> read = new HashSet<long> ();
+		static readonly Dictionary<long, JObject> statuses = new Dictionary<long, JObject> ();
+		static readonly Dictionary<string, bool> multiportPush = new Dictionary<string, bool> ();
+
+		public static void Reset ()
+		{
+			parser = null;
+			Robots.Clear ();
+			pulledRobots.Clear ();
+			requestIds.Clear ();
+			read.Clear ();
+			statuses.Clear ();
+			multiportPush.Clear ();
+		}
+
+		static void Install ()
+		{
+			Attachments ();
+			SystemMessages ();
+			ChatRoom ();
+			RobotsService ();
+			Vm.Class (Service ("settings/SettingsService"))
+				.Method ("isMultiportPushOpen", (s, a) => ImService.Current != null && multiportPush.TryGetValue (ImService.Current, out var on) && on)
+				.Method ("updateMultiportPushConfig.(Z" + Future, (s, a) => {
+					if (ImService.Current == null)
+						return Futures.Failed (ImService.Forbidden);
+					multiportPush [ImService.Current] = J.B (a [0]);
+					ImService.Fire ("multiportPush", Vm.Box (J.B (a [0])));
+					return Futures.Ok ();
+				});
+			Vm.Class (Service ("settings/SettingsServiceObserver")).Method ("observeMultiportPushConfigNotify", Observe ("multiportPush"));
+			Vm.Class (Service ("misc/MiscService")).Method ("getServerTime.(" + Future, (s, a) => Futures.Ok (ImService.Now ()));
+			Lucene ();
+		}
+
+		/// <summary>The class of the service object handed out for that interface, made now so that what is declared here stays.</summary>
+		static string Service (string iface) => Services.Get (J.Sdk + iface).Class.Name;
+
+		static JavaMethod Observe (string kind) => (s, a) => { ImService.Observe (kind, a [0] as JObject, J.B (a [1])); return null; };
+
+		static void Attachments ()
+		{
+			Vm.Define (Models.Message)
+				.Method ("getAttachStr", (s, a) => s ["attachment"] is JObject att ? Vm.Call (att, "toJson", "(Z)Ljava/lang/String;", false) : null)
+				.Method ("getAttachment", (s, a) => {
+					var att = s ["attachment"] as JObject;
+					if (att == null || parser == null || J.Name (s ["msgType"]) != "custom" || J.Name (s ["direct"]) != "In")
+						return att;
+					if (!(s ["$parsed"] is JObject parsed))
+						s ["$parsed"] = parsed = Vm.Call (parser, "parse", "(Ljava/lang/String;)Lcom/zenvalor/nimlib/sdk/msg/attachment/MsgAttachment;",
+							Vm.Call (att, "toJson", "(Z)Ljava/lang/String;", false)) as JObject;
+					return parsed;
+				});
+			Vm.Define ("standin/nim/MsgService").Method ("registerCustomAttachmentParser", (s, a) => { parser = a [0] as JObject; return null; });
+		}
+
+		// ---- system messages: the friend requests waiting for the current account ----
+		static List<JObject> SystemMessagesOfMe ()
+		{
+			var me = ImService.Me;
+			if (me == null)
+				return new List<JObject> ();
+			return me.Requests.OrderBy (r => r, StringComparer.Ordinal).Select (from => {
+				if (!requestIds.TryGetValue ((me.Id, from), out var id))
+					requestIds [(me.Id, from)] = id = ImService.Serial ();
+				return J.Obj (J.Sdk + "msg/model/SystemMessage", ("messageId", id), ("fromAccount", Vm.Str (from)), ("targetId", Vm.Str (me.Id)),
+					("type", J.Enum (J.Sdk + "msg/constant/SystemMessageType", "AddFriend")), ("unread", !read.Contains (id)),
+					("status", statuses.TryGetValue (id, out var st) ? st : J.Enum (J.Sdk + "msg/constant/SystemMessageStatus", "init")));
+			}).ToList ();
+		}
+
+		static List<JObject> Page (object offset, object limit) => SystemMessagesOfMe ().Skip (J.I (offset)).Take (J.I (limit) <= 0 ? int.MaxValue : J.I (limit)).ToList ();
+
+		static int Unread () => SystemMessagesOfMe ().Count (m => J.B (m ["unread"]));
+
+		static void SystemMessages ()
+		{
+			Vm.Class (Service ("msg/SystemMessageService"))
+				.Method ("querySystemMessages.(II" + Future, (s, a) => Futures.Ok (J.List (Page (a [0], a [1]))))
+				.Method ("querySystemMessagesBlock", (s, a) => J.List (Page (a [0], a [1])))
+				.Method ("querySystemMessageUnreadCount.(" + Future, (s, a) => Futures.Ok (Unread ()))
+				.Method ("querySystemMessageUnreadCountBlock", (s, a) => Unread ())
+				.Method ("setSystemMessageRead", (s, a) => { read.Add (J.L (a [0])); return null; })
+				.Method ("setSystemMessageStatus", (s, a) => { statuses [J.L (a [0])] = a [1] as JObject; return null; })
+				.Method ("resetSystemMessageUnreadCount", (s, a) => {
+					foreach (var m in SystemMessagesOfMe ())
+						read.Add (J.L (m ["messageId"]));
+					ImService.Fire ("systemUnread", Vm.Box (0));
+					return null;
+				});
+			Vm.Class (Service ("msg/SystemMessageObserver"))
+				.Method ("observeReceiveSystemMsg", Observe ("systemMessage"))
+				.Method ("observeUnreadCountChange", Observe ("systemUnread"));
+		}
+
+		// ---- chat rooms ----
+		static void ChatRoom ()
+		{
+			Vm.Define (J.Sdk + "chatroom/model/EnterChatRoomData", "java/lang/Object", "java/io/Serializable")
+				.Method ("<init>", (s, a) => { s ["roomId"] = a.ElementAtOrDefault (0); return null; })
+				.Method ("setIndependentMode", (s, a) => {
+					s ["independentModeCallback"] = a [0];
+					s ["independentMode"] = a [0] != null;
+					s ["account"] = a [1];
+					s ["token"] = a [2];
+					return null;
+				});
+			JavaMethod enter = (s, a) => {
+				var data = a [0] as JObject;
+				var room = J.S (data? ["roomId"]);
+				if (string.IsNullOrEmpty (room))
+					return Futures.Thrown ("roomId is empty");
+				string account = ImService.Current;
+				if (J.B (data ["independentMode"])) {
+					account = J.S (data ["account"]);
+					var links = Vm.Call ((JObject) data ["independentModeCallback"], "getChatRoomLinkAddresses", "(Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;",
+						Vm.Str (room), Vm.Str (account));
+					if (J.Items (links).Count == 0)
+						return Futures.Failed (ConnectionError);
+				} else if (account == null)
+					return Futures.Failed (ImService.Forbidden);
+				return Futures.Ok (J.Obj (J.Sdk + "chatroom/model/EnterChatRoomResultData", ("roomId", Vm.Str (room)), ("account", Vm.Str (account))));
+			};
+			Vm.Class (Service ("chatroom/ChatRoomService"))
+				.Method ("enterChatRoom.(Lcom/zenvalor/nimlib/sdk/chatroom/model/EnterChatRoomData;)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", enter)
+				.Method ("enterChatRoomEx.(Lcom/zenvalor/nimlib/sdk/chatroom/model/EnterChatRoomData;I)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", enter);
+		}
+
+		// ---- robots ----
+		static JObject Robot (string id, string name) =>
+			J.Obj ("standin/nim/RobotInfo", ("account", Vm.Str (id)), ("botId", Vm.Str (id)), ("name", Vm.Str (name)));
+
+		static void RobotsService ()
+		{
+			Vm.Define ("standin/nim/RobotInfo", "java/lang/Object", J.Sdk + "robot/model/NimRobotInfo", J.Sdk + "uinfo/model/UserInfo", "java/io/Serializable");
+			Vm.Class (Service ("robot/RobotService"))
+				.Method ("getAllRobots", (s, a) => J.List (pulledRobots.Values))
+				.Method ("getRobotInfo", (s, a) => pulledRobots.TryGetValue (J.S (a [0]) ?? "", out var r) ? r : null)
+				.Method ("getRobotInfoList", (s, a) => J.List (J.Items (a [0]).Select (J.S).Where (pulledRobots.ContainsKey).Select (id => pulledRobots [id])))
+				.Method ("isRobot", (s, a) => pulledRobots.ContainsKey (J.S (a [0]) ?? ""))
+				.Method ("pullAllRobots.(" + Future, (s, a) => {
+					if (ImService.Current == null)
+						return Futures.Failed (ImService.Forbidden);
+					var gone = pulledRobots.Keys.Where (id => !Robots.ContainsKey (id)).ToList ();
+					var changed = Robots.Where (r => !pulledRobots.TryGetValue (r.Key, out var o) || J.S (o ["name"]) != r.Value).Select (r => Robot (r.Key, r.Value)).ToList ();
+					foreach (var id in gone)
+						pulledRobots.Remove (id);
+					foreach (var r in changed)
+						pulledRobots [J.S (r ["account"])] = r;
+					if (gone.Count + changed.Count > 0)
+						ImService.Fire ("robots", J.Obj (J.Sdk + "robot/model/RobotChangedNotify", ("addedOrUpdatedRobots", J.List (changed)),
+							("deletedRobots", J.List (gone.Select (Vm.Str)))));
+					return Futures.Ok (J.List (pulledRobots.Values));
+				});
+			Vm.Class (Service ("robot/RobotServiceObserve")).Method ("observeRobotChangedNotify", Observe ("robots"));
+		}
+
+		// ---- full-text search over the local messages ----
+		static IEnumerable<JObject> Matches (string query, string key) =>
+			string.IsNullOrEmpty (query) ? Enumerable.Empty<JObject> () :
+			(ImService.Me?.Store ?? new List<JObject> ()).Where (m => (key == null || ImService.KeyOf (m) == key)
+				&& (J.S (m ["content"]) ?? "").IndexOf (query, StringComparison.OrdinalIgnoreCase) >= 0)
+				.OrderByDescending (m => J.L (m ["time"]));
+
+		static JObject Record (JObject m, int count) =>
+			J.Obj (J.Sdk + "search/model/MsgIndexRecord", ("sessionId", m ["sessionId"]), ("sessionType", m ["sessionType"]), ("message", m),
+				("text", m ["content"]), ("time", m ["time"]), ("count", count));
+
+		static JObject InSession (object [] a) =>
+			J.List (Matches (J.S (a [0]), ImService.Key (J.S (a [2]), J.Name (a [1]))).Select (m => Record (m, 1)));
+
+		static JObject AllSessions (object [] a) =>
+			J.List (Matches (J.S (a [0]), null).GroupBy (ImService.KeyOf).Select (g => Record (g.First (), g.Count ()))
+				.Take (J.I (a [1]) <= 0 ? int.MaxValue : J.I (a [1])));
+
+		static void Lucene ()
+		{
+			const string st = "(Ljava/lang/String;Lcom/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum;Ljava/lang/String;";
+			Vm.Class (Service ("lucene/LuceneService"))
+				.Method ("searchSessionBlock", (s, a) => InSession (a))
+				.Method ("searchSession." + st + Future, (s, a) => Futures.Ok (InSession (a)))
+				.Method ("searchAllSessionBlock", (s, a) => AllSessions (a))
+				.Method ("searchAllSession.(Ljava/lang/String;I" + Future, (s, a) => Futures.Ok (AllSessions (a)));
+		}
+	}
+}
