@@ -366,6 +366,8 @@ namespace Tests.Sdk
 
 			Assert.Equal (new [] { "bob", "P2P" }, Vm.LastCall ("clearChattingHistory").Args.Select (a => a.ToString ()));
 			Assert.Empty (left);
+			Assert.Null (svc.CheckLocalAntiSpam ("spam", "***"));
+			Assert.Equal (new [] { "spam", "***" }, Vm.LastCall ("checkLocalAntiSpam").Args.Select (a => a.ToString ()));
 			Assert.IsType<Exporter> (Vm.Peer<IMsgExportProcessor> ((JObject) Vm.LastCall ("exportAllMessage").Args [0]));
 			Assert.Equal (ResponseCode.ResUnsupport, export.Code);
 		}
@@ -477,6 +479,27 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "lunch moved", "Lunch at noon?" }, inBob.Select (r => Vm.Of (r) ["text"].ToString ()));
 			Assert.All (inBob, r => Assert.IsType<MsgIndexRecord> (r));
 			Assert.Equal (new [] { ("carol", 1), ("bob", 2) }, all.Select (r => (Vm.Of (r) ["sessionId"].ToString (), (int) Vm.Of (r) ["count"])));
+		}
+
+		[Fact]
+		public void PushReceiver ()
+		{
+			var receiver = new AppReceiver ();
+			var intent = new Android.Content.Intent ("com.example.app" + NimIntent.ActionReceiveMsg);
+			Vm.Call (Vm.Of (receiver), "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", Vm.Of (Android.App.Application.Context), Vm.Of (intent));
+
+			Assert.Same (intent, receiver.Got);
+			Assert.Same (Vm.Of (intent), Vm.LastCall ("com/zenvalor/nimlib/service/NimReceiver", "onReceive").Args [1]);
+		}
+
+		sealed class AppReceiver : Com.Zenvalor.Nimlib.Service.NimReceiver
+		{
+			public Android.Content.Intent Got;
+			public override void OnReceive (Android.Content.Context p0, Android.Content.Intent p1)
+			{
+				Got = p1;
+				base.OnReceive (p0, p1);
+			}
 		}
 	}
 }
