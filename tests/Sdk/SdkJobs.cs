@@ -58,8 +58,10 @@ namespace Tests.Sdk
 
 			Assert.Equal ("standin/nim/MsgService", Vm.LastCall ("sendMessage").Class);
 			Assert.Equal ((200, "IMMessageInvoker"), results.Single ());
-			Assert.NotNull (NIMSuperTeamSDK.SuperTeamService);
-			Assert.NotNull (NIMLuceneSDK.LuceneService);
+			var login = NIMSDK.AuthService.Login (Info ("bob", "pw"));
+			Assert.True (login.Abort ());
+			Assert.Null (Answer (login).Code);
+			Assert.False (login.Abort ());
 		}
 
 		sealed class Wrapper : RequestCallbackWrapper

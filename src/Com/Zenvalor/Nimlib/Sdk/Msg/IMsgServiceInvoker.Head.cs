@@ -76,7 +76,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getTotalUnreadCount;
+		static IntPtr id_getTotalUnreadCount;
 		public unsafe int TotalUnreadCount {
 			get {
 				if (id_getTotalUnreadCount == IntPtr.Zero)
@@ -102,7 +102,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cancelUploadAttachment_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
+		static IntPtr id_cancelUploadAttachment_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
 		public unsafe global::Com.Zenvalor.Nimlib.Sdk.IInvocationFuture CancelUploadAttachment (global::Com.Zenvalor.Nimlib.Sdk.Msg.Model.IMMessage p0)
 		{
 			if (id_cancelUploadAttachment_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_ == IntPtr.Zero)
@@ -130,7 +130,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_checkLocalAntiSpam_Ljava_lang_String_Ljava_lang_String_;
+		static IntPtr id_checkLocalAntiSpam_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe global::Com.Zenvalor.Nimlib.Sdk.Msg.Model.LocalAntiSpamResult CheckLocalAntiSpam (string p0, string p1)
 		{
 			if (id_checkLocalAntiSpam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -162,7 +162,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearAllUnreadCount;
+		static IntPtr id_clearAllUnreadCount;
 		public unsafe void ClearAllUnreadCount ()
 		{
 			if (id_clearAllUnreadCount == IntPtr.Zero)
@@ -188,7 +188,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearChattingHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
+		static IntPtr id_clearChattingHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
 		public unsafe void ClearChattingHistory (string p0, global::Com.Zenvalor.Nimlib.Sdk.Msg.Constant.SessionTypeEnum p1)
 		{
 			if (id_clearChattingHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_ == IntPtr.Zero)
@@ -217,7 +217,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearMsgDatabase_Z;
+		static IntPtr id_clearMsgDatabase_Z;
 		public unsafe void ClearMsgDatabase (bool p0)
 		{
 			if (id_clearMsgDatabase_Z == IntPtr.Zero)
@@ -227,7 +227,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_clearMsgDatabase_Z, __args);
 		}
 
-		// The callback caches and method ids that the other pieces use.
+		// The callback caches and the method ids (static, as the pieces' own comments and declarations have them) that the other pieces use.
 		static Delegate cb_clearServerHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
 		static Delegate cb_clearServerHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_Z;
 		static Delegate cb_clearUnreadCount_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
@@ -279,55 +279,55 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg {
 		static Delegate cb_updateRecentByMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
 		static Delegate cb_updateRecent_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
 
-		IntPtr id_clearServerHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
-		IntPtr id_clearServerHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_Z;
-		IntPtr id_clearUnreadCount_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
-		IntPtr id_createEmptyRecentContact_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_JJZ;
-		IntPtr id_deleteChattingHistory_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
-		IntPtr id_deleteMySession_arrayLjava_lang_String_;
-		IntPtr id_deleteRangeHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_JJ;
-		IntPtr id_deleteRecentContact2_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
-		IntPtr id_deleteRecentContact_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
-		IntPtr id_deleteRoamingRecentContact_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
-		IntPtr id_downloadAttachment_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
-		IntPtr id_exportAllMessage_Lcom_zenvalor_nimlib_sdk_migration_processor_IMsgExportProcessor_Z;
-		IntPtr id_importAllMessage_Lcom_zenvalor_nimlib_sdk_migration_processor_IMsgImportProcessor_Z;
-		IntPtr id_importRecentSessions_Ljava_util_List_;
-		IntPtr id_insertLocalMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Ljava_lang_String_;
-		IntPtr id_pullMessageHistoryExType_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JILcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_arrayLcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_;
-		IntPtr id_pullMessageHistoryEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JILcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_Z;
-		IntPtr id_pullMessageHistory_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_IZ;
-		IntPtr id_queryMessageListByType_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_I;
-		IntPtr id_queryMessageListByType_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_Ljava_lang_Long_I;
-		IntPtr id_queryMessageListByTypes_Ljava_util_List_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JLcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_IZ;
-		IntPtr id_queryMessageListByUuidBlock_Ljava_util_List_;
-		IntPtr id_queryMessageListByUuid_Ljava_util_List_;
-		IntPtr id_queryMessageListExTime_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JLcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_I;
-		IntPtr id_queryMessageListEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Lcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_IZ;
-		IntPtr id_queryMessageList_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_JI;
-		IntPtr id_queryMySessionList_JLjava_lang_Long_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Integer_;
-		IntPtr id_queryMySession_Ljava_lang_String_;
-		IntPtr id_queryRecentContact_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
-		IntPtr id_queryRecentContacts;
-		IntPtr id_queryRecentContactsBlock;
-		IntPtr id_queryRecentContactsBlock_I;
-		IntPtr id_queryRecentContactsBlock_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_;
-		IntPtr id_queryRecentContacts_I;
-		IntPtr id_queryRecentContacts_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_;
-		IntPtr id_registerCustomAttachmentParser_Lcom_zenvalor_nimlib_sdk_msg_attachment_MsgAttachmentParser_;
-		IntPtr id_registerIMMessageFilter_Lcom_zenvalor_nimlib_sdk_team_model_IMMessageFilter_;
-		IntPtr id_revokeMessageEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Ljava_lang_String_Ljava_util_Map_;
-		IntPtr id_revokeMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
-		IntPtr id_saveMessageToLocalEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_ZJ;
-		IntPtr id_saveMessageToLocal_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
-		IntPtr id_transVoiceToTextAtScene_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_;
-		IntPtr id_transVoiceToTextEnableForce_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Z;
-		IntPtr id_transVoiceToText_Ljava_lang_String_Ljava_lang_String_J;
-		IntPtr id_updateIMMessageStatus_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
-		IntPtr id_updateIMMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
-		IntPtr id_updateMySession_Ljava_lang_String_Ljava_lang_String_;
-		IntPtr id_updateRecentAndNotify_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
-		IntPtr id_updateRecentByMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
-		IntPtr id_updateRecent_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
+		static IntPtr id_clearServerHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
+		static IntPtr id_clearServerHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_Z;
+		static IntPtr id_clearUnreadCount_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
+		static IntPtr id_createEmptyRecentContact_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_JJZ;
+		static IntPtr id_deleteChattingHistory_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
+		static IntPtr id_deleteMySession_arrayLjava_lang_String_;
+		static IntPtr id_deleteRangeHistory_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_JJ;
+		static IntPtr id_deleteRecentContact2_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
+		static IntPtr id_deleteRecentContact_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
+		static IntPtr id_deleteRoamingRecentContact_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
+		static IntPtr id_downloadAttachment_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
+		static IntPtr id_exportAllMessage_Lcom_zenvalor_nimlib_sdk_migration_processor_IMsgExportProcessor_Z;
+		static IntPtr id_importAllMessage_Lcom_zenvalor_nimlib_sdk_migration_processor_IMsgImportProcessor_Z;
+		static IntPtr id_importRecentSessions_Ljava_util_List_;
+		static IntPtr id_insertLocalMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Ljava_lang_String_;
+		static IntPtr id_pullMessageHistoryExType_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JILcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_arrayLcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_;
+		static IntPtr id_pullMessageHistoryEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JILcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_Z;
+		static IntPtr id_pullMessageHistory_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_IZ;
+		static IntPtr id_queryMessageListByType_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_I;
+		static IntPtr id_queryMessageListByType_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_Ljava_lang_Long_I;
+		static IntPtr id_queryMessageListByTypes_Ljava_util_List_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JLcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_IZ;
+		static IntPtr id_queryMessageListByUuidBlock_Ljava_util_List_;
+		static IntPtr id_queryMessageListByUuid_Ljava_util_List_;
+		static IntPtr id_queryMessageListExTime_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_JLcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_I;
+		static IntPtr id_queryMessageListEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Lcom_zenvalor_nimlib_sdk_msg_model_QueryDirectionEnum_IZ;
+		static IntPtr id_queryMessageList_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_JI;
+		static IntPtr id_queryMySessionList_JLjava_lang_Long_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Integer_;
+		static IntPtr id_queryMySession_Ljava_lang_String_;
+		static IntPtr id_queryRecentContact_Ljava_lang_String_Lcom_zenvalor_nimlib_sdk_msg_constant_SessionTypeEnum_;
+		static IntPtr id_queryRecentContacts;
+		static IntPtr id_queryRecentContactsBlock;
+		static IntPtr id_queryRecentContactsBlock_I;
+		static IntPtr id_queryRecentContactsBlock_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_;
+		static IntPtr id_queryRecentContacts_I;
+		static IntPtr id_queryRecentContacts_Lcom_zenvalor_nimlib_sdk_msg_constant_MsgTypeEnum_;
+		static IntPtr id_registerCustomAttachmentParser_Lcom_zenvalor_nimlib_sdk_msg_attachment_MsgAttachmentParser_;
+		static IntPtr id_registerIMMessageFilter_Lcom_zenvalor_nimlib_sdk_team_model_IMMessageFilter_;
+		static IntPtr id_revokeMessageEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Ljava_lang_String_Ljava_util_Map_;
+		static IntPtr id_revokeMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
+		static IntPtr id_saveMessageToLocalEx_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_ZJ;
+		static IntPtr id_saveMessageToLocal_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
+		static IntPtr id_transVoiceToTextAtScene_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_;
+		static IntPtr id_transVoiceToTextEnableForce_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Z;
+		static IntPtr id_transVoiceToText_Ljava_lang_String_Ljava_lang_String_J;
+		static IntPtr id_updateIMMessageStatus_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
+		static IntPtr id_updateIMMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;
+		static IntPtr id_updateMySession_Ljava_lang_String_Ljava_lang_String_;
+		static IntPtr id_updateRecentAndNotify_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
+		static IntPtr id_updateRecentByMessage_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_Z;
+		static IntPtr id_updateRecent_Lcom_zenvalor_nimlib_sdk_msg_model_RecentContact_;
 	}
 }
