@@ -5,6 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Zenvalor.Nimlib.Sdk.Auth {
+#if SECOND_COPY // IAuthService stands twice: the copy built is the public one of iAuthService.2.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.auth']/interface[@name='AuthService']"
 	[Register ("com/zenvalor/nimlib/sdk/auth/AuthService", "", "Com.Zenvalor.Nimlib.Sdk.Auth.IAuthServiceInvoker")]
 	internal partial interface IAuthService : IJavaObject
@@ -47,6 +48,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Auth {
 
 	}
 
+#endif
 	[global::Android.Runtime.Register ("com/zenvalor/nimlib/sdk/auth/AuthService", DoNotGenerateAcw=true)]
 	internal class IAuthServiceInvoker : global::Java.Lang.Object, global::Com.Zenvalor.Nimlib.Sdk.Auth.IAuthService {
 		/// <summary>

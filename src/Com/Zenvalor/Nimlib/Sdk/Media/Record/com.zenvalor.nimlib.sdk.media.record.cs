@@ -256,6 +256,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Media.Record {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenvalor/nimlib/sdk/media/record/IAudioRecordCallback", typeof (IAudioRecordCallbackInvoker));
 	}
 
+#if SECOND_COPY // IAudioRecordCallback stands twice: the copy built is IAudioRecordCallback.cs
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.media.record']/interface[@name='IAudioRecordCallback']"
 	[global::Android.Runtime.Register ("com/zenvalor/nimlib/sdk/media/record/IAudioRecordCallback", DoNotGenerateAcw=true)]
 	public interface IAudioRecordCallback : global::Android.Runtime.IJavaObject {
@@ -278,6 +279,7 @@ namespace Com.Zenvalor.Nimlib.Sdk.Media.Record {
 		void OnRecordSuccess (global::Java.IO.File p0, long p1, global::Com.Zenvalor.Nimlib.Sdk.Media.Record.RecordType p2);
 	}
 
+#endif
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.media.record']/class[@name='RecordType']"
 	[global::Android.Runtime.Register ("com/zenvalor/nimlib/sdk/media/record/RecordType", DoNotGenerateAcw=true)]
 	public sealed class RecordType : global::Java.Lang.Enum {

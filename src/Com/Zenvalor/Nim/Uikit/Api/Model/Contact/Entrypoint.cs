@@ -7,7 +7,7 @@ using Com.Zenvalor.Nimlib.Sdk.Chatroom.Model;
 
 namespace Com.Zenvalor.Nim.Uikit.Api.Model.Contact
 {
-#if UIKIT_SECOND_COPY // built copy: IContactProvider.cs (see the project file)
+#if SECOND_COPY // built copy: IContactProvider.cs (see the project file)
 	/// <summary>
 	/// Managed view of the Java ContactProvider interface; managed implementations are called from
 	/// Java through the connector methods on IContactProviderInvoker.
@@ -238,7 +238,7 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Contact
 		}
 	}
 
-#if UIKIT_SECOND_COPY // built copy: IContactsCustomization.cs (see the project file)
+#if SECOND_COPY // built copy: IContactsCustomization.cs (see the project file)
 	/// <summary>
 	/// Managed view of the Java ContactsCustomization interface; calls in either direction go
 	/// through IContactsCustomizationInvoker.
