@@ -7,8 +7,9 @@
 // - UserInfoUpdateHelper: updateName(nick, cb) sets the current account's name; updateAvatar(path, cb)
 //   uploads the file through NosService and sets the avatar to the URL, answering onSuccess(url).
 // - AimCache: setResourceMap keeps the app's map of resource keys to ids; getResourceId(key, default)
-//   reads it; getDefaultAvatarId(account) is the id of "avatar_teacher" for an account whose profile
-//   extension is "teacher", else of "avatar_student" (null when the map has none); Release forgets it.
+//   reads it; getDefaultAvatarId(account) is the id of the default avatar "avatar_student" (null when the
+//   map has none): the facade's callers name no rule that gives an account the teacher's avatar
+//   ("avatar_teacher" stays a plain key of the map); Release forgets it.
 // - The Java bases of CustomP2PSessionCustomization / CustomTeamSessionCustomization: the constructor
 //   keeps sessionId and callback in currentSessionId/sessionCallback; the session is in comment mode
 //   when it has comment ext data; onCommentCapture(json) tells the callback CommentCompleted(sessionId,
@@ -74,10 +75,7 @@ namespace JavaSide.Api
 					return null;
 				})
 				.Method ("getResourceId", (s, a) => resources.TryGetValue (J.S (a [0]) ?? "", out var id) ? id : Vm.Box (J.I (a [1])))
-				.Method ("getDefaultAvatarId", (s, a) => {
-					var role = J.S (ImService.Get (J.S (a [0]))?.Profile.GetValueOrDefault ("extension"));
-					return resources.TryGetValue (role == "teacher" ? "avatar_teacher" : "avatar_student", out var id) ? id : null;
-				});
+				.Method ("getDefaultAvatarId", (s, a) => resources.TryGetValue ("avatar_student", out var id) ? id : null);
 
 			Vm.Define (Facade.Pkg + "SessionCustomizationCallback");
 			Customization ("CustomP2PSessionCustomization", "com/zenvalor/nim/uikit/impl/customization/DefaultP2PSessionCustomization");
