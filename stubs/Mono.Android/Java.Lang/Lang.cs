@@ -68,7 +68,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public sealed partial class Class : Object
+	public sealed partial class Class : Object, Java.Lang.Reflect.IType
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name => Vm.ClassOf (Vm.Deref (Handle)).Name.Replace ('/', '.');
