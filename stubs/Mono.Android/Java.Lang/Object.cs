@@ -59,7 +59,14 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing) { }
 
-		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : Vm.JavaToString (Vm.Deref (handle));
+		/// <summary>Java's toString(), called virtually, as Mono.Android does.</summary>
+		public override string ToString ()
+		{
+			if (handle == IntPtr.Zero)
+				return base.ToString ();
+			var o = Vm.Deref (handle);
+			return (Vm.Invoke (o, o.Class, "toString", "()Ljava/lang/String;", Array.Empty<object> (), Dispatch.Virtual) as JObject)?.Str;
+		}
 
 		public virtual bool Equals (Object obj) => obj != null && Vm.JavaEquals (Vm.Deref (handle), Vm.Deref (obj.handle));
 
