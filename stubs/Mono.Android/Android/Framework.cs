@@ -117,8 +117,9 @@ namespace Android.Graphics
 
 	public partial struct Color
 	{
-		public Color (int argb) { ToArgb = argb; }
-		public int ToArgb { get; }
+		readonly int argb;
+		public Color (int argb) { this.argb = argb; }
+		public int ToArgb () => argb;
 	}
 
 	[Register ("android/graphics/Matrix", DoNotGenerateAcw = true)]

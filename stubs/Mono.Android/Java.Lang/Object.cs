@@ -47,9 +47,6 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T) Peers.Wrap (handle, transfer, typeof (T));
 
-		public static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type type = null) =>
-			(IJavaObject) Peers.Wrap (handle, transfer, type ?? typeof (Object));
-
 		public void Dispose ()
 		{
 			Dispose (true);
