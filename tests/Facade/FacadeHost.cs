@@ -35,17 +35,6 @@ public abstract class FacadeTest
 	}
 }
 
-/// <summary>The app's RequestCallback: what Java answered, converted to C#.</summary>
-public sealed class Callback : Java.Lang.Object, IRequestCallback
-{
-	public int? Code;
-	public Java.Lang.Object Result;
-	public Java.Lang.Throwable Error;
-	public void OnSuccess (Java.Lang.Object p0) { Code = 200; Result = p0; }
-	public void OnFailed (int p0) => Code = p0;
-	public void OnException (Java.Lang.Throwable p0) { Code = 1000; Error = p0; }
-}
-
 /// <summary>The app's NimSessionObserveCallback: each call as "Method arg, arg".</summary>
 public sealed class SessionEvents : Java.Lang.Object, INimSessionObserveCallback
 {

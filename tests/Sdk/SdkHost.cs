@@ -10,17 +10,6 @@ using StandIn;
 
 namespace Tests.Sdk
 {
-	/// <summary>The app's RequestCallback: what Java answered, converted to C#.</summary>
-	sealed class Callback : Java.Lang.Object, IRequestCallback
-	{
-		public int? Code;
-		public Java.Lang.Object Result;
-		public Java.Lang.Throwable Error;
-		public void OnSuccess (Java.Lang.Object p0) { Code = 200; Result = p0; }
-		public void OnFailed (int p0) => Code = p0;
-		public void OnException (Java.Lang.Throwable p0) { Code = 1000; Error = p0; }
-	}
-
 	/// <summary>The app's Observer: the events Java gave it, as C# peers.</summary>
 	sealed class Observer : Java.Lang.Object, IObserver
 	{
