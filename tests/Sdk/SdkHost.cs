@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using Com.Zenvalor.Nimlib.Sdk;
 using Com.Zenvalor.Nimlib.Sdk.Auth;
 using JavaSide.Nim;
+using Java.Interop;
 using StandIn;
 
 namespace Tests.Sdk
@@ -28,13 +29,14 @@ namespace Tests.Sdk
 			Vm.ClearCalls ();
 		}
 
-		/// <summary>The service with no NIMSDK getter, as the host hands it over (NIMClient.getService).</summary>
-		public static T Service<T> (string jniName) where T : class, Android.Runtime.IJavaObject => Vm.Peer<T> (Services.Get (jniName));
+		/// <summary>The service with no NIMSDK getter, as an app gets it (NIMClient.getService).</summary>
+		public static T Service<T> () where T : class, Android.Runtime.IJavaObject =>
+			NIMClient.GetService (Java.Lang.Class.FromType (typeof (T))).JavaCast<T> ();
 
 		/// <summary>A Java object of a model class the binding gives no constructor, made on the Java side.</summary>
 		public static T Make<T> (string jniName, params object [] args) where T : class, Android.Runtime.IJavaObject => Vm.Peer<T> (Vm.New (jniName, args));
 
-		public static LoginInfo Info (string account, string token) => Make<LoginInfo> ("com/zenvalor/nimlib/sdk/auth/LoginInfo", Vm.Str (account), Vm.Str (token));
+		public static LoginInfo Info (string account, string token) => new LoginInfo (account, token);
 
 		/// <summary>Logs in as the app does and gives the callback's answer.</summary>
 		public static Callback Login (string account, string token = "pw")

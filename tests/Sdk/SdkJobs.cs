@@ -348,7 +348,7 @@ namespace Tests.Sdk
 		[Fact] // SDK-26
 		public void MockTestHook ()
 		{
-			var svc = Service<IMockTestService> ("com/zenvalor/nimlib/sdk/test/MockTestService");
+			var svc = Service<IMockTestService> ();
 			var probe = new Java.Lang.String ("probe");
 
 			Assert.Null (svc.L (probe));
@@ -390,9 +390,9 @@ namespace Tests.Sdk
 			Login ("alice");
 			NIMSDK.FriendService.AddFriend (Make<AddFriendData> ("com/zenvalor/nimlib/sdk/friend/model/AddFriendData", Vm.Str ("bob"), Vm.Of (VerifyType.VerifyRequest)));
 			Login ("bob");
-			var svc = Service<ISystemMessageService> ("com/zenvalor/nimlib/sdk/msg/SystemMessageService");
+			var svc = Service<ISystemMessageService> ();
 			var unread = new Observer ();
-			Service<ISystemMessageObserver> ("com/zenvalor/nimlib/sdk/msg/SystemMessageObserver").ObserveUnreadCountChange (unread, true);
+			Service<ISystemMessageObserver> ().ObserveUnreadCountChange (unread, true);
 			var list = Items<SystemMessage> (Answer (svc.QuerySystemMessages (0, 10)).Result);
 			int before = svc.QuerySystemMessageUnreadCountBlock ();
 			svc.ResetSystemMessageUnreadCount ();
@@ -405,7 +405,7 @@ namespace Tests.Sdk
 		[Fact] // SDK-15
 		public void ChatRooms ()
 		{
-			var rooms = Service<IChatRoomService> ("com/zenvalor/nimlib/sdk/chatroom/ChatRoomService");
+			var rooms = Service<IChatRoomService> ();
 			var data = new EnterChatRoomData ("room-7");
 			data.SetIndependentMode (new Links ("wss://room-7.example"), "guest", null);
 			var entered = Answer (rooms.EnterChatRoomEx (data, 1));
@@ -444,9 +444,9 @@ namespace Tests.Sdk
 		public void MultiportPushSetting ()
 		{
 			Login ("alice");
-			var svc = Service<ISettingsService> ("com/zenvalor/nimlib/sdk/settings/SettingsService");
+			var svc = Service<ISettingsService> ();
 			var notified = new Observer ();
-			Service<ISettingsServiceObserver> ("com/zenvalor/nimlib/sdk/settings/SettingsServiceObserver").ObserveMultiportPushConfigNotify (notified, true);
+			Service<ISettingsServiceObserver> ().ObserveMultiportPushConfigNotify (notified, true);
 			var done = Answer (svc.UpdateMultiportPushConfig (true));
 
 			Assert.Equal (true, Vm.LastCall ("updateMultiportPushConfig").Args [0]);
@@ -458,7 +458,7 @@ namespace Tests.Sdk
 		[Fact] // SDK-22
 		public void ServerTimeCacheAndLogs ()
 		{
-			var misc = Service<IMiscService> ("com/zenvalor/nimlib/sdk/misc/MiscService");
+			var misc = Service<IMiscService> ();
 			long before = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 			var time = Answer (misc.ServerTime);
 			var cleared = Answer (misc.ClearDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Log }, 0, 0));
