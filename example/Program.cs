@@ -29,8 +29,10 @@ static class Program
 
 		// FA-1: configure in attachBaseContext, initialise in OnCreate (UI kit options and a message filter).
 		NimApi.ConfigSDK (context, new SDKOptions { AppKey = "demo-app-key", SdkStorageRootPath = "/data/demo/nim" }, true);
-		NimApi.InitSDKDelay (new UIKitOptions (), new AdFilter ());
-		Console.WriteLine ($"FA-1  configured; comments and thumbs allowed: {NimApi.AllowCommentAndThumbMessage ()}");
+		var kitOptions = new UIKitOptions ();
+		NimApi.InitSDKDelay (kitOptions, new AdFilter ());
+		Console.WriteLine ($"FA-1  configured; comments and thumbs allowed: {NimApi.AllowCommentAndThumbMessage ()}; "
+			+ $"UI kit initialised: {NimUIKit.IsInitComplete}, with the app's options: {NimUIKit.Options == kitOptions}");
 
 		// FA-3, FA-4: the app's observers, before any login.
 		NimApi.RegisterOnlineStatusObserver (new StatusObserver ());
@@ -45,10 +47,12 @@ static class Program
 		NimApi.Login ("bob", "bob-pw", new Callback ("FA-2  bob logs in"));
 		NimApi.SendMessage ("alice", "{\"type\":\"113\",\"talkie\":\"lesson 4\"}", MsgTypeEnum.Custom, SessionTypeEnum.P2p, new Callback ("FA-5  bob -> alice custom"));
 		NimApi.SendMessage ("alice", "[ad] cheap pens", MsgTypeEnum.Text, SessionTypeEnum.P2p, new Callback ("FA-5  bob -> alice text"));
-		NIMSDK.MsgService.SendCustomNotification (Notification ("alice", "{\"typing\":true}")).SetCallback (new Callback ("FA-4  bob -> alice notification"));
+		var note = new CustomNotification { SessionId = "alice", SessionType = SessionTypeEnum.P2p, Content = "{\"typing\":true}" };
+		NIMSDK.MsgService.SendCustomNotification (note).SetCallback (new Callback ("FA-4  bob -> alice notification"));
 		NimApi.Logout ();
 		NimApi.Login ("alice", "wrong-pw", new Callback ("FA-2  alice, wrong token"));
 		NimApi.Login ("alice", "alice-pw", new Callback ("FA-2  alice, right token"));
+		Console.WriteLine ($"FA-2  the UI kit's account: {NimUIKit.Account}");
 
 		// FA-5: texts to a P2P session and to a team session.
 		NimApi.SendMessage ("bob", "hi bob, got it", MsgTypeEnum.Text, SessionTypeEnum.P2p, new Callback ("FA-5  alice -> bob"));
@@ -113,19 +117,11 @@ static class Program
 
 		// FA-2: the app ends; then a second start in one step, through NimInitializer.
 		NimApi.Release ();
-		NimInitializer.Init (context, new SDKOptions (), new UIKitOptions (), null);
-		Console.WriteLine ($"FA-1  started again by NimInitializer.Init; comments and thumbs allowed: {NimApi.AllowCommentAndThumbMessage ()}");
+		var again = new UIKitOptions ();
+		NimInitializer.Init (context, new SDKOptions (), again, null);
+		Console.WriteLine ($"FA-1  started again by NimInitializer.Init; comments and thumbs allowed: {NimApi.AllowCommentAndThumbMessage ()}; "
+			+ $"the UI kit has the new options: {NimUIKit.Options == again}");
 		return 0;
-	}
-
-	/// <summary>bob's custom notification: the binding gives CustomNotification no constructor or setters, so it is made on the Java side.</summary>
-	static CustomNotification Notification (string to, string content)
-	{
-		var n = Vm.New ("com/zenvalor/nimlib/sdk/msg/model/CustomNotification");
-		n ["sessionId"] = Vm.Str (to);
-		n ["sessionType"] = Vm.Of (SessionTypeEnum.P2p);
-		n ["content"] = Vm.Str (content);
-		return Vm.Peer<CustomNotification> (n);
 	}
 
 	static readonly IntPtr messageClass = Android.Runtime.JNIEnv.FindClass (typeof (IMMessage));
@@ -172,8 +168,8 @@ static class Program
 
 	sealed class NotificationObserver : Java.Lang.Object, INimNotificationObserver
 	{
-		// The binding gives CustomNotification no getters: its fields are read on the stand-in.
-		public void OnNofity (CustomNotification n) => Console.WriteLine ($"FA-4  custom notification from {Vm.Of (n) ["fromAccount"]}: {Vm.Of (n) ["content"]}");
+		public void OnNofity (CustomNotification n) =>
+			Console.WriteLine ($"FA-4  custom notification from {n.FromAccount} in {n.SessionType.Name ()} session {n.SessionId}: {n.Content}");
 	}
 
 	sealed class Recorder : Java.Lang.Object, IAudioRecordCallback

@@ -37,21 +37,34 @@ public class FacadeJobs : FacadeTest
 	{
 		var options = new SDKOptions { AppKey = "key" };
 		var filter = new Filter ();
+		var kit = new UIKitOptions ();
 		NimApi.ConfigSDK (Application.Context, options, true);
-		NimApi.InitSDKDelay (new UIKitOptions (), filter);
+		NimApi.InitSDKDelay (kit, filter);
 		var config = Vm.LastCall (Api, "ConfigSDK");
 		Assert.Same (Vm.Of (options), config.Args [1]);
 		Assert.Equal (true, config.Args [2]);
 		Assert.True (NimApi.AllowCommentAndThumbMessage ());
+		Assert.True (NimUIKit.IsInitComplete);
+		Assert.Same (kit, NimUIKit.Options);
+		Assert.Same (Application.Context, NimUIKit.Context);
 
 		Login ("bob");
 		Send ("alice", "hello");
 		Login ("alice");
 		Assert.Equal ("hello", filter.Asked.Single ());
+		Assert.Equal ("alice", NimUIKit.Account);
+		Assert.Equal (302, Login ("bob", "wrong").Code);
+		Assert.Equal ("alice", NimUIKit.Account);
 
-		NimInitializer.Init (Application.Context, options, new UIKitOptions (), null);
+		var again = new UIKitOptions ();
+		NimInitializer.Init (Application.Context, options, again, null);
 		Assert.Same (Vm.Of (options), Vm.LastCall ("com/ixnotec/nim/api/NimInitializer", "Init").Args [1]);
+		Assert.Same (again, NimUIKit.Options);
 		Assert.False (NimApi.AllowCommentAndThumbMessage ());
+		var activity = new Activity ();
+		NimInitializer.InitSDK (activity, kit, null);
+		Assert.Same (activity, NimUIKit.Context);
+		Assert.Same (kit, NimUIKit.Options);
 	}
 
 	[Fact]
@@ -110,14 +123,16 @@ public class FacadeJobs : FacadeTest
 		Login ("bob");
 		Send ("alice", "{\"type\":\"113\"}", msgType: MsgTypeEnum.Custom);
 		Send ("alice", "just text");
-		var note = Vm.New ("com/zenvalor/nimlib/sdk/msg/model/CustomNotification");
-		(note ["sessionId"], note ["sessionType"], note ["content"]) = (Vm.Str ("alice"), Vm.Of (SessionTypeEnum.P2p), Vm.Str ("typing"));
-		NIMSDK.MsgService.SendCustomNotification (Vm.Peer<CustomNotification> (note)).SetCallback (new Callback ());
+		var note = new CustomNotification { SessionId = "alice", SessionType = SessionTypeEnum.P2p, Content = "typing" };
+		NIMSDK.MsgService.SendCustomNotification (note).SetCallback (new Callback ());
 		Assert.Empty (messages.Got);
 
 		Login ("alice");
 		Assert.Equal ("bob: {\"type\":\"113\"}", messages.Got.Single ());
-		Assert.Equal ("typing", ((JObject) Vm.Of (notes.Got.Single ()) ["content"]).Str);
+		var got = notes.Got.Single ();
+		Assert.Equal (("typing", "bob", "bob"), (got.Content, got.FromAccount, got.SessionId));
+		Assert.Same (SessionTypeEnum.P2p, got.SessionType);
+		Assert.True (got.Time > 0);
 	}
 
 	static string Team (params string [] members)

@@ -1,11 +1,14 @@
 // STAND-IN for the facade's Java classes com/ixnotec/nim/api/NimApi and NimInitializer (all static),
 // written from their callers, over the IM SDK's Java side (Nim/): each facade call makes the SDK calls
 // it stands for on the service objects, so both show in the call log.
-// - ConfigSDK keeps the SDKOptions and the allow-comment-and-thumb flag; InitSDKDelay registers the
-//   IMMessageFilter; Init (and NimInitializer.Init) does both; NimInitializer.InitSDK is InitSDKDelay.
-// - Login/Logout go through AuthService (the first login registers the account with its token); the
+// - ConfigSDK keeps the context, the SDKOptions and the allow-comment-and-thumb flag; InitSDKDelay
+//   registers the IMMessageFilter and initialises the UI kit (NimUIKit.init) with that context and the
+//   UIKitOptions; Init (and NimInitializer.Init) does both; NimInitializer.InitSDK is InitSDKDelay with
+//   the context it takes.
+// - Login/Logout go through AuthService (the first login registers the account with its token); a
+//   successful login tells the UI kit its account (NimUIKit.loginSuccess) before the app's callback; the
 //   online-status observers get each StatusCode (OnlineStatusChanged). Release logs out, forgets the
-//   facade's observers, the options and the devices.
+//   facade's observers, the context, the options and the devices.
 // - SendMessage makes a message of the type given with the content given and sends it through
 //   MsgService; SendMessageBatch runs a MessageListSendHelper. QueryMessage gives, newest first, up to
 //   count messages older than the anchor (its session; null anchor: every session, from the latest),
@@ -29,6 +32,8 @@ namespace JavaSide.Api
 		internal const string Pkg = "com/ixnotec/nim/api/";
 		internal const string RC = "Lcom/zenvalor/nimlib/sdk/RequestCallback;";
 		const string IMMessage = "Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;";
+		const string Kit = "com/zenvalor/nim/uikit/api/NimUIKit";
+		static JObject context;
 
 		/// <summary>The flag given to ConfigSDK/Init.</summary>
 		public static bool AllowCommentAndThumb { get; internal set; }
@@ -38,6 +43,7 @@ namespace JavaSide.Api
 		internal static void Reset ()
 		{
 			AllowCommentAndThumb = NotificationEnabled = false;
+			context = null;
 			Helpers.Reset ();
 			Devices.Reset ();
 		}
@@ -59,16 +65,21 @@ namespace JavaSide.Api
 			const string init = "(Landroid/content/Context;Lcom/zenvalor/nimlib/sdk/SDKOptions;Lcom/zenvalor/nim/uikit/api/UIKitOptions;Lcom/zenvalor/nimlib/sdk/team/model/IMMessageFilter;)V";
 			Vm.Define (Pkg + "NimInitializer", "java/lang/Object")
 				.Method ("<init>", (s, a) => null)
-				.Method ("Init." + init, (s, a) => { Config (a [1], false); InitDelay (a [3]); return null; })
-				.Method ("InitSDK", (s, a) => { InitDelay (a [2]); return null; });
+				.Method ("Init." + init, (s, a) => { Config (a [0], a [1], false); InitDelay (a [2], a [3]); return null; })
+				.Method ("InitSDK", (s, a) => { context = a [0] as JObject; InitDelay (a [1], a [2]); return null; });
 
 			Vm.Define (Pkg + "NimApi", "java/lang/Object")
-				.Method ("ConfigSDK", (s, a) => { Config (a [1], J.B (a [2])); return null; })
-				.Method ("InitSDKDelay", (s, a) => { InitDelay (a [1]); return null; })
-				.Method ("Init", (s, a) => { Config (a [1], J.B (a [4])); InitDelay (a [3]); return null; })
+				.Method ("ConfigSDK", (s, a) => { Config (a [0], a [1], J.B (a [2])); return null; })
+				.Method ("InitSDKDelay", (s, a) => { InitDelay (a [0], a [1]); return null; })
+				.Method ("Init", (s, a) => { Config (a [0], a [1], J.B (a [4])); InitDelay (a [2], a [3]); return null; })
 				.Method ("Login", (s, a) => {
 					var info = Vm.New (J.Sdk + "auth/LoginInfo", a [0], a [1]);
-					Then (Sdk ("auth/AuthService", "login", "(Lcom/zenvalor/nimlib/sdk/auth/LoginInfo;)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", info), a [2]);
+					Then (Sdk ("auth/AuthService", "login", "(Lcom/zenvalor/nimlib/sdk/auth/LoginInfo;)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", info),
+						J.Callback ((code, result, e) => {
+							if (code == ImService.Success)
+								Vm.CallStatic (Kit, "loginSuccess", "(Ljava/lang/String;)V", a [0]);
+							J.Answer (a [2] as JObject, code, result, e);
+						}));
 					return null;
 				})
 				.Method ("Logout", (s, a) => Sdk ("auth/AuthService", "logout", "()V"))
@@ -79,6 +90,7 @@ namespace JavaSide.Api
 					ImService.Options = null;
 					ImService.Filter = null;
 					AllowCommentAndThumb = false;
+					context = null;
 					Devices.Reset ();
 					return null;
 				})
@@ -131,16 +143,18 @@ namespace JavaSide.Api
 			return null;
 		}
 
-		static void Config (object options, bool allow)
+		static void Config (object ctx, object options, bool allow)
 		{
+			context = ctx as JObject;
 			ImService.Options = options as JObject;
 			AllowCommentAndThumb = allow;
 		}
 
-		static void InitDelay (object filter)
+		static void InitDelay (object uiOptions, object filter)
 		{
 			if (filter is JObject f)
 				Sdk ("msg/MsgService", "registerIMMessageFilter", "(Lcom/zenvalor/nimlib/sdk/team/model/IMMessageFilter;)V", f);
+			Vm.CallStatic (Kit, "init", "(Landroid/content/Context;Lcom/zenvalor/nim/uikit/api/UIKitOptions;)V", context, uiOptions);
 		}
 
 		/// <summary>The facade's own observers, told after the SDK's.</summary>
