@@ -1,8 +1,9 @@
-// STAND-IN for the Java side of json.org's org.json.JSONArray and org.json.JSONTokener (jobs OJ-1, OJ-2):
-// arrays built, read and written as JSON text, and JSON text tokenised, doing the real work on the stand-in
-// VM. Values that implement org.json.JSONString are written through their toJSONString(), which reaches a
-// C# implementation through its connector. A JSON object read from text is an org.json.JSONObject (Android's
-// class) holding its members in "nameValuePairs", as Android's does; it is only read and written here.
+// STAND-IN for the Java side of json.org's org.json.JSONArray and org.json.JSONTokener and of Android's
+// org.json.JSONObject (jobs OJ-1, OJ-2): arrays and objects built, read and written as JSON text, and JSON
+// text tokenised, doing the real work on the stand-in VM. Values that implement org.json.JSONString are
+// written through their toJSONString(), which reaches a C# implementation through its connector. A JSONObject
+// holds its members in "nameValuePairs" (in the order put), reads and converts them as Android's does, and
+// is written by the same writer as the arrays.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -55,6 +56,34 @@ namespace JavaSide
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Text (s, 0, 0))
 				.Method ("toString.(I)Ljava/lang/String;", (s, a) => Text (s, (int) a [0], 0))
 				.Method ("write", (s, a) => { Vm.Call ((JObject) a [0], "write", "(Ljava/lang/String;)V", Vm.Str (Text (s, 0, 0))); return a [0]; });
+
+			Vm.Define (Object)
+				.Method ("<init>", (s, a) => { InitObject (s, a.Length == 0 ? null : (JObject) a [0]); return null; })
+				.Method ("length", (s, a) => Pairs (s).Count)
+				.Method ("has", (s, a) => Pairs (s).ContainsKey (Vm.Str (Str (a [0]))))
+				.Method ("isNull", (s, a) => Member (s, a) is var v && (v == null || v == NullValue))
+				.Method ("opt", (s, a) => Member (s, a))
+				.Method ("get", (s, a) => Member (s, a) ?? throw Error ($"No value for {Str (a [0])}"))
+				.Method ("getString", (s, a) => AsString (Member (s, a) ?? throw Error ($"No value for {Str (a [0])}")))
+				.Method ("getBoolean", (s, a) => ToBool (Got (s, a)) ?? throw Mismatch (s, a, "boolean"))
+				.Method ("getDouble", (s, a) => ToNumber (Got (s, a)) ?? throw Mismatch (s, a, "double"))
+				.Method ("getInt", (s, a) => (int) (ToNumber (Got (s, a)) ?? throw Mismatch (s, a, "int")))
+				.Method ("getLong", (s, a) => ToLong (Got (s, a)) ?? throw Mismatch (s, a, "long"))
+				.Method ("getJSONObject", (s, a) => Is (Got (s, a), Object) ? Got (s, a) : throw Mismatch (s, a, "JSONObject"))
+				.Method ("getJSONArray", (s, a) => Is (Got (s, a), Array) ? Got (s, a) : throw Mismatch (s, a, "JSONArray"))
+				.Method ("optString", (s, a) => AsString (Member (s, a)) ?? (a.Length > 1 ? Str (a [1]) : ""))
+				.Method ("optBoolean", (s, a) => ToBool (Member (s, a)) ?? (a.Length > 1 && (bool) a [1]))
+				.Method ("optDouble", (s, a) => ToNumber (Member (s, a)) ?? (a.Length > 1 ? (double) a [1] : double.NaN))
+				.Method ("optInt", (s, a) => ToNumber (Member (s, a)) is double d ? (int) d : a.Length > 1 ? (int) a [1] : 0)
+				.Method ("optLong", (s, a) => ToLong (Member (s, a)) ?? (a.Length > 1 ? (long) a [1] : 0L))
+				.Method ("optJSONObject", (s, a) => Is (Member (s, a), Object) ? Member (s, a) : null)
+				.Method ("optJSONArray", (s, a) => Is (Member (s, a), Array) ? Member (s, a) : null)
+				.Method ("put", (s, a) => PutMember (s, Str (a [0]) ?? throw Error ("Names must be non-null"), a [1]))
+				.Method ("remove", (s, a) => RemoveMember (s, Str (a [0])))
+				.Method ("keys", (s, a) => Vm.Call (Vm.NewList (Pairs (s).Keys), "iterator", "()Ljava/util/Iterator;"))
+				.Method ("names", (s, a) => Pairs (s).Count == 0 ? null : Wrap (Vm.NewList (Pairs (s).Keys)))
+				.Method ("toString.()Ljava/lang/String;", (s, a) => Text (s, 0, 0))
+				.Method ("toString.(I)Ljava/lang/String;", (s, a) => Text (s, (int) a [0], 0));
 
 			Vm.Define (Tokener)
 				.Method ("<init>", (s, a) => {
@@ -225,6 +254,68 @@ namespace JavaSide
 			if (factor > 0 && values.Count > 1)
 				sb.Append ('\n').Append (' ', indent);
 			return sb.Append (close).ToString ();
+		}
+
+		// ---- JSONObject (Android's: its messages and conversions) ----
+		static Dictionary<JObject, JObject> Pairs (JObject o) => ((JObject) (o ["nameValuePairs"] ??= Vm.NewMap ())).Map;
+
+		/// <summary>Empty; parsed from a String or a JSONTokener (anything but an object is an error); or copied from a Map.</summary>
+		static void InitObject (JObject self, JObject from)
+		{
+			if (from == null || from.Value is IDictionary) {
+				self ["nameValuePairs"] = from == null ? Vm.NewMap () : Wrap (from) ["nameValuePairs"];
+				return;
+			}
+			var t = from;
+			if (from?.Str != null) {
+				t = new JObject (Vm.Class (Tokener));
+				t ["$text"] = from.Str;
+				t ["$pos"] = 0;
+			}
+			var v = Vm.Box (NextValue (t));
+			if (!Is (v, Object))
+				throw Error ($"Value {AsString (v)} of type {v?.Class.Name.Replace ('/', '.')} cannot be converted to JSONObject");
+			self ["nameValuePairs"] = v ["nameValuePairs"] ?? Vm.NewMap ();
+		}
+
+		static JObject Member (JObject o, object [] a) => Pairs (o).TryGetValue (Vm.Str (Str (a [0])), out var v) ? v : null;
+
+		static JObject Got (JObject o, object [] a) => Member (o, a) ?? throw Error ($"No value for {Str (a [0])}");
+
+		static Exception Mismatch (JObject o, object [] a, string type) =>
+			Error ($"Value {AsString (Got (o, a))} at {Str (a [0])} of type {Got (o, a).Class.Name.Replace ('/', '.')} cannot be converted to {type}");
+
+		/// <summary>String.valueOf of a member: strings as they are, numbers as Java writes them, objects and arrays as their JSON text.</summary>
+		static string AsString (JObject v) =>
+			v == null ? null : v.Str ?? (v.Value is IConvertible && !(v.Value is bool) ? Number (v.Value) : Str (Vm.Call (v, "toString", "()Ljava/lang/String;")));
+
+		static long? ToLong (JObject v) => v?.Value is long l ? l : v?.Value is int i ? i : ToNumber (v) is double d ? (long) d : (long?) null;
+
+		/// <summary>A null value removes the name; NaN and infinities are refused.</summary>
+		static JObject PutMember (JObject self, string name, object value)
+		{
+			var v = Vm.Box (value);
+			if (v == null) {
+				RemoveMember (self, name);
+				return self;
+			}
+			if ((v.Value is double || v.Value is float) && ToNumber (v) is double d && (double.IsNaN (d) || double.IsInfinity (d)))
+				throw Error ($"Forbidden numeric value: {Number (v.Value)}");
+			Pairs (self) [Vm.Str (name)] = v;
+			return self;
+		}
+
+		/// <summary>Removes a member, keeping the others in the order they were put.</summary>
+		static JObject RemoveMember (JObject self, string name)
+		{
+			var pairs = Pairs (self);
+			if (!pairs.TryGetValue (Vm.Str (name), out var old))
+				return null;
+			var rest = pairs.Where (e => Str (e.Key) != name).ToList ();
+			pairs.Clear ();
+			foreach (var e in rest)
+				pairs.Add (e.Key, e.Value);
+			return old;
 		}
 
 		// ---- JSONTokener ----

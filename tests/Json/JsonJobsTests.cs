@@ -18,11 +18,11 @@ namespace Tests.Json
 	public class JsonJobsTests
 	{
 		[Fact]
-		public void OJ1_BuildAndReadAnArray ()
+		public void OJ1_BuildAndReadArraysAndObjects ()
 		{
-			var host = new JSONObject ();
+			var o = new JSONObject ("{\"a\":1,\"b\":[2,{\"c\":\"d\"}]}");
 			var a = new JSONArray ();
-			Assert.Same (a, a.Put (7).Put ("x").Put (new List<string> { "p", "q" }).Put (host));
+			Assert.Same (a, a.Put (7).Put ("x").Put (new List<string> { "p", "q" }).Put (o));
 
 			var put = Vm.CallsTo ("org/json/JSONArray", "put").Where (c => c.Target == Vm.Of (a)).ElementAt (2);
 			Assert.Equal ("put.(Ljava/util/Collection;)Lorg/json/JSONArray;", put.Id);
@@ -31,8 +31,15 @@ namespace Tests.Json
 			Assert.Equal (7, a.GetInt (0));
 			Assert.Equal ("x", a.GetString (1));
 			Assert.Equal ("q", Assert.IsType<JSONArray> (a.GetJSONArray (2)).GetString (1));
-			Assert.Same (host, a.GetJSONObject (3));
-			Assert.Equal ("7|\"x\"|[\"p\",\"q\"]|{}", a.Join ("|"));
+			Assert.Same (o, a.GetJSONObject (3));
+			Assert.Equal ("d", Assert.IsType<JSONArray> (o.Get ("b")).GetJSONObject (1).GetString ("c"));
+			Assert.Same (o, o.Put ("e", 2.5).Put ("a", true));
+			Assert.Equal ("7|\"x\"|[\"p\",\"q\"]|{\"a\":true,\"b\":[2,{\"c\":\"d\"}],\"e\":2.5}", a.Join ("|"));
+			Assert.Equal ("{\n  \"a\": true,\n  \"b\": [\n    2,\n    {\"c\": \"d\"}\n  ],\n  \"e\": 2.5\n}", o.ToString (2));
+
+			var parsed = new JSONArray ("[{\"k\":[1,2]},{}]");
+			Assert.Equal ("{\"k\":[1,2]}", parsed.GetJSONObject (0).ToString ());
+			Assert.Equal (0, parsed.GetJSONObject (1).Length ());
 		}
 
 		[Fact]

@@ -77,7 +77,29 @@ namespace Tests.Json
 			var a = new JSONArray ("[\"x\"]");
 			Assert.Equal ("JSONArray[9] not found.", Assert.Throws<JSONException> (() => a.GetString (9)).Message);
 			Assert.StartsWith ("A JSONArray text must start with '['", Assert.Throws<JSONException> (() => new JSONArray ("{}")).Message);
+			Assert.StartsWith ("Expected a ',' or '}' at 10", Assert.Throws<JSONException> (() => new JSONObject ("{\"a\":[1] \"b\":2}")).Message);
+			Assert.Equal ("Value [1] of type org.json.JSONArray cannot be converted to JSONObject", Assert.Throws<JSONException> (() => new JSONObject ("[1]")).Message);
 			Assert.Equal ("can not cast to int, value : abc", Assert.Throws<Java.Lang.RuntimeException> (() => TypeUtils.CastToInt ("abc")).Message);
+		}
+
+		[Fact]
+		public void AJSONObjectConvertsItsMembersAsAndroidsDoesAndRefusesWhatItCannot ()
+		{
+			var o = new JSONObject ("{\"n\":\"3.9\",\"s\":\"x\",\"t\":'TRUE',\"z\":null,\"big\":9007199254740993}");
+			Assert.Equal (3, o.GetInt ("n"));
+			Assert.True (o.GetBoolean ("t"));
+			Assert.Equal (9007199254740993L, o.GetLong ("big"));
+			Assert.True (o.IsNull ("z") && o.Has ("z") && o.IsNull ("none") && !o.Has ("none"));
+			Assert.Equal ("null", o.GetString ("z"));
+			Assert.Equal (("", "d", 0, 4), (o.OptString ("none"), o.OptString ("none", "d"), o.OptInt ("s"), o.OptInt ("none", 4)));
+			Assert.Null (o.OptJSONObject ("s"));
+			Assert.Equal ("Value x at s of type java.lang.String cannot be converted to int", Assert.Throws<JSONException> (() => o.GetInt ("s")).Message);
+			Assert.Equal ("No value for none", Assert.Throws<JSONException> (() => o.Get ("none")).Message);
+			Assert.Equal ("Forbidden numeric value: NaN", Assert.Throws<JSONException> (() => o.Put ("d", double.NaN)).Message);
+
+			o.Put ("n", (Java.Lang.Object) null).Put ("n", 1);
+			Assert.Equal ("x", o.Remove ("s").ToString ());
+			Assert.Equal ("{\"t\":\"TRUE\",\"z\":null,\"big\":9007199254740993,\"n\":1}", o.ToString ());
 		}
 
 		sealed class AlsoC : SimplePropertyPreFilter
