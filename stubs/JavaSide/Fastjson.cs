@@ -4,6 +4,9 @@
 // into JSONObject/JSONArray or a bean (through a registered ObjectDeserializer or an ExtraProcessor),
 // TypeUtils' casts and computeGetters (which reads a JSONType), and JSON.toJSON. Filters, JSONAware,
 // JSONSerializable, deserializers and JSONType implemented in C# are called through their connectors.
+// JSONLexer splits text into tokens with fastjson's JSONToken numbers, over the same reader. Text written into a
+// java.io.Writer goes through Java's Writer.write(String) to write(char[], int, int): a SerializeWriter appends it,
+// a C# Writer gets it through its connector.
 // Dates, ASM and the other serializer features are not reproduced (WriteMapNullValue and pretty output are).
 using System;
 using System.Collections;
@@ -28,6 +31,9 @@ namespace JavaSide
 		/// <summary>The serializer writing now: what BeforeFilter/AfterFilter.writeKeyValue write into (fastjson keeps it per thread).</summary>
 		[ThreadStatic] static Writer current;
 
+		/// <summary>JSONToken.EOF.</summary>
+		const int Eof = 20;
+
 		static Exception Error (string message) => JsonText.Error (P + "JSONException", "java/lang/RuntimeException", message);
 
 		internal static void Install ()
@@ -46,6 +52,22 @@ namespace JavaSide
 				.Method ("parse", (s, a) => new Reader (Text (a [0])).Document ())
 				.Method ("parseObject", (s, a) => ParseObject (a))
 				.Method ("parseArray", (s, a) => ParseArray (Text (a [0]), a [1] as JObject));
+
+			Vm.Define ("java/io/Writer").Method ("write.(Ljava/lang/String;)V", (s, a) =>
+				Vm.Call (s, "write", "([CII)V", Vm.NewArray ("C", Str (a [0]).ToCharArray ()), 0, Str (a [0]).Length));
+
+			Vm.Define (P + "parser/JSONLexer")
+				.Method ("<init>", (s, a) => {
+					s ["$reader"] = new Reader (a [0] is JObject chars && chars.Value is char [] c ? new string (c, 0, (int) a [1]) : Str (a [0]));
+					s ["$token"] = 0;
+					return null;
+				})
+				.Method ("nextToken", (s, a) => NextToken (s))
+				.Method ("token", (s, a) => s ["$token"])
+				.Method ("stringVal", (s, a) => s ["$text"])
+				.Method ("numberString", (s, a) => s ["$text"])
+				.Method ("intValue", (s, a) => int.Parse ((string) s ["$text"], CultureInfo.InvariantCulture))
+				.Method ("longValue", (s, a) => long.Parse ((string) s ["$text"], CultureInfo.InvariantCulture));
 
 			Vm.Define (S + "SerializeWriter")
 				.Method ("<init>", (s, a) => { s ["$buf"] = new StringBuilder (); s ["$features"] = Features (a); return null; })
@@ -338,6 +360,16 @@ namespace JavaSide
 			throw Error ("syntax error, expect [, actual " + (parsed == null ? "null" : Plain (parsed)));
 		}
 
+		/// <summary>JSONLexer.nextToken: the next token and its text (a string's value, a number's digits); past the end EOF, once.</summary>
+		static object NextToken (JObject lexer)
+		{
+			if ((int) lexer ["$token"] == Eof)
+				throw Error ("EOF error");
+			lexer ["$token"] = ((Reader) lexer ["$reader"]).Token (out var text);
+			lexer ["$text"] = text;
+			return null;
+		}
+
 		/// <summary>A parsed value as the requested class: boxes and strings cast, maps made into beans through the class's setters.</summary>
 		static JObject To (JObject v, JClass cls, JObject process)
 		{
@@ -449,6 +481,41 @@ namespace JavaSide
 				if (decimal.TryParse (word, NumberStyles.Float, CultureInfo.InvariantCulture, out var m))
 					return new JObject (Vm.Class ("java/math/BigDecimal"), m);
 				throw Syntax (word.Length == 0 ? "unexpected '" + c + "'" : "illegal value " + word);
+			}
+
+			/// <summary>The next token, as fastjson's JSONToken numbers it; a character no token starts with is ERROR.</summary>
+			public int Token (out string text)
+			{
+				text = null;
+				char c = Peek;
+				int punct = "([{}]),:".IndexOf (c);
+				if (c == '\u001a')
+					return Eof;
+				if (punct >= 0) {
+					i++;
+					return new [] { 10, 14, 12, 13, 15, 11, 16, 17 } [punct];
+				}
+				if (c == '"' || c == '\'') {
+					text = Quoted ();
+					return 4;
+				}
+				int start = i;
+				var word = Name ();
+				int literal = Array.IndexOf (new [] { "true", "false", "null", "new" }, word);
+				if (literal >= 0)
+					return 6 + literal;
+				if (word == "undefined")
+					return 23;
+				if (char.IsDigit (c) || c == '-') {
+					text = word;
+					if (long.TryParse (word, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out _))
+						return 2;
+					if (double.TryParse (word, NumberStyles.Float, CultureInfo.InvariantCulture, out _))
+						return 3;
+					text = null;
+				}
+				i = start + 1;
+				return 1;
 			}
 
 			string Name ()

@@ -71,6 +71,9 @@ namespace Tests.Json
 			var writer = new SerializeWriter ();
 			new JSONSerializer (writer).Write (new JavaList<int> { 1, 2 });
 			Assert.Equal ("[1,2]", Encoding.UTF8.GetString (writer.ToBytes ("UTF-8")));
+			JSON.WriteJSONStringTo (new JavaDictionary<string, JObject> { { "k", new JavaList<string> { "v" } } }, writer);
+			new JSONArray ("[{\"a\":[true]}]").Write (writer);
+			Assert.Equal ("[1,2]{\"k\":[\"v\"]}[{\"a\":[true]}]", writer.ToString ());
 		}
 
 		[Fact]
@@ -100,6 +103,17 @@ namespace Tests.Json
 			Assert.Equal ("point", JSON.ParseObject ("{\"x\":1}", type, config).ToString ());
 			Assert.IsType<DefaultJSONParser> (point.Parser);
 			Assert.Same (type, point.Type);
+
+			var lexer = new JSONLexer ("{\"id\":7,'n':[-1.5e2,true,null]} #");
+			var seen = new List<string> ();
+			do {
+				lexer.NextToken ();
+				seen.Add (lexer.Token () + (lexer.Token () == 4 ? "=" + lexer.StringVal () : lexer.Token () == 2 ? "=" + lexer.IntValue () : lexer.Token () == 3 ? "=" + lexer.NumberString () : ""));
+			} while (lexer.Token () != 20);
+			Assert.Equal ("12 4=id 17 2=7 16 4=n 17 14 3=-1.5e2 16 6 16 8 15 13 1 20", string.Join (" ", seen));
+			var big = new JSONLexer (" 9876543210");
+			big.NextToken ();
+			Assert.Equal (9876543210L, big.LongValue ());
 		}
 
 		[Fact]
@@ -121,8 +135,7 @@ namespace Tests.Json
 			var getters = TypeUtils.ComputeGetters (Java.Lang.Class.FromType (typeof (SimplePropertyPreFilter)), 0, false,
 				new SnakeType (), null, true, true, true, PropertyNamingStrategy.CamelCase);
 
-			Assert.All (getters, g => Assert.IsType<FieldInfo> (g));
-			Assert.Equal (new [] { "max_level", "excludes", "includes" }, getters.Select (g => Vm.Of (g) ["name"].ToString ()));
+			Assert.Equal (new [] { "max_level", "excludes", "includes" }, getters.Select (g => g.Name));
 			Assert.Equal ("managed", Vm.LastCall ("naming").Via);
 		}
 

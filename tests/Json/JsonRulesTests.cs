@@ -69,6 +69,11 @@ namespace Tests.Json
 
 			var t = new JSONTokener (new MemoryStream (Encoding.UTF8.GetBytes ("[true]")));
 			Assert.True (Assert.IsType<JSONArray> (t.NextValue ()).GetBoolean (0));
+
+			var sink = new Sink ();
+			Assert.Same (sink, a.Write (sink));
+			Assert.Equal ("[1,\"a\",{\"k\":3}]", sink.Text.ToString ());
+			Assert.Equal ("managed", Vm.LastCall ("write").Via);
 		}
 
 		[Fact]
@@ -80,6 +85,9 @@ namespace Tests.Json
 			Assert.StartsWith ("Expected a ',' or '}' at 10", Assert.Throws<JSONException> (() => new JSONObject ("{\"a\":[1] \"b\":2}")).Message);
 			Assert.Equal ("Value [1] of type org.json.JSONArray cannot be converted to JSONObject", Assert.Throws<JSONException> (() => new JSONObject ("[1]")).Message);
 			Assert.Equal ("can not cast to int, value : abc", Assert.Throws<Java.Lang.RuntimeException> (() => TypeUtils.CastToInt ("abc")).Message);
+			var lexer = new JSONLexer ("");
+			lexer.NextToken ();
+			Assert.Equal ("EOF error", Assert.Throws<Java.Lang.RuntimeException> (() => lexer.NextToken ()).Message);
 		}
 
 		[Fact]
@@ -100,6 +108,14 @@ namespace Tests.Json
 			o.Put ("n", (Java.Lang.Object) null).Put ("n", 1);
 			Assert.Equal ("x", o.Remove ("s").ToString ());
 			Assert.Equal ("{\"t\":\"TRUE\",\"z\":null,\"big\":9007199254740993,\"n\":1}", o.ToString ());
+		}
+
+		sealed class Sink : Java.IO.Writer
+		{
+			public StringBuilder Text = new StringBuilder ();
+			public override void Write (char [] buf, int offset, int count) => Text.Append (buf, offset, count);
+			public override void Flush () { }
+			public override void Close () { }
 		}
 
 		sealed class AlsoC : SimplePropertyPreFilter

@@ -50,9 +50,19 @@ namespace Java.IO
 	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
 	public abstract partial class Writer : Java.Lang.Object, Java.Lang.IAppendable, ICloseable, IFlushable
 	{
+		protected Writer () { }
 		protected Writer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract void Close ();
 		public abstract void Flush ();
+
+		static Delegate cb_write_arrayCII;
+		static Delegate GetWrite_arrayCIIHandler () =>
+			cb_write_arrayCII ??= JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr, int, int> (n_Write_arrayCII));
+		static void n_Write_arrayCII (IntPtr jnienv, IntPtr native__this, IntPtr native_buf, int offset, int count) =>
+			GetObject<Writer> (native__this, JniHandleOwnership.DoNotTransfer).Write (JNIEnv.GetArray<char> (native_buf), offset, count);
+
+		/// <summary>Java's Writer.write(String) reaches an override of this through its connector.</summary>
+		[Register ("write", "([CII)V", "GetWrite_arrayCIIHandler")]
 		public abstract void Write (char [] buf, int offset, int count);
 	}
 }

@@ -31,6 +31,17 @@ namespace Com.Alibaba.Fastjson.Util {
 			get { return _members.ManagedPeerType; }
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.alibaba.fastjson.util']/class[@name='FieldInfo']/field[@name='name']"
+		[Register ("name")]
+		public string Name {
+			get {
+				const string __id = "name.Ljava/lang/String;";
+
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		protected FieldInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
