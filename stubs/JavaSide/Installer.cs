@@ -16,6 +16,10 @@ namespace JavaSide
 			Api.Facade.Install ();
 			Api.Helpers.Install ();
 			Api.Devices.Install ();
+			Uikit.KitData.Install ();
+			Uikit.KitChanges.Install ();
+			Uikit.KitTasks.Install ();
+			Uikit.KitUtil.Install ();
 		}
 	}
 }

@@ -2,8 +2,9 @@
 // every call to impl.NimUIKitImpl) and of its contact-change observable, only as far as the UI jobs need:
 // init keeps the context and options, then the kit reports that it is set up (notifyCacheBuildComplete)
 // to the UIKitInitStateListener; the logged-in account is kept; the observable keeps its observers and
-// hands each notification on to them; each of the kit's singletons (getInstance) is made once. The kit's
-// screens, caches and the IM SDK behind them are not rebuilt.
+// hands each notification on to them; each of the kit's singletons (getInstance) is made once. Init,
+// loginSuccess and logout also do the kit's data work of KitData.cs (providers, observables, caches)
+// before the kit reports it is ready. The kit's screens are not rebuilt.
 using System.Collections.Generic;
 using StandIn;
 
@@ -43,10 +44,10 @@ namespace JavaSide.Uikit
 					.Method ("isInitComplete", (s, a) => Get ("initComplete") ?? false)
 					.Method ("getContext", (s, a) => Get ("context"))
 					.Method ("getOptions", (s, a) => Get ("options"))
-					.Method ("loginSuccess", (s, a) => Set ("account", a [0]))
+					.Method ("loginSuccess", (s, a) => { Set ("account", a [0]); KitData.LoggedIn (); return null; })
 					.Method ("setAccount", (s, a) => Set ("account", a [0]))
 					.Method ("getAccount", (s, a) => Get ("account"))
-					.Method ("logout", (s, a) => Set ("account", null))
+					.Method ("logout", (s, a) => { Set ("account", null); KitData.LoggedOut (); return null; })
 					.Method ("getContactChangedObservable", (s, a) => Get ("contactChangedObservable"));
 			}
 			Vm.Define (ContactObservable)
@@ -85,6 +86,7 @@ namespace JavaSide.Uikit
 			Set ("context", a [0]);
 			Set ("options", options);
 			Set ("contactChangedObservable", Vm.New (ContactObservable, a [0]));
+			KitData.Init (a);
 			CacheBuilt ();
 			return null;
 		}
