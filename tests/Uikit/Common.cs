@@ -1,20 +1,9 @@
-// UI kit jobs of shared parts: dialogs, popup menu, task framework, data caches, providers, widgets and
-// utilities (jobs.md C: UI-17, UI-18, UI-22, UI-23, UI-24, UI-27, UI-28).
+// UI kit jobs of shared parts: dialogs, popup menu, widgets (jobs.md C: UI-17, UI-18, UI-27).
 using System.Linq;
-using Java.Interop;
 using Android.App;
-using Android.Content;
-using Com.Zenvalor.Nim.Uikit.Api;
-using Com.Zenvalor.Nim.Uikit.Api.Model;
-using Com.Zenvalor.Nim.Uikit.Api.Model.Location;
-using Com.Zenvalor.Nim.Uikit.Common.Framework.Infra;
 using Com.Zenvalor.Nim.Uikit.Common.UI.Dialog;
 using Com.Zenvalor.Nim.Uikit.Common.UI.Imageview;
 using Com.Zenvalor.Nim.Uikit.Common.UI.Popupmenu;
-using Com.Zenvalor.Nim.Uikit.Common.Util.Storage;
-using Com.Zenvalor.Nim.Uikit.Common.Util.Sys;
-using Com.Zenvalor.Nim.Uikit.Impl.Cache;
-using Com.Zenvalor.Nimlib.Sdk.Team.Model;
 using StandIn;
 using Xunit;
 
@@ -53,77 +42,6 @@ public class Common
 		Assert.Same (items [1], clicks.Clicked);
 	}
 
-	class Upper : DefaultTask
-	{
-		public Upper (IDefaultTaskCallback callback) : base (callback) { }
-		protected override Java.Lang.Object [] Execute (Java.Lang.Object [] p0) => new Java.Lang.Object [] { p0 [0].ToString ().ToUpperInvariant () };
-	}
-
-	class Finished : Java.Lang.Object, IDefaultTaskCallback
-	{
-		public string Got;
-		public void OnFinish (string p0, int p1, Java.Lang.Object p2) => Got = $"{p0}:{p1}:{p2}";
-	}
-
-	[Fact]
-	public void UI22_task_runs_in_CSharp_and_reports_to_its_callback ()
-	{
-		var finished = new Finished ();
-		var task = new Upper (finished);
-		var manager = new TaskManager (JavaObjects.Made<ITaskScheduler> ("com/zenvalor/nim/uikit/common/framework/infra/TaskScheduler"));
-		manager.Schedule (task, "abc");
-		var schedule = Vm.LastCall ("schedule");
-		Assert.Same (Vm.Of (task), schedule.Args [0]);
-
-		// the worker runs the task, then the task hands its result to its callback
-		var result = (JObject) Vm.Call (Vm.Of (task), "execute", "([Ljava/lang/Object;)[Ljava/lang/Object;", schedule.Args [1]);
-		Assert.Equal ("ABC", ((JObject) ((object []) result.Value) [0]).Str);
-		var callback = (JObject) Vm.LastCall ("com/zenvalor/nim/uikit/common/framework/infra/DefaultTask", "<init>").Args [0];
-		Vm.Call (callback, "onFinish", "(Ljava/lang/String;ILjava/lang/Object;)V", Vm.Str ("k1"), 0, ((object []) result.Value) [0]);
-		Assert.Equal ("k1:0:ABC", finished.Got);
-	}
-
-	class Fetched : Java.Lang.Object, ISimpleCallback
-	{
-		public string Got;
-		public void OnResult (bool p0, Java.Lang.Object p1, int p2) => Got = $"{p0}:{p1.JavaCast<ITeam> ().Id}:{p2}";
-	}
-
-	[Fact]
-	public void UI23_team_cache_fetch_answers_through_the_callback ()
-	{
-		Assert.Same (TeamDataCache.Instance, TeamDataCache.Instance);
-		var fetched = new Fetched ();
-		TeamDataCache.Instance.FetchTeamById ("t1", fetched);
-		Assert.Equal ("t1", Vm.LastCall ("fetchTeamById").ArgString (0));
-
-		var team = Vm.New ("test/uikit/Team");
-		team.Class.Implements ("com/zenvalor/nimlib/sdk/team/model/Team");
-		team ["id"] = Vm.Str ("t1");
-		Vm.Call (JavaObjects.Arg ("fetchTeamById", 1), "onResult", "(ZLjava/lang/Object;I)V", true, team, 200);
-		Assert.Equal ("True:t1:200", fetched.Got);
-	}
-
-	class Here : Java.Lang.Object, ILocationProvider
-	{
-		public void OpenMap (Context p0, double p1, double p2, string p3) { }
-		public void RequestLocation (Context p0, ILocationProviderCallback p1) => p1.OnSuccess (30.5, 114.25, "Wuhan");
-	}
-
-	[Fact]
-	public void UI24_location_provider_answers_the_kit_through_its_callback ()
-	{
-		NimUIKit.SetLocationProvider (new Here ());
-		var callback = Vm.New ("test/uikit/LocationCallback");
-		callback.Class.Implements ("com/zenvalor/nim/uikit/api/model/location/LocationProvider$Callback");
-		Vm.Call (JavaObjects.Arg ("setLocationProvider", 0), "requestLocation",
-			"(Landroid/content/Context;Lcom/zenvalor/nim/uikit/api/model/location/LocationProvider$Callback;)V", Vm.Of (Application.Context), callback);
-
-		var success = Vm.LastCall ("onSuccess");
-		Assert.Same (callback, success.Target);
-		Assert.Equal (new object [] { 30.5, 114.25, "Wuhan" }, new object [] { success.Args [0], success.Args [1], success.ArgString (2) });
-	}
-
 	class Zoomable : BaseZoomableImageView
 	{
 		public Zoomable () : base (Application.Context) { }
@@ -141,19 +59,5 @@ public class Common
 		Assert.Equal (1, presses);
 		view.ZoomTo (2f);
 		Assert.Equal (2f, Vm.LastCall ("zoomTo").Args [0]);
-	}
-
-	[Fact]
-	public void UI28_storage_paths_network_and_time_helpers ()
-	{
-		ExternalStorage.Instance.GetWritePath ("a.jpg", StorageType.TypeImage);
-		var path = Vm.LastCall ("getWritePath");
-		Assert.Equal ("a.jpg", path.ArgString (0));
-		Assert.Equal ("TYPE_IMAGE", ((JObject) path.Args [1]).EnumName);
-
-		Assert.False (NetworkUtil.IsNetAvailable (Application.Context));
-		Assert.Same (Vm.Of (Application.Context), Vm.LastCall ("isNetAvailable").Args [0]);
-		TimeUtil.GetTimeShowString (1700000000000L, true);
-		Assert.Equal (new object [] { 1700000000000L, true }, Vm.LastCall ("getTimeShowString").Args);
 	}
 }

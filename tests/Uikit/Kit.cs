@@ -1,5 +1,5 @@
-// UI kit jobs of the entry facade: init and its state, login bookkeeping, opening screens, click events,
-// providers and change observables (jobs.md C: UI-1, UI-2, UI-3, UI-4, UI-24, UI-25).
+// UI kit jobs of the entry facade: init and its state, opening screens, click events and the contact
+// observable (jobs.md C: UI-1, UI-3, UI-4, UI-25; the kit's state and data are in KitState.cs).
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -36,15 +36,6 @@ public class Kit
 
 		impl.InitState -= h;
 		Assert.Null (Vm.LastCall ("setInitStateListener").Args [0]);
-	}
-
-	[Fact]
-	public void UI2_login_bookkeeping_keeps_the_account ()
-	{
-		NimUIKit.LoginSuccess ("alice");
-		Assert.Equal ("alice", NimUIKit.Account);
-		NimUIKit.Logout ();
-		Assert.Null (NimUIKit.Account);
 	}
 
 	[Fact]
