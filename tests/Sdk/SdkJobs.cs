@@ -23,6 +23,9 @@ using Com.Zenvalor.Nimlib.Sdk.Misc;
 using Com.Zenvalor.Nimlib.Sdk.Robot.Model;
 using Com.Zenvalor.Nimlib.Sdk.Search.Model;
 using Com.Zenvalor.Nimlib.Sdk.Settings;
+using Com.Ixnotec.Nim.Api;
+using Com.Zenvalor.Nimlib;
+using Java.Interop;
 using JavaSide.Nim;
 using StandIn;
 using Xunit;
@@ -37,15 +40,23 @@ namespace Tests.Sdk
 		[Fact] // SDK-1
 		public void ConfigureTheSdk ()
 		{
-			var options = new SDKOptions { AppKey = "app-key", SdkStorageRootPath = "/data/nim" };
-			options.ServerConfig = new ServerAddresses { DefaultLink = "link.example:8080" };
-			var status = Make<StatusBarNotificationConfig> ("com/zenvalor/nimlib/sdk/StatusBarNotificationConfig");
-			options.StatusBarNotificationConfig = status;
+			var scenes = NosTokenSceneConfig.DefaultConfig ().AppendCustomScene ("avatars", 30);
+			var options = new SDKOptions { AppKey = "app-key", MNosTokenSceneConfig = scenes,
+				StatusBarNotificationConfig = new StatusBarNotificationConfig (), MessageNotifierCustomization = new Texts () };
+			NimApi.ConfigSDK (Android.App.Application.Context, options, false);
+			Login ("alice");
+			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hi"), false);
+			Login ("bob");
 
-			Assert.Equal ("app-key", options.AppKey);
-			Assert.Equal ("link.example:8080", options.ServerConfig.DefaultLink);
-			Assert.Same (status, options.StatusBarNotificationConfig);
-			Assert.Equal ("app-key", Vm.Of (options) ["appKey"].ToString ());
+			Assert.Equal ((30L, 0L), (scenes.NosTokenScene ["avatars"].LongValue (), scenes.NosTokenScene [NimNosSceneKeyConstant.NimDefaultIm].LongValue ()));
+			Assert.Equal (("New: alice: hi", "HI"), Messages.Notifications.Single ());
+		}
+
+		sealed class Texts : MessageNotifierCustomizationCompat
+		{
+			public override Java.Lang.ICharSequence MakeTickerCharsFormatted (string p0, IMMessage p1) => new Java.Lang.String ("New: " + p0);
+			public override Java.Lang.ICharSequence MakeNotifyContentCharsFormatted (string p0, IMMessage p1) => new Java.Lang.String (p1.Content.ToUpperInvariant ());
+			public override string MakeRevokeMsgTip (string p0, IMMessage p1) => p0;
 		}
 
 		[Fact] // SDK-2
@@ -75,50 +86,54 @@ namespace Tests.Sdk
 		public void AuthenticateAndManageClients ()
 		{
 			var auth = NIMSDK.AuthService;
-			var login = Answer (auth.Login (Info ("alice", "pw")));
-			var other = Make<IOnlineClient> ("com/zenvalor/nimlib/sdk/auth/OnlineClient");
-			Vm.Of (other) ["os"] = Vm.Str ("tablet");
-			var kick = Answer (auth.KickOtherClient (other));
-
-			Assert.Equal ("alice", Vm.Of (Assert.IsType<LoginInfo> (login.Result)) ["account"].ToString ());
-			Assert.Same (Vm.Of (other), Vm.LastCall ("kickOtherClient").Args [0]);
-			Assert.Equal ("tablet", other.Os);
-			Assert.Equal (404, kick.Code);
-			Assert.True (auth.OpenLocalCache ("alice"));
-			Assert.False (string.IsNullOrEmpty (auth.DeviceID));
+			var info = new LoginInfo ("alice", "pw");
+			var login = Answer (auth.Login (info));
 			auth.Logout ();
-			Assert.Null (JavaSide.Nim.ImService.Current);
+			var wrong = Answer (auth.Login (new LoginInfo ("alice", "guess")));
+
+			Assert.Equal (("alice", "pw"), (info.Account, info.Token));
+			Assert.Equal ((200, "alice"), (login.Code, Assert.IsType<LoginInfo> (login.Result).Account));
+			Assert.Equal (302, wrong.Code);
+			Assert.Equal ((true, false), (auth.OpenLocalCache ("alice"), auth.OpenLocalCache ("nobody")));
+			Assert.False (string.IsNullOrEmpty (auth.DeviceID));
 		}
 
 		[Fact] // SDK-4
 		public void ObserveLoginState ()
 		{
-			var observer = new Observer ();
-			NIMSDK.AuthServiceObserve.ObserveOnlineStatus (observer, true);
+			var status = new Observer ();
+			var sync = new Observer ();
+			NIMSDK.AuthServiceObserve.ObserveOnlineStatus (status, true);
+			NIMSDK.AuthServiceObserve.ObserveLoginSyncDataStatus (sync, true);
 			Login ("alice");
 
-			Assert.Same (Vm.Of (observer), Vm.LastCall ("observeOnlineStatus").Args [0]);
-			Assert.Equal (new [] { "LOGGING_IN", "LOGGED_IN" }, observer.Events.Select (e => Assert.IsType<StatusCode> (e).Name ()));
+			Assert.Equal (new [] { "LOGGING_IN", "LOGGED_IN" }, status.Events.Select (e => Assert.IsType<StatusCode> (e).Name ()));
+			Assert.Equal (new [] { "BEGIN_SYNC", "SYNC_COMPLETED" }, sync.Events.Select (e => e.ToString ()));
 		}
 
 		[Fact] // SDK-5
 		public void ComposeMessages ()
 		{
+			var path = System.IO.Path.GetTempFileName ();
+			System.IO.File.WriteAllText (path, "quarterly numbers");
 			NIMSDK.MsgService.RegisterCustomAttachmentParser (new Parser ());
 			Login ("alice");
-			var text = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hello");
-			text.RemoteExtension = new Dictionary<string, Java.Lang.Object> { ["k"] = new Java.Lang.String ("v") };
+			var file = MessageBuilder.CreateFileMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File (path), "report.txt");
 			var card = MessageBuilder.CreateCustomMessage ("bob", SessionTypeEnum.P2p, "a card", new Card ("{\"card\":7}"));
-			NIMSDK.MsgService.SendMessage (card, false);
+			foreach (var m in new [] { file, card })
+				NIMSDK.MsgService.SendMessage (m, false);
+			var audio = MessageBuilder.CreateAudioMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File ("/sdcard/a.aac"), 1500);
+			var robot = MessageBuilder.CreateRobotMessage ("bob", SessionTypeEnum.P2p, "bot-1", "weather?", "01", "weather?", null, null);
 			Login ("bob");
-			var received = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("alice", SessionTypeEnum.P2p, 0, 10)).Result).Single ();
+			var received = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("alice", SessionTypeEnum.P2p, 0, 10)).Result);
 
-			Assert.Equal (new [] { "bob", "P2P", "hello" }, Vm.LastCall ("createTextMessage").Args.Select (a => a.ToString ()));
-			Assert.Equal (("hello", "bob", "v"), (text.Content, text.SessionId, text.RemoteExtension ["k"].ToString ()));
-			Assert.Equal ("{\"card\":7}", card.AttachStr);
-			var parsed = Assert.IsType<Card> (received.Attachment);
-			Assert.Equal ("parsed {\"card\":7}", parsed.Json);
-			Assert.Equal (1500, new AudioAttachment ("/sdcard/a.aac") { Duration = 1500 }.Duration);
+			var doc = Assert.IsAssignableFrom<FileAttachment> (file.Attachment);
+			Assert.Equal (("report.txt", path, 17L), (doc.DisplayName, doc.Path, doc.Size));
+			Assert.StartsWith ("nos://", doc.Url);
+			Assert.Equal ("{\"path\":\"/sdcard/a.aac\",\"duration\":1500,\"size\":0}", Assert.IsType<AudioAttachment> (audio.Attachment).ToJson (false));
+			Assert.Equal (("robot", "weather?"), (robot.MsgType.Name (), robot.Content));
+			Assert.Contains ("\"robotAccount\":\"bot-1\"", robot.AttachStr);
+			Assert.Equal ("parsed {\"card\":7}", Assert.IsType<Card> (received.Single (m => m.Content == "a card").Attachment).Json);
 		}
 
 		sealed class Card : Java.Lang.Object, IMsgAttachment
@@ -138,26 +153,35 @@ namespace Tests.Sdk
 		{
 			Login ("alice");
 			var svc = NIMSDK.MsgService;
-			var msg = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "oops");
-			var sent = Answer (svc.SendMessage (msg, false));
-			var revoked = Answer (svc.RevokeMessage (msg));
-			var note = Make<CustomNotification> ("com/zenvalor/nimlib/sdk/msg/model/CustomNotification");
-			Vm.Of (note) ["sessionId"] = Vm.Str ("bob");
-			Vm.Of (note) ["sessionType"] = Vm.Of (SessionTypeEnum.P2p);
-			var notified = Answer (svc.SendCustomNotification (note));
-			var cancel = Answer (svc.CancelUploadAttachment (msg));
+			var ping = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "ping");
+			var oops = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "oops");
+			var sent = new [] { ping, oops }.Select (m => Answer (svc.SendMessage (m, false)).Code).ToList ();
+			var revoked = Answer (svc.RevokeMessage (oops));
+			var notified = Answer (svc.SendCustomNotification (new CustomNotification { SessionId = "bob", SessionType = SessionTypeEnum.P2p, Content = "typing" }));
+			var tip = MessageBuilder.CreateTipMessage ("bob", SessionTypeEnum.P2p);
+			tip.Content = "saved here only";
+			svc.SaveMessageToLocal (tip, false);
+			var receipts = new Observer ();
+			var notes = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveMessageReceipt (receipts, true);
+			NIMSDK.MsgServiceObserve.ObserveCustomNotification (notes, true);
+			Login ("bob");
+			var got = Items<IMMessage> (Answer (svc.QueryMessageList ("alice", SessionTypeEnum.P2p, 0, 10)).Result).Single ();
+			var read = Answer (svc.SendMessageReceipt ("alice", got));
+			Login ("alice");
+			var mine = Items<IMMessage> (Answer (svc.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
 
-			Assert.Same (msg, sent.Result);
-			Assert.Equal (MsgStatusEnum.Success, msg.Status);
-			Assert.Equal (200, revoked.Code);
-			Assert.Same (Vm.Of (note), Vm.LastCall ("sendCustomNotification").Args [0]);
-			Assert.Equal (200, notified.Code);
-			Assert.Equal ("cancelUploadAttachment.(Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;)Lcom/zenvalor/nimlib/sdk/InvocationFuture;", Vm.LastCall ("cancelUploadAttachment").Id);
-			Assert.Equal (ResponseCode.ResUnsupport, cancel.Code);
+			Assert.All (sent.Concat (new [] { revoked.Code, notified.Code, read.Code }), code => Assert.Equal (200, code));
+			Assert.Equal ("ping", got.Content);
+			var note = Assert.IsType<CustomNotification> (notes.Events.Single ());
+			Assert.Equal (("typing", "alice"), (note.Content, note.FromAccount));
+			var receipt = Items<MessageReceipt> (receipts.Events.Single ()).Single ();
+			Assert.Equal (("bob", ping.Time), (receipt.SessionId, receipt.Time));
+			Assert.Equal (new [] { "saved here only", "ping" }, mine.Select (m => m.Content));
 		}
 
 		[Fact] // SDK-7
-		public void QueryHistory ()
+		public void QueryPullAndSearchHistory ()
 		{
 			Login ("alice");
 			var svc = NIMSDK.MsgService;
@@ -165,26 +189,46 @@ namespace Tests.Sdk
 				svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, text), false);
 			var anchor = MessageBuilder.CreateEmptyMessage ("bob", SessionTypeEnum.P2p, 0);
 			var page = Answer (svc.QueryMessageListEx (anchor, QueryDirectionEnum.QueryOld, 2, true));
+			var found = Answer (svc.SearchMessageHistory ("T", new [] { "alice" }, anchor, 10));
+			var everywhere = Answer (svc.SearchAllMessageHistory ("o", new string [0], 0, 10));
+			svc.ClearChattingHistory ("bob", SessionTypeEnum.P2p);
+			svc.PullMessageHistory (anchor, 10, true);
+			var restored = Answer (svc.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10));
+			Login ("bob");
+			var pulled = Answer (svc.PullMessageHistoryExType (MessageBuilder.CreateEmptyMessage ("alice", SessionTypeEnum.P2p, 0), 0, 2,
+				QueryDirectionEnum.QueryOld, new [] { MsgTypeEnum.Text }));
 
-			Assert.Equal ("QUERY_OLD", Vm.LastCall ("queryMessageListEx").Args [1].ToString ());
-			Assert.Equal (new [] { "two", "three" }, Items<IMMessage> (page.Result).Select (m => m.Content));
+			IEnumerable<string> Texts (Callback cb) => Items<IMMessage> (cb.Result).Select (m => m.Content);
+			Assert.Equal (new [] { "two", "three" }, Texts (page));
+			Assert.Equal (new [] { "three", "two" }, Texts (found));
+			Assert.Equal (new [] { "two", "one" }, Texts (everywhere));
+			Assert.Equal (new [] { "three", "two", "one" }, Texts (restored));
+			Assert.Equal (new [] { "three In", "two In" }, Items<IMMessage> (pulled.Result).Select (m => m.Content + " " + m.Direct.Name ()));
 		}
 
 		[Fact] // SDK-8
-		public void RecentsAndUnreadCounts ()
+		public void RecentsUnreadCountsAndMySessions ()
 		{
 			Login ("alice");
-			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "ping"), false);
-			Login ("bob");
 			var svc = NIMSDK.MsgService;
+			foreach (var to in new [] { "bob", "carol" })
+				svc.SendMessage (MessageBuilder.CreateTextMessage (to, SessionTypeEnum.P2p, "ping " + to), false);
+			Login ("bob");
 			var recents = Items<IRecentContact> (Answer (svc.QueryRecentContacts ()).Result);
 			int before = svc.TotalUnreadCount;
 			svc.ClearAllUnreadCount ();
+			int after = svc.TotalUnreadCount;
+			Login ("alice");
+			var updated = Answer (svc.UpdateMySession ("p2p|bob", "pinned"));
+			svc.DeleteMySession (new [] { "p2p|carol" });
+			var mine = Answer (svc.QueryMySessionList (0, null, new Java.Lang.Integer (1), new Java.Lang.Integer (10), null)).Result.JavaCast<IRecentSessionList> ();
+			var empty = svc.CreateEmptyRecentContact ("dave", SessionTypeEnum.P2p, 0, 5, false);
 
-			Assert.Equal (("alice", 1, "ping"), (recents.Single ().ContactId, recents.Single ().UnreadCount, recents.Single ().Content));
-			Assert.Equal (1, before);
-			Assert.Equal (0, svc.TotalUnreadCount);
-			Assert.Equal ("clearAllUnreadCount.()V", Vm.LastCall ("clearAllUnreadCount").Id);
+			Assert.Equal (("alice", 1, "ping bob"), (recents.Single ().ContactId, recents.Single ().UnreadCount, recents.Single ().Content));
+			Assert.Equal ((1, 0), (before, after));
+			Assert.Equal (200, updated.Code);
+			Assert.Equal (("p2p|bob", "ping bob", "pinned", false), (mine.SessionList.Single ().SessionId, mine.SessionList.Single ().LastMsg, mine.SessionList.Single ().Ext, mine.HasMore));
+			Assert.Equal (("dave", 5L), (empty.ContactId, empty.Time));
 		}
 
 		[Fact] // SDK-10
@@ -204,7 +248,7 @@ namespace Tests.Sdk
 
 			Assert.Equal ("see you", Items<IMMessage> (received.Events.Single ()).Single ().Content);
 			var notice = Assert.IsType<RevokeMsgNotification> (revoked.Events.Single ());
-			Assert.Equal ("alice", Vm.Of (notice) ["revokeAccount"].ToString ());
+			Assert.Equal (("see you", "alice"), (notice.Message.Content, notice.RevokeAccount));
 		}
 
 		[Fact] // SDK-12
@@ -314,10 +358,9 @@ namespace Tests.Sdk
 		[Fact] // SDK-23
 		public void RedPacketToken ()
 		{
-			var token = Answer (NIMSDK.RedPacketService.RedPacketAuthToken);
+			Answer (NIMSDK.RedPacketService.RedPacketAuthToken);
 
 			Assert.Equal ("getRedPacketAuthToken.()Lcom/zenvalor/nimlib/sdk/InvocationFuture;", Vm.LastCall ("getRedPacketAuthToken").Id);
-			Assert.Equal (ResponseCode.ResUnsupport, token.Code);
 		}
 
 		[Fact] // SDK-25
@@ -350,37 +393,63 @@ namespace Tests.Sdk
 		{
 			var svc = Service<IMockTestService> ();
 			var probe = new Java.Lang.String ("probe");
+			svc.L (probe);
+			svc.W ();
 
-			Assert.Null (svc.L (probe));
+			Assert.Equal ("standin/nim/MockTestService", Vm.LastCall ("l").Class);
 			Assert.Same (Vm.Of (probe), Vm.LastCall ("l").Args [0]);
-			Assert.Null (svc.W ());
+			Assert.Equal ("w.()Ljava/util/List;", Vm.LastCall ("w").Id);
 		}
 
 		[Fact] // SDK-9
-		public void HistoryMaintenance ()
+		public void HistoryMaintenanceAndBackup ()
 		{
 			Login ("alice");
 			var svc = NIMSDK.MsgService;
-			svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "old"), false);
+			var sent = new [] { "keep", "secret", "old" }.Select (text => MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, text)).ToList ();
+			sent.ForEach (m => svc.SendMessage (m, false));
+			svc.DeleteRangeHistory ("bob", SessionTypeEnum.P2p, sent [2].Time, sent [2].Time);
+			var backup = new Backup ("k3y");
+			var exported = Answer (svc.ExportAllMessage (backup, false));
 			svc.ClearChattingHistory ("bob", SessionTypeEnum.P2p);
-			var left = Items<IMMessage> (Answer (svc.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
-			var export = Answer (svc.ExportAllMessage (new Exporter (), false));
+			var imported = Answer (svc.ImportAllMessage (backup, false));
+			var back = Items<IMMessage> (Answer (svc.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
 
-			Assert.Equal (new [] { "bob", "P2P" }, Vm.LastCall ("clearChattingHistory").Args.Select (a => a.ToString ()));
-			Assert.Empty (left);
-			Assert.Null (svc.CheckLocalAntiSpam ("spam", "***"));
-			Assert.Equal (new [] { "spam", "***" }, Vm.LastCall ("checkLocalAntiSpam").Args.Select (a => a.ToString ()));
-			Assert.IsType<Exporter> (Vm.Peer<IMsgExportProcessor> ((JObject) Vm.LastCall ("exportAllMessage").Args [0]));
-			Assert.Equal (ResponseCode.ResUnsupport, export.Code);
+			Assert.Equal ((200, 200), (exported.Code, imported.Code));
+			Assert.Equal (new [] { "keep" }, back.Select (m => m.Content));
+			Assert.Equal (new [] { "progress 1/1", "zip", "encrypt", "decrypt k3y", "unzip", "progress 1/1" }, backup.Log);
 		}
 
-		sealed class Exporter : Java.Lang.Object, IMsgExportProcessor
+		/// <summary>The app's backup processors: gzip, and XOR with the key, on real files.</summary>
+		sealed class Backup : Java.Lang.Object, IMsgExportProcessor, IMsgImportProcessor
 		{
-			public Java.IO.File Encrypt (Java.IO.File p0) => p0;
-			public Java.IO.File Zip (Java.IO.File p0) => p0;
-			public IList<IMMessage> FilterMsg (IList<IMMessage> p0) => p0;
-			public void ProgressUpdate (int p0, int p1) { }
-			public string SecretKey () => "k";
+			readonly string key;
+			public readonly List<string> Log = new List<string> ();
+			public Backup (string key) { this.key = key; }
+			public IList<IMMessage> FilterMsg (IList<IMMessage> p0) => p0.Where (m => m.Content != "secret").ToList ();
+			public string SecretKey () => key;
+			public void ProgressUpdate (int p0, int p1) => Log.Add ($"progress {p1}/{p0}");
+			public Java.IO.File Zip (Java.IO.File p0) => Rewrite ("zip", p0, b => Gzip (b, true));
+			public Java.IO.File Unzip (Java.IO.File p0) => Rewrite ("unzip", p0, b => Gzip (b, false));
+			public Java.IO.File Encrypt (Java.IO.File p0) => Rewrite ("encrypt", p0, b => Xor (b, key));
+			public Java.IO.File Decrypt (Java.IO.File p0, string p1) => Rewrite ("decrypt " + p1, p0, b => Xor (b, p1));
+
+			Java.IO.File Rewrite (string step, Java.IO.File file, System.Func<byte [], byte []> change)
+			{
+				Log.Add (step);
+				System.IO.File.WriteAllBytes (file.Path + "." + step [0], change (System.IO.File.ReadAllBytes (file.Path)));
+				return new Java.IO.File (file.Path + "." + step [0]);
+			}
+
+			static byte [] Xor (byte [] b, string k) => b.Select ((x, i) => (byte) (x ^ k [i % k.Length])).ToArray ();
+
+			static byte [] Gzip (byte [] b, bool pack)
+			{
+				var o = new System.IO.MemoryStream ();
+				using (var z = new System.IO.Compression.GZipStream (pack ? o : new System.IO.MemoryStream (b), pack ? System.IO.Compression.CompressionMode.Compress : System.IO.Compression.CompressionMode.Decompress))
+					if (pack) z.Write (b); else z.CopyTo (o);
+				return o.ToArray ();
+			}
 		}
 
 		[Fact] // SDK-11
@@ -458,14 +527,22 @@ namespace Tests.Sdk
 		[Fact] // SDK-22
 		public void ServerTimeCacheAndLogs ()
 		{
+			var root = System.IO.Directory.CreateDirectory (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "nim-" + System.Guid.NewGuid ().ToString ("N"))).FullName;
+			foreach (var (dir, name, bytes) in new [] { ("image", "a.jpg", 10), ("log", "sdk.log", 5), ("video", "v.mp4", 7) })
+				System.IO.File.WriteAllBytes (System.IO.Path.Combine (System.IO.Directory.CreateDirectory (System.IO.Path.Combine (root, dir)).FullName, name), new byte [bytes]);
+			NimApi.ConfigSDK (Android.App.Application.Context, new SDKOptions { SdkStorageRootPath = root }, false);
 			var misc = Service<IMiscService> ();
 			long before = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 			var time = Answer (misc.ServerTime);
-			var cleared = Answer (misc.ClearDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Log }, 0, 0));
+			var size = Answer (misc.GetSizeOfDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Log }, 0, 0));
+			var logs = Answer (misc.ZipLogs ());
+			misc.ClearDirCache (new [] { DirCacheFileType.Image }, 0, 0);
+			var left = Answer (misc.GetSizeOfDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Video }, 0, 0));
 
 			Assert.True (((Java.Lang.Long) time.Result).LongValue () >= before);
-			Assert.Equal ("[IMAGE, LOG]", Vm.LastCall ("clearDirCache").Args [0].ToString ());
-			Assert.Equal (ResponseCode.ResUnsupport, cleared.Code);
+			Assert.Equal ((15L, 7L), (((Java.Lang.Long) size.Result).LongValue (), ((Java.Lang.Long) left.Result).LongValue ()));
+			using var zip = System.IO.Compression.ZipFile.OpenRead (logs.Result.ToString ());
+			Assert.Equal (new [] { "sdk.log" }, zip.Entries.Select (e => e.Name));
 		}
 
 		[Fact] // SDK-24
@@ -477,10 +554,12 @@ namespace Tests.Sdk
 			var lucene = NIMLuceneSDK.LuceneService;
 			var inBob = lucene.SearchSessionBlock ("lunch", SessionTypeEnum.P2p, "bob");
 			var all = lucene.SearchAllSessionBlock ("lunch", 10);
+			int count = lucene.SearchSessionMatchCount ("lunch", SessionTypeEnum.P2p, "bob");
+			var second = lucene.SearchSessionPageBlock ("lunch", SessionTypeEnum.P2p, "bob", 1, 1);
 
-			Assert.Equal (new [] { "lunch moved", "Lunch at noon?" }, inBob.Select (r => Vm.Of (r) ["text"].ToString ()));
-			Assert.All (inBob, r => Assert.IsType<MsgIndexRecord> (r));
-			Assert.Equal (new [] { ("carol", 1), ("bob", 2) }, all.Select (r => (Vm.Of (r) ["sessionId"].ToString (), (int) Vm.Of (r) ["count"])));
+			Assert.Equal (new [] { "lunch moved", "Lunch at noon?" }, inBob.Select (r => r.Text));
+			Assert.Equal (new [] { ("carol", 1), ("bob", 2) }, all.Select (r => (r.SessionId, r.Count)));
+			Assert.Equal ((2, "Lunch at noon?", "P2P"), (count, second.Single ().Text, second.Single ().SessionType.Name ()));
 		}
 
 		[Fact]

@@ -38,30 +38,32 @@ namespace Tests.Sdk
 			Assert.Same (error, wrapper.Got [1].error);
 		}
 
-		sealed class Keeper : Java.Lang.Object, IMsgExportProcessor
+		sealed class Plain : Java.Lang.Object, IMsgExportProcessor, IMsgImportProcessor
 		{
-			public Java.IO.File Encrypt (Java.IO.File p0) => new Java.IO.File (p0.Path + ".enc");
-			public Java.IO.File Zip (Java.IO.File p0) => p0;
-			public IList<IMMessage> FilterMsg (IList<IMMessage> p0) => p0.Where (m => m.Content != "secret").ToList ();
-			public void ProgressUpdate (int p0, int p1) { }
+			public readonly List<string> Log = new List<string> ();
+			public IList<IMMessage> FilterMsg (IList<IMMessage> p0) { Log.Add ("filter " + p0.Count); return p0; }
 			public string SecretKey () => null;
+			public void ProgressUpdate (int p0, int p1) { }
+			public Java.IO.File Zip (Java.IO.File p0) { Log.Add ("zip"); return p0; }
+			public Java.IO.File Unzip (Java.IO.File p0) { Log.Add ("unzip"); return p0; }
+			public Java.IO.File Encrypt (Java.IO.File p0) { Log.Add ("encrypt"); return p0; }
+			public Java.IO.File Decrypt (Java.IO.File p0, string p1) { Log.Add ("decrypt"); return p0; }
 		}
 
-		[Fact] // a C# callback's connectors convert Java lists, files and null strings both ways
-		public void ConnectorsConvertArgumentsAndResults ()
+		[Fact] // backup: no secret key, no encryption either way; local and remote backups apart; none yet, or nobody logged in: an error code
+		public void BackupWithoutKeyOrWithoutBackup ()
 		{
+			var plain = new Plain ();
+			var away = Answer (NIMSDK.MsgService.ExportAllMessage (plain, true));
 			Login ("alice");
-			foreach (var text in new [] { "keep", "secret" })
-				NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, text), false);
-			var messages = Vm.Of (Answer (NIMSDK.MsgService.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
-			var keeper = Vm.Of (new Keeper ());
+			var none = Answer (NIMSDK.MsgService.ImportAllMessage (plain, true));
+			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "kept"), false);
+			Answer (NIMSDK.MsgService.ExportAllMessage (plain, true));
+			var local = Answer (NIMSDK.MsgService.ImportAllMessage (plain, false));
+			var remote = Answer (NIMSDK.MsgService.ImportAllMessage (plain, true));
 
-			var kept = (JObject) Vm.Call (keeper, "filterMsg", "(Ljava/util/ArrayList;)Ljava/util/ArrayList;", messages);
-			var file = (JObject) Vm.Call (keeper, "encrypt", "(Ljava/io/File;)Ljava/io/File;", Vm.Of (new Java.IO.File ("/backup/all")));
-
-			Assert.Equal ("keep", kept.List.Single () ["content"].ToString ());
-			Assert.Equal ("/backup/all.enc", file ["path"].ToString ());
-			Assert.Null (Vm.Call (keeper, "secretKey", "()Ljava/lang/String;"));
+			Assert.Equal ((403, 404, 404, 200), (away.Code, none.Code, local.Code, remote.Code));
+			Assert.Equal (new [] { "filter 1", "zip", "unzip" }, plain.Log);
 		}
 
 		[Fact] // an Invoker refuses a Java object that does not implement its interface

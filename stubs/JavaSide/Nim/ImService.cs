@@ -54,6 +54,8 @@ namespace JavaSide.Nim
 		static readonly Dictionary<string, List<JObject>> observers = new Dictionary<string, List<JObject>> ();
 		internal static readonly Dictionary<string, string> Files = new Dictionary<string, string> ();
 		internal static readonly List<JObject> Events = new List<JObject> ();
+		/// <summary>The server's copy of the messages (every one sent, less the revoked ones), read by Messages.cs.</summary>
+		internal static readonly List<JObject> History = new List<JObject> ();
 		static long clock;
 		static int serial;
 
@@ -78,6 +80,8 @@ namespace JavaSide.Nim
 			observers.Clear ();
 			Files.Clear ();
 			Events.Clear ();
+			History.Clear ();
+			Messages.Reset ();
 			Current = null;
 			Status = "LOGGED_OUT";
 			Options = null;
@@ -208,7 +212,7 @@ namespace JavaSide.Nim
 			return Success;
 		}
 
-		static void Deliver (string to, string kind, JObject item)
+		internal static void Deliver (string to, string kind, JObject item)
 		{
 			var a = Get (to, true);
 			if (to == Current) {
@@ -257,6 +261,7 @@ namespace JavaSide.Nim
 			msg ["status"] = J.Enum (J.MsgStatus, "success");
 			me.Store.RemoveAll (m => J.S (m ["uuid"]) == J.S (msg ["uuid"]));
 			me.Store.Add (msg);
+			History.Add (msg);
 			me.Hidden.Remove (KeyOf (msg));
 			Fire ("msgStatus", msg);
 			Fire ("recent", J.List (new [] { Models.Recent (me, KeyOf (msg)) }));
@@ -276,6 +281,7 @@ namespace JavaSide.Nim
 			if (J.S (mine ["fromAccount"]) != Current)
 				return Forbidden;
 			Me.Store.Remove (mine);
+			History.RemoveAll (m => J.S (m ["uuid"]) == uuid);
 			Fire ("recent", J.List (new [] { Models.Recent (Me, KeyOf (mine)) }));
 			Recipients (J.S (mine ["sessionId"]), J.Name (mine ["sessionType"]), out var to);
 			foreach (var r in to) {
@@ -318,9 +324,10 @@ namespace JavaSide.Nim
 		/// <param name="older">older than the anchor (QUERY_OLD), else newer (QUERY_NEW)</param>
 		/// <param name="bound">the far end of the time range (0: none)</param>
 		/// <param name="types">MsgTypeEnum names to keep, or null for every type</param>
-		internal static List<JObject> Query (string key, long anchor, string anchorUuid, bool older, long bound, ICollection<string> types, int limit)
+		/// <param name="source">the messages to select from (null: the local store)</param>
+		internal static List<JObject> Query (string key, long anchor, string anchorUuid, bool older, long bound, ICollection<string> types, int limit, IEnumerable<JObject> source = null)
 		{
-			var q = (Me?.Store ?? new List<JObject> ()).Where (m => (key == null || KeyOf (m) == key)
+			var q = (source ?? Me?.Store ?? new List<JObject> ()).Where (m => (key == null || KeyOf (m) == key)
 				&& (types == null || types.Contains (J.Name (m ["msgType"]))) && J.S (m ["uuid"]) != anchorUuid);
 			if (older) {
 				long from = anchor <= 0 ? long.MaxValue : anchor;

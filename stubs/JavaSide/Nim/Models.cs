@@ -23,7 +23,7 @@ namespace JavaSide.Nim
 				.Method ("isTheSame", (s, a) => a [0] is JObject o && J.S (o ["uuid"]) == J.S (s ["uuid"]))
 				.Method ("setMsgAck", (s, a) => { s ["needMsgAck"] = true; return null; })
 				.Method ("needMsgAck", (s, a) => J.B (s ["needMsgAck"]));
-			Vm.Define ("standin/nim/FileAttachment", "java/lang/Object", J.Sdk + "msg/attachment/MsgAttachment");
+			Vm.Define ("standin/nim/FileAttachment", J.Sdk + "msg/attachment/FileAttachment");
 			Vm.Define ("standin/nim/RecentContact", "java/lang/Object", J.Sdk + "msg/model/RecentContact");
 			Vm.Define ("standin/nim/UserInfo", "java/lang/Object", J.Sdk + "uinfo/model/NimUserInfo", J.Sdk + "uinfo/model/UserInfo");
 			Vm.Define ("standin/nim/Team", "java/lang/Object", J.Sdk + "team/model/Team");
@@ -95,7 +95,7 @@ namespace JavaSide.Nim
 				("attachment", attachment), ("direct", J.Enum (J.Direction, "Out")), ("status", J.Enum (J.MsgStatus, "sending")),
 				("attachStatus", J.Enum (J.Sdk + "msg/constant/AttachStatusEnum", "def")), ("time", 0L));
 
-		static JObject Copy (JObject o)
+		internal static JObject Copy (JObject o)
 		{
 			var c = new JObject (o.Class);
 			foreach (var f in o.Fields)

@@ -16,7 +16,8 @@
 // - MiscService.getServerTime: the service's clock;
 // - LuceneService: full-text search over the current account's local messages (content containing the
 //   query, case-insensitive): searchSession(Block) one MsgIndexRecord per message, searchAllSession(Block)
-//   one per session with its count.
+//   one per session with its count; searchSessionMatchCount counts searchSession's records,
+//   searchSessionPageBlock(…, pageIndex, pageSize) gives page pageIndex (from 0) of them.
 // Reset() empties what these keep (tests).
 using System;
 using System.Collections.Generic;
@@ -220,7 +221,9 @@ namespace JavaSide.Nim
 				.Method ("searchSessionBlock", (s, a) => InSession (a))
 				.Method ("searchSession." + st + Future, (s, a) => Futures.Ok (InSession (a)))
 				.Method ("searchAllSessionBlock", (s, a) => AllSessions (a))
-				.Method ("searchAllSession.(Ljava/lang/String;I" + Future, (s, a) => Futures.Ok (AllSessions (a)));
+				.Method ("searchAllSession.(Ljava/lang/String;I" + Future, (s, a) => Futures.Ok (AllSessions (a)))
+				.Method ("searchSessionMatchCount", (s, a) => J.Items (InSession (a)).Count)
+				.Method ("searchSessionPageBlock", (s, a) => J.List (J.Items (InSession (a)).Skip (J.I (a [3]) * J.I (a [4])).Take (J.I (a [4]))));
 		}
 	}
 }

@@ -89,6 +89,8 @@ namespace JavaSide.Nim
 				return Futures.Ok (e);
 			});
 			models [J.Sdk + "nos/NosService"] = Nos;
+			Messages.Install ();
+			Misc.Install ();
 		}
 
 		/// <summary>One service class being declared: its modelled methods, then the rule for the rest.</summary>

@@ -34,5 +34,19 @@ namespace Com.Zenvalor.Nimlib.Sdk {
 		protected StatusBarNotificationConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zenvalor.nimlib.sdk']/class[@name='StatusBarNotificationConfig']/constructor[@name='StatusBarNotificationConfig' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe StatusBarNotificationConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 }

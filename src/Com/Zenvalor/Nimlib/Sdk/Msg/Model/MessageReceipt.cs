@@ -34,5 +34,24 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg.Model {
 		protected MessageReceipt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe string SessionId {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.msg.model']/class[@name='MessageReceipt']/method[@name='getSessionId' and count(parameter)=0]"
+			[Register ("getSessionId", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getSessionId.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe long Time {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.msg.model']/class[@name='MessageReceipt']/method[@name='getTime' and count(parameter)=0]"
+			[Register ("getTime", "()J", "")]
+			get {
+				const string __id = "getTime.()J";
+				return _members.InstanceMethods.InvokeNonvirtualInt64Method (__id, this, null);
+			}
+		}
 	}
 }

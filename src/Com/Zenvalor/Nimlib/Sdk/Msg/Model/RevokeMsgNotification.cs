@@ -34,5 +34,25 @@ namespace Com.Zenvalor.Nimlib.Sdk.Msg.Model {
 		protected RevokeMsgNotification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe global::Com.Zenvalor.Nimlib.Sdk.Msg.Model.IMMessage Message {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.msg.model']/class[@name='RevokeMsgNotification']/method[@name='getMessage' and count(parameter)=0]"
+			[Register ("getMessage", "()Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;", "")]
+			get {
+				const string __id = "getMessage.()Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Msg.Model.IMMessage> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe string RevokeAccount {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.msg.model']/class[@name='RevokeMsgNotification']/method[@name='getRevokeAccount' and count(parameter)=0]"
+			[Register ("getRevokeAccount", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getRevokeAccount.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -1,0 +1,321 @@
+// STAND-IN, added for the IM SDK's message jobs that the Java side above leaves out (same conventions: the
+// work is done on the in-memory IM service of ImService.cs, futures as Futures.cs says). Services.Install
+// calls Install once the service models are set; it adds to the same service objects:
+// - file attachments (com/zenvalor/nimlib/sdk/msg/attachment/FileAttachment, the base of the image,
+//   video, file and audio ones): path, display name, size (the file's length on disk) and, once the
+//   message is sent, the URL its file was uploaded to (ImService.Upload); toJson writes these fields
+//   (and duration, width, height when set). createRobotMessage: a message of type robot with a robot
+//   attachment (robot account, type, content, target, params), toJson writing them;
+// - sendMessageReceipt(sessionId, message): the peer gets a MessageReceipt (the reader, the message's
+//   time) through observeMessageReceipt, at its next login if it is away;
+// - saveMessageToLocal(Ex) / insertLocalMessage (from an account): into the current account's store only;
+// - the server's copy (ImService.History) as the current account sees it: pullMessageHistory(Ex/ExType)
+//   select from it as the local queries do and, with persist, keep what they pull; searchMessageHistory /
+//   searchAllMessageHistory: local messages whose content contains the keyword (case-insensitive), from
+//   the accounts given (none: anyone), older than the anchor or time given (0: any), newest first;
+// - "my sessions" in the cloud: one per session of the current account in the server's copy (id
+//   "p2p|bob", "team|<tid>"): last message's content, update time, the ext set by updateMySession (its
+//   observers told); deleteMySession leaves a session out until a newer message;
+// - createEmptyRecentContact: a recent contact with no message (not kept); deleteRangeHistory: the
+//   session's local messages whose time is in [start, end];
+// - exportAllMessage(processor, remote): the account's messages through the processor's filterMsg,
+//   written as JSON to a file under the SDK storage root (progressUpdate(total, done) each), then zip, and
+//   encrypt when secretKey() is not null; the resulting file and key are the account's local or remote
+//   backup. importAllMessage(processor, remote): that backup through decrypt(file, key) (if it had a
+//   key) and unzip, its messages (those not in the store yet) back into the store; no backup: 404.
+//   Attachments are not exported;
+// - notifications: a message received while the SDKOptions given carry a StatusBarNotificationConfig
+//   goes to the status bar (Notifications):
+//   ticker and content as the options' MessageNotifierCustomization makes them from the default text
+//   "sender: content" (MessageNotifierCustomizationCompat's makeTicker/makeNotifyContent ask its
+//   makeTickerChars/makeNotifyContentChars).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using StandIn;
+
+namespace JavaSide.Nim
+{
+	public static class Messages
+	{
+		const string Att = J.Sdk + "msg/attachment/";
+		const string IMMessage = "Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;";
+		const string Future = ")Lcom/zenvalor/nimlib/sdk/InvocationFuture;";
+		const string Abortable = ")Lcom/zenvalor/nimlib/sdk/AbortableFuture;";
+		const string FileSig = "(Ljava/io/File;)Ljava/io/File;";
+
+		/// <summary>The status bar: each notification shown, as (ticker, content).</summary>
+		public static readonly List<(string Ticker, string Content)> Notifications = new List<(string, string)> ();
+
+		static readonly Dictionary<(string me, string id), (string ext, long time)> sessionExt = new Dictionary<(string, string), (string, long)> ();
+		static readonly Dictionary<(string me, string id), long> sessionDeleted = new Dictionary<(string, string), long> ();
+		static readonly Dictionary<(string me, bool remote), (string path, string key)> backups = new Dictionary<(string, bool), (string, string)> ();
+
+		internal static void Reset ()
+		{
+			Notifications.Clear ();
+			sessionExt.Clear ();
+			sessionDeleted.Clear ();
+			backups.Clear ();
+		}
+
+		/// <summary>The SDK storage root the app configured (a temporary folder if none).</summary>
+		internal static string Root () => J.S (ImService.Options? ["sdkStorageRootPath"]) ?? Path.Combine (Path.GetTempPath (), "nim-standin");
+
+		internal static JavaMethod Observe (string kind) => (s, a) => { ImService.Observe (kind, a [0] as JObject, J.B (a [1])); return null; };
+
+		static ImService.Account Me => ImService.Me;
+
+		internal static void Install ()
+		{
+			Attachments ();
+			ImService.Listeners += (kind, payload) => {
+				if (kind == "receive")
+					Notify (payload);
+				else if (kind == "msgStatus" && J.Name (((JObject) payload) ["status"]) == "success" && ((JObject) payload) ["attachment"] is JObject att
+						&& att.Class.IsAssignableTo (Vm.Class (Att + "FileAttachment")) && att ["url"] == null && J.S (att ["path"]) != null)
+					att ["url"] = Vm.Str (ImService.Upload (J.S (att ["path"])));
+			};
+			const string chars = "(Ljava/lang/String;" + IMMessage + ")Ljava/lang/CharSequence;";
+			Vm.Define (J.Sdk + "msg/MessageNotifierCustomizationCompat", "java/lang/Object", J.Sdk + "msg/MessageNotifierCustomization")
+				.Method ("makeTicker", (s, a) => (Vm.Call (s, "makeTickerChars", chars, a [0], a [1]) as JObject)?.ToString ())
+				.Method ("makeNotifyContent", (s, a) => (Vm.Call (s, "makeNotifyContentChars", chars, a [0], a [1]) as JObject)?.ToString ());
+
+			Vm.Define ("standin/nim/RecentSession", "java/lang/Object", J.Sdk + "msg/model/RecentSession");
+			Vm.Define ("standin/nim/RecentSessionList", "java/lang/Object", J.Sdk + "msg/model/RecentSessionList").Method ("hasMore", (s, a) => J.B (s ["hasMore"]));
+			Services.Get (J.Sdk + "msg/MsgServiceObserve").Class
+				.Method ("observeMessageReceipt", Observe ("receipt"))
+				.Method ("observeUpdateMySession", Observe ("mySession"));
+			const string anchor = "(" + IMMessage;
+			const string ex = anchor + "JILcom/zenvalor/nimlib/sdk/msg/model/QueryDirectionEnum;";
+			Services.Get (J.Sdk + "msg/MsgService").Class
+				.Method ("sendMessageReceipt.(Ljava/lang/String;" + IMMessage + Future, (s, a) => Receipt (J.S (a [0]), a [1] as JObject))
+				.Method ("saveMessageToLocal.(" + IMMessage + "Z" + Future, (s, a) => Keep (a [0] as JObject, 0, null, J.B (a [1])))
+				.Method ("saveMessageToLocalEx.(" + IMMessage + "ZJ" + Future, (s, a) => Keep (a [0] as JObject, J.L (a [2]), null, J.B (a [1])))
+				.Method ("insertLocalMessage.(" + IMMessage + "Ljava/lang/String;" + Future, (s, a) => Keep (a [0] as JObject, 0, J.S (a [1]), false))
+				.Method ("pullMessageHistory" + "." + anchor + "IZ" + Future, (s, a) => Pull (a [0] as JObject, 0, J.I (a [1]), true, null, J.B (a [2])))
+				.Method ("pullMessageHistoryEx." + ex + "Z" + Future, (s, a) => Pull (a [0] as JObject, J.L (a [1]), J.I (a [2]), J.Name (a [3]) != "QUERY_NEW", null, J.B (a [4])))
+				.Method ("pullMessageHistoryExType." + ex + "[Lcom/zenvalor/nimlib/sdk/msg/constant/MsgTypeEnum;" + Future,
+					(s, a) => Pull (a [0] as JObject, J.L (a [1]), J.I (a [2]), J.Name (a [3]) != "QUERY_NEW", J.Items (a [4]).Select (J.Name).ToList (), false))
+				.Method ("searchMessageHistory.(Ljava/lang/String;Ljava/util/List;" + IMMessage + "I" + Future, (s, a) => {
+					var at = a [2] as JObject;
+					return Futures.Ok (J.List (Search (J.S (a [0]), a [1], at == null ? null : ImService.KeyOf (at), J.L (at? ["time"]), J.I (a [3]))));
+				})
+				.Method ("searchAllMessageHistory.(Ljava/lang/String;Ljava/util/List;JI" + Future, (s, a) => Futures.Ok (J.List (Search (J.S (a [0]), a [1], null, J.L (a [2]), J.I (a [3])))))
+				.Method ("queryMySessionList.(JLjava/lang/Long;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;" + Future, (s, a) => MySessions (a))
+				.Method ("queryMySession.(Ljava/lang/String;" + Future, (s, a) => OnSession (J.S (a [0]), r => r))
+				.Method ("updateMySession.(Ljava/lang/String;Ljava/lang/String;" + Future, (s, a) => OnSession (J.S (a [0]), r => {
+					sessionExt [(Me.Id, J.S (a [0]))] = (J.S (a [1]), ImService.Now ());
+					ImService.Fire ("mySession", Sessions ().First (x => J.S (x ["sessionId"]) == J.S (a [0])));
+					return null;
+				}))
+				.Method ("deleteMySession.([Ljava/lang/String;" + Future, (s, a) => {
+					if (Me == null)
+						return Futures.Failed (ImService.Forbidden);
+					foreach (var id in J.Items (a [0]).Select (J.S))
+						sessionDeleted [(Me.Id, id)] = ImService.Now ();
+					return Futures.Ok ();
+				})
+				.Method ("createEmptyRecentContact", (s, a) => J.Obj ("standin/nim/RecentContact", ("contactId", Vm.Str (J.S (a [0]))), ("sessionType", a [1]),
+					("tag", J.L (a [2])), ("time", J.L (a [3])), ("unreadCount", 0)))
+				.Method ("deleteRangeHistory", (s, a) => {
+					var key = ImService.Key (J.S (a [0]), J.Name (a [1]));
+					Me?.Store.RemoveAll (m => ImService.KeyOf (m) == key && J.L (m ["time"]) >= J.L (a [2]) && J.L (m ["time"]) <= J.L (a [3]));
+					return null;
+				})
+				.Method ("exportAllMessage.(Lcom/zenvalor/nimlib/sdk/migration/processor/IMsgExportProcessor;Z" + Abortable, (s, a) => Export (a [0] as JObject, J.B (a [1])))
+				.Method ("importAllMessage.(Lcom/zenvalor/nimlib/sdk/migration/processor/IMsgImportProcessor;Z" + Abortable, (s, a) => Import (a [0] as JObject, J.B (a [1])));
+		}
+
+		// ---- attachments ----
+		static void Attachments ()
+		{
+			Vm.Define (Att + "FileAttachment", "java/lang/Object", Att + "MsgAttachment", "java/io/Serializable")
+				.Method ("getSize", (s, a) => Size (s))
+				.Method ("toJson", (s, a) => {
+					s ["size"] = Size (s);
+					return Json (s);
+				});
+			Vm.Define (Att + "AudioAttachment").Method ("<init>", (s, a) => { s ["path"] = a.ElementAtOrDefault (0); return null; });
+			Vm.Define ("standin/nim/RobotAttachment", "java/lang/Object", Att + "MsgAttachment", "java/io/Serializable").Method ("toJson", (s, a) => Json (s));
+			Vm.Define (J.Sdk + "msg/MessageBuilder").Method ("createRobotMessage", (s, a) => Models.New (a [0], a [1], "robot", J.S (a [3]),
+				J.Obj ("standin/nim/RobotAttachment", ("robotAccount", a [2]), ("type", a [4]), ("content", a [5]), ("target", a [6]), ("params", a [7]))));
+		}
+
+		static long Size (JObject att) => J.S (att ["path"]) is string p && File.Exists (p) ? new FileInfo (p).Length : J.L (att ["size"]);
+
+		/// <summary>A Java object's string and number fields as a JSON object.</summary>
+		static string Json (JObject o) => JsonSerializer.Serialize (o.Fields.Where (f => !f.Key.StartsWith ("$", StringComparison.Ordinal))
+			.Select (f => (f.Key, v: f.Value is JObject j ? j.Value : f.Value)).Where (f => f.v is string || (f.v is IConvertible && !(f.v is bool)))
+			.ToDictionary (f => f.Key, f => f.v));
+
+		// ---- receipts and local messages ----
+		static JObject Receipt (string peer, JObject msg)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			if (msg == null || string.IsNullOrEmpty (peer))
+				return Futures.Thrown ("session or message is null");
+			ImService.Deliver (peer, "receipt", J.List (new [] { J.Obj (J.Sdk + "msg/model/MessageReceipt", ("sessionId", Vm.Str (Me.Id)), ("time", J.L (msg ["time"]))) }));
+			return Futures.Ok ();
+		}
+
+		static JObject Keep (JObject msg, long time, string from, bool notify)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			if (msg == null)
+				return Futures.Thrown ("message is null");
+			from = from ?? Me.Id;
+			msg ["fromAccount"] = Vm.Str (from);
+			msg ["direct"] = J.Enum (J.Direction, from == Me.Id ? "Out" : "In");
+			msg ["time"] = time > 0 ? time : ImService.Now ();
+			msg ["status"] = J.Enum (J.MsgStatus, "success");
+			Me.Store.RemoveAll (m => J.S (m ["uuid"]) == J.S (msg ["uuid"]));
+			Me.Store.Add (msg);
+			Me.Hidden.Remove (ImService.KeyOf (msg));
+			if (notify)
+				ImService.Fire ("recent", J.List (new [] { Models.Recent (Me, ImService.KeyOf (msg)) }));
+			return Futures.Ok (msg);
+		}
+
+		// ---- the server's copy ----
+		static IEnumerable<JObject> ServerCopy ()
+		{
+			var me = ImService.Current;
+			foreach (var m in ImService.History) {
+				string from = J.S (m ["fromAccount"]), to = J.S (m ["sessionId"]);
+				if (from == me)
+					yield return Models.Copy (m);
+				else if (J.Name (m ["sessionType"]) == "P2P" ? to == me : ImService.TeamOf (to)?.Members.Contains (me) == true)
+					yield return Models.Incoming (m, from);
+			}
+		}
+
+		static JObject Pull (JObject anchor, long bound, int limit, bool older, ICollection<string> types, bool persist)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			if (anchor == null)
+				return Futures.Thrown ("anchor is null");
+			var found = ImService.Query (ImService.KeyOf (anchor), J.L (anchor ["time"]), J.S (anchor ["uuid"]), older, bound, types, limit, ServerCopy ().ToList ());
+			if (persist)
+				Me.Store.AddRange (found.Where (m => !Me.Store.Any (l => J.S (l ["uuid"]) == J.S (m ["uuid"]))));
+			return Futures.Ok (J.List (found));
+		}
+
+		static List<JObject> Search (string keyword, object from, string key, long before, int limit)
+		{
+			var who = J.Items (from).Select (J.S).ToList ();
+			return (Me?.Store ?? new List<JObject> ()).Where (m => !string.IsNullOrEmpty (keyword) && (key == null || ImService.KeyOf (m) == key)
+				&& (before <= 0 || J.L (m ["time"]) < before) && (who.Count == 0 || who.Contains (J.S (m ["fromAccount"])))
+				&& (J.S (m ["content"]) ?? "").IndexOf (keyword, StringComparison.OrdinalIgnoreCase) >= 0)
+				.OrderByDescending (m => J.L (m ["time"])).Take (limit <= 0 ? int.MaxValue : limit).ToList ();
+		}
+
+		// ---- my sessions in the cloud ----
+		static List<JObject> Sessions () => ServerCopy ().GroupBy (ImService.KeyOf).Select (g => {
+			var last = g.OrderBy (m => J.L (m ["time"])).Last ();
+			var id = J.Name (last ["sessionType"]).ToLowerInvariant () + "|" + J.S (last ["sessionId"]);
+			sessionExt.TryGetValue ((Me.Id, id), out var ext);
+			return J.Obj ("standin/nim/RecentSession", ("sessionId", Vm.Str (id)), ("lastMsg", last ["content"]), ("ext", Vm.Str (ext.ext)),
+				("updateTime", Math.Max (J.L (last ["time"]), ext.time)));
+		}).Where (r => !sessionDeleted.TryGetValue ((Me.Id, J.S (r ["sessionId"])), out var gone) || J.L (r ["updateTime"]) > gone)
+			.OrderByDescending (r => J.L (r ["updateTime"])).ToList ();
+
+		static JObject OnSession (string id, Func<JObject, object> body)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			var r = Sessions ().FirstOrDefault (x => J.S (x ["sessionId"]) == id);
+			return r == null ? Futures.Failed (ImService.NotFound) : Futures.Ok (body (r));
+		}
+
+		/// <summary>queryMySessionList(minTime, maxTime or null, needLastMsg (0: no), limit or null, …).</summary>
+		static JObject MySessions (object [] a)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			var all = Sessions ().Where (r => J.L (r ["updateTime"]) >= J.L (a [0]) && (a [1] == null || J.L (r ["updateTime"]) <= J.L (a [1]))).ToList ();
+			int limit = a [3] == null ? int.MaxValue : J.I (a [3]);
+			if (a [2] != null && J.I (a [2]) == 0)
+				all.ForEach (r => r ["lastMsg"] = null);
+			return Futures.Ok (J.Obj ("standin/nim/RecentSessionList", ("sessionList", J.List (all.Take (limit))), ("hasMore", all.Count > limit)));
+		}
+
+		// ---- backup: export and import through the app's processors ----
+		static JObject JFile (string path) => J.Obj ("java/io/File", ("path", Vm.Str (path)));
+
+		static JObject Export (JObject processor, bool remote)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			if (processor == null)
+				return Futures.Thrown ("processor is null");
+			var kept = J.Items (Vm.Call (processor, "filterMsg", "(Ljava/util/ArrayList;)Ljava/util/ArrayList;", J.List (Me.Store)));
+			var rows = new List<Dictionary<string, object>> ();
+			foreach (var m in kept) {
+				rows.Add (new [] { "uuid", "sessionId", "sessionType", "msgType", "content", "fromAccount", "direct", "time" }
+					.ToDictionary (f => f, f => m [f] is JObject j ? (object) (j.EnumName ?? j.Str) : m [f]));
+				Vm.Call (processor, "progressUpdate", "(II)V", kept.Count, rows.Count);
+			}
+			var dir = Directory.CreateDirectory (Path.Combine (Root (), "backup")).FullName;
+			var path = Path.Combine (dir, Me.Id + "-" + ImService.Serial () + ".json");
+			File.WriteAllText (path, JsonSerializer.Serialize (rows));
+			var file = Vm.Call (processor, "zip", FileSig, JFile (path)) as JObject;
+			var key = J.S (Vm.Call (processor, "secretKey", "()Ljava/lang/String;"));
+			if (key != null)
+				file = Vm.Call (processor, "encrypt", FileSig, file) as JObject;
+			backups [(Me.Id, remote)] = (J.S (file? ["path"]), key);
+			return Futures.Ok ();
+		}
+
+		static JObject Import (JObject processor, bool remote)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			if (processor == null)
+				return Futures.Thrown ("processor is null");
+			if (!backups.TryGetValue ((Me.Id, remote), out var backup) || backup.path == null)
+				return Futures.Failed (ImService.NotFound);
+			var file = JFile (backup.path);
+			if (backup.key != null)
+				file = Vm.Call (processor, "decrypt", "(Ljava/io/File;Ljava/lang/String;)Ljava/io/File;", file, Vm.Str (backup.key)) as JObject;
+			file = Vm.Call (processor, "unzip", FileSig, file) as JObject;
+			var rows = JsonSerializer.Deserialize<List<Dictionary<string, JsonElement>>> (File.ReadAllText (J.S (file ["path"])));
+			int done = 0;
+			foreach (var row in rows) {
+				string S (string f) => row [f].ValueKind == JsonValueKind.String ? row [f].GetString () : null;
+				if (!Me.Store.Any (m => J.S (m ["uuid"]) == S ("uuid"))) {
+					var m = Models.New (S ("sessionId"), J.Enum (J.SessionType, S ("sessionType")), S ("msgType"), S ("content"));
+					m ["uuid"] = Vm.Str (S ("uuid"));
+					m ["fromAccount"] = Vm.Str (S ("fromAccount"));
+					m ["direct"] = J.Enum (J.Direction, S ("direct"));
+					m ["time"] = row ["time"].GetInt64 ();
+					m ["status"] = J.Enum (J.MsgStatus, "success");
+					Me.Store.Add (m);
+				}
+				Vm.Call (processor, "progressUpdate", "(II)V", rows.Count, ++done);
+			}
+			return Futures.Ok ();
+		}
+
+		// ---- status bar notifications ----
+		static void Notify (object received)
+		{
+			var options = ImService.Options;
+			if (options? ["statusBarNotificationConfig"] == null)
+				return;
+			var custom = options ["messageNotifierCustomization"] as JObject;
+			foreach (var m in J.Items (received)) {
+				var text = (J.S (m ["fromNick"]) ?? J.S (m ["fromAccount"])) + ": " + (J.S (m ["content"]) ?? "[" + J.Name (m ["msgType"]) + "]");
+				Notifications.Add ((Ask (custom, "makeTicker", text, m), Ask (custom, "makeNotifyContent", text, m)));
+			}
+		}
+
+		static string Ask (JObject custom, string name, string text, JObject m) =>
+			custom == null ? text : J.S (Vm.Call (custom, name, "(Ljava/lang/String;" + IMMessage + ")Ljava/lang/String;", Vm.Str (text), m)) ?? text;
+	}
+}
