@@ -89,6 +89,8 @@ namespace Android.App
 	{
 		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Dialog (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Host.Create (this, "android/app/Dialog", "(Landroid/content/Context;)V", context);
+		public virtual void Show () => Vm.Call (Vm.Of (this), "show", "()V");
+		public virtual bool IsShowing => Vm.Call (Vm.Of (this), "isShowing", "()Z") is true;
 	}
 
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]

@@ -13,10 +13,26 @@ namespace Android.Views
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Host.Create (this, "android/view/View", "(Landroid/content/Context;)V", context);
 
-		[Register ("android/view/View$OnClickListener", "", "")]
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public interface IOnClickListener : IJavaObject, Java.Interop.IJavaPeerable
 		{
+			[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler:Android.Views.View/IOnClickListenerInvoker, Mono.Android")]
 			void OnClick (View v);
+		}
+
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		internal sealed class IOnClickListenerInvoker : Java.Lang.Object, IOnClickListener
+		{
+			static Delegate cb_onClick;
+
+			public IOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+			static Delegate GetOnClick_Landroid_view_View_Handler () => cb_onClick ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnClick);
+
+			static void n_OnClick (IntPtr jnienv, IntPtr native__this, IntPtr native_v) =>
+				GetObject<IOnClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnClick (GetObject<View> (native_v, JniHandleOwnership.DoNotTransfer));
+
+			public void OnClick (View v) => Vm.Call (Vm.Of (this), "onClick", "(Landroid/view/View;)V", Vm.Of (v));
 		}
 	}
 

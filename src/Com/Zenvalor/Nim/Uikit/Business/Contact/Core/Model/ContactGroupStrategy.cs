@@ -35,5 +35,19 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Model
 		protected ContactGroupStrategy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.contact.core.model']/class[@name='ContactGroupStrategy']/constructor[@name='ContactGroupStrategy' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe ContactGroupStrategy () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 }
