@@ -1,5 +1,6 @@
 // UI kit jobs of shared parts: dialogs, popup menu, task framework, data caches, providers, widgets and
 // utilities (jobs.md C: UI-17, UI-18, UI-22, UI-23, UI-24, UI-27, UI-28).
+using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
 using Android.App;
@@ -15,6 +16,7 @@ using Com.Zenvalor.Nim.Uikit.Common.Util.Storage;
 using Com.Zenvalor.Nim.Uikit.Common.Util.Sys;
 using Com.Zenvalor.Nim.Uikit.Impl.Cache;
 using Com.Zenvalor.Nimlib.Sdk.Team.Model;
+using JavaSide.Uikit;
 using StandIn;
 using Xunit;
 
@@ -34,6 +36,35 @@ public class Common
 		Assert.False (DialogMaker.IsShowing);
 	}
 
+	class Answers : Java.Lang.Object, EasyAlertDialogHelper.IOnDialogActionListener, Android.Views.View.IOnClickListener
+	{
+		public string Got = "";
+		public void DoOkAction () => Got += "ok ";
+		public void DoCancelAction () => Got += "cancel ";
+		public void OnClick (Android.Views.View v) => Got += "got it";
+	}
+
+	[Fact]
+	public void UI17_alert_dialogs_call_the_app_back_from_their_buttons ()
+	{
+		var answers = new Answers ();
+		var dialog = EasyAlertDialogHelper.CreateOkCancelDiolag (Application.Context, "Delete?", "It goes for good", true, answers);
+		dialog.Show ();
+		var shown = Vm.Of (dialog);
+		Assert.Equal ("Delete? | It goes for good | OK | Cancel", Widgets.Screen (shown));
+		Widgets.ClickButton (shown, false);
+		Assert.False (dialog.IsShowing);
+		Widgets.ClickButton (shown, true);  // no longer showing: no answer
+		dialog.Show ();
+		Widgets.ClickButton (shown, true);
+
+		EasyAlertDialogHelper.ShowOneButtonDiolag (Application.Context, "Saved", "Done", "Fine", false, answers);
+		Assert.Equal ("Saved | Done | Fine", Widgets.Screen (Widgets.Shown.Last ()));
+		Widgets.ClickButton (Widgets.Shown.Last (), true);
+		Assert.Equal ("cancel ok got it", answers.Got);
+		Assert.DoesNotContain (shown, Widgets.Shown);
+	}
+
 	class Clicks : Java.Lang.Object, NIMPopupMenu.IMenuItemClickListener
 	{
 		public PopupMenuItem Clicked;
@@ -41,16 +72,18 @@ public class Common
 	}
 
 	[Fact]
-	public void UI18_popup_menu_reports_the_clicked_item ()
+	public void UI18_popup_menu_gives_back_the_clicked_item ()
 	{
-		var items = new [] { "copy", "delete" }.Select (_ => JavaObjects.Made<PopupMenuItem> ("com/zenvalor/nim/uikit/common/ui/popupmenu/PopupMenuItem")).ToList ();
+		var items = new List<PopupMenuItem> { new PopupMenuItem (1, "Copy"), new PopupMenuItem (2, "Delete") };
 		var clicks = new Clicks ();
-		new NIMPopupMenu (Application.Context, items, clicks);
-		var init = Vm.LastCall ("com/zenvalor/nim/uikit/common/ui/popupmenu/NIMPopupMenu", "<init>");
-		Assert.Equal (items.Select (Vm.Of), ((JObject) init.Args [1]).List);
-
-		Vm.Call ((JObject) init.Args [2], "onItemClick", "(Lcom/zenvalor/nim/uikit/common/ui/popupmenu/PopupMenuItem;)V", Vm.Of (items [1]));
-		Assert.Same (items [1], clicks.Clicked);
+		var menu = new NIMPopupMenu (Application.Context, items, clicks);
+		menu.Show (new Android.Views.View (Application.Context));
+		Assert.Equal ("Copy | Delete", Widgets.Screen (Widgets.Shown.Last ()));
+		Widgets.ClickItem (Vm.Of (menu), 2);
+		Assert.Null (clicks.Clicked);
+		Widgets.ClickItem (Vm.Of (menu), 1);
+		Assert.Equal ("2 Delete", $"{clicks.Clicked.Tag} {clicks.Clicked.Title}");
+		Assert.False (menu.IsShowing);
 	}
 
 	class Upper : DefaultTask

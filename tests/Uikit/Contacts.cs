@@ -1,92 +1,115 @@
 // UI kit jobs of contact lists, pickers, team member grids and announcements (jobs.md C: UI-10..UI-13).
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
+using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Item;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Query;
+using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Util;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Selector.Adapter;
 using Com.Zenvalor.Nim.Uikit.Business.Team.Adapter;
 using Com.Zenvalor.Nim.Uikit.Business.Team.Helper;
 using Com.Zenvalor.Nim.Uikit.Common.Adapter;
-using StandIn;
 using Xunit;
 
 namespace Tests.Uikit;
 
 public class Contacts
 {
-	const string ModelPackage = "com/zenvalor/nim/uikit/business/contact/core/model/";
-	const string ProvideSig = "(Lcom/zenvalor/nim/uikit/business/contact/core/query/TextQuery;)Ljava/util/List;";
-
-	class Letters : Java.Lang.Object, IContactDataProvider
+	// The app's friends: user infos as the SDK hands them over, shown as contact items, the query's text matched.
+	class Friends : Java.Lang.Object, IContactDataProvider
 	{
-		public readonly LabelItem Label = new LabelItem ("B");
-		public TextQuery Asked;
+		public int Asked;
 		public IList<AbsContactItem> Provide (TextQuery p0)
 		{
-			Asked = p0;
-			return new List<AbsContactItem> { Label };
+			Asked++;
+			return new [] { ("zed", "Zed"), ("ann", "ann"), ("bob", "Bob"), ("7up", "") }
+				.Select (u => ContactHelper.MakeContactFromUserInfo (JavaObjects.User (u.Item1, u.Item2)))
+				.Where (c => p0 == null || TextSearcher.Contains (true, c.DisplayName, p0.Text))
+				.Select (c => (AbsContactItem) new ContactItem (c, ItemTypes.Friend)).ToList ();
 		}
 	}
 
-	[Fact]
-	public void UI10_contact_adapter_asks_the_data_provider_for_items ()
+	class NoBob : Java.Lang.Object, IContactItemFilter
 	{
-		var strategy = JavaObjects.Made<ContactGroupStrategy> (ModelPackage + "ContactGroupStrategy");
-		var provider = new Letters ();
-		new ContactDataAdapter (Application.Context, strategy, provider);
-		var init = Vm.LastCall (ModelPackage + "ContactDataAdapter", "<init>");
-		Assert.Same (Vm.Of (strategy), init.Args [1]);
+		public bool Filter (AbsContactItem p0) => ((ContactItem) p0).Contact.ContactId == "bob";
+	}
 
-		var query = Vm.New ("com/zenvalor/nim/uikit/business/contact/core/query/TextQuery");
-		var items = (JObject) Vm.Call ((JObject) init.Args [2], "provide", ProvideSig, query);
-		Assert.Same (query, Vm.Of (provider.Asked));
-		Assert.Equal (new [] { Vm.Of (provider.Label) }, items.List);
+	static string [] Names (ContactDataAdapter adapter) =>
+		Enumerable.Range (0, adapter.Count).Select (i => ((ContactItem) adapter.GetItem (i)).Contact.DisplayName).ToArray ();
+
+	[Fact]
+	public void UI10_contact_list_holds_the_provider_items_by_letter_and_searches ()
+	{
+		var friends = new Friends ();
+		var adapter = new ContactDataAdapter (Application.Context, new ContactGroupStrategy (), friends);
+		Assert.True (adapter.Load (false));
+		Assert.False (adapter.Load (false));
+		Assert.Equal (new [] { "ann", "Bob", "Zed", "7up" }, Names (adapter));
+		Assert.Equal ("B", ((ContactItem) adapter.GetItem (1)).BelongsGroup ());
+
+		adapter.InvokeQuery (new TextQuery ("b"));
+		Assert.Equal (new [] { "Bob" }, Names (adapter));
+		Assert.Equal ("b", adapter.Query.Text);
+		adapter.InvokeQuery ("26");  // t9 keys of "an", "bo"
+		Assert.Equal (new [] { "ann", "Bob" }, Names (adapter));
+		adapter.SetFilter (new NoBob ());
+		adapter.InvokeQuery ("");
+		Assert.Equal (new [] { "ann", "Zed", "7up" }, Names (adapter));
+		Assert.Equal (4, friends.Asked);
+		Assert.Equal (new [] { 2, 4 }, TextSearcher.IndexOf (false, "Bobby", "BB"));
+		Assert.Null (TextSearcher.IndexOf (false, "Bob", "x"));
 	}
 
 	[Fact]
-	public void UI11_contact_picker_selection_calls ()
+	public void UI11_contact_picker_keeps_the_selection ()
 	{
-		var strategy = JavaObjects.Made<ContactGroupStrategy> (ModelPackage + "ContactGroupStrategy");
-		var adapter = new ContactSelectAdapter (Application.Context, strategy, new Letters ());
-		adapter.SetAlreadySelectedAccounts (new List<string> { "ann", "bob" });
-		adapter.SelectItem (2);
-		Assert.Equal ("[ann, bob]", JavaObjects.Arg ("setAlreadySelectedAccounts", 0).ToString ());
-		Assert.Equal ("selectItem.(I)V", Vm.LastCall ("selectItem").Id);
-		Assert.Equal (2, Vm.LastCall ("selectItem").Args [0]);
+		var picker = new ContactSelectAdapter (Application.Context, new ContactGroupStrategy (), new Friends ());
+		picker.Load (false);
+		picker.SetAlreadySelectedAccounts (new List<string> { "zed" });
+		picker.SelectItem (0);
+		picker.SelectItem (1);
+		picker.SelectItem (9);
+		picker.CancelItem (0);
+		picker.CancelItem (-1);
+		Assert.Equal (new [] { "bob" }, picker.SelectedItem.Select (i => i.Contact.ContactId));
+		Assert.Equal (new [] { false, true, true, false, false }, new [] { 0, 1, 2, 3, 9 }.Select (picker.IsSelected));
+		picker.CancelItem (picker.SelectedItem [0].Contact);
+		Assert.Empty (picker.SelectedItem);
 	}
 
 	class Grid : Java.Lang.Object, ITAdapterDelegate, TeamMemberAdapter.IRemoveMemberCallback
 	{
-		public string Removed;
-		public int ViewTypeCount => 2;
-		public bool Enabled (int p0) => p0 > 0;
+		public int ViewTypeCount => 1;
+		public bool Enabled (int p0) => true;
 		public Java.Lang.Class ViewHolderAtPosition (int p0) => null;
-		public void OnRemoveMember (string p0) => Removed = p0;
+		public void OnRemoveMember (string p0) { }
 	}
 
 	[Fact]
-	public void UI12_team_member_grid_delegate_callbacks_and_mode ()
+	public void UI12_team_member_grid_leaves_delete_mode_by_switching ()
 	{
 		var grid = new Grid ();
 		var adapter = new TeamMemberAdapter (Application.Context, new List<object> (), grid, grid, null);
+		Assert.False (adapter.SwitchMode ());
 		adapter.SetMode (TeamMemberAdapter.Mode.Delete);
-		Assert.Equal ("DELETE", JavaObjects.Arg ("setMode", 0).EnumName);
-
-		var java = Vm.Of (grid);
-		Assert.Equal (2, Vm.Call (java, "getViewTypeCount", "()I"));
-		Assert.Equal (false, Vm.Call (java, "enabled", "(I)Z", 0));
-		Vm.Call (java, "onRemoveMember", "(Ljava/lang/String;)V", Vm.Str ("bob"));
-		Assert.Equal ("bob", grid.Removed);
+		Assert.True (adapter.SwitchMode ());
+		Assert.Equal (TeamMemberAdapter.Mode.Normal, adapter.GetMode ());
 	}
 
 	[Fact]
-	public void UI13_announcement_helpers_reach_Java_with_their_arguments ()
+	public void UI13_announcements_are_appended_and_read_back_newest_first ()
 	{
-		AnnouncementHelper.MakeAnnounceJson ("[]", "Title", "Body");
-		var make = Vm.LastCall ("makeAnnounceJson");
-		Assert.Equal (new [] { "[]", "Title", "Body" }, new [] { make.ArgString (0), make.ArgString (1), make.ArgString (2) });
-		Assert.Null (AnnouncementHelper.GetAnnouncements ("t1", "[]", 5));
-		Assert.Equal ("getAnnouncements.(Ljava/lang/String;Ljava/lang/String;I)Ljava/util/List;", Vm.LastCall ("getAnnouncements").Id);
+		NimUIKit.LoginSuccess ("alice");
+		var text = AnnouncementHelper.MakeAnnounceJson (null, "Trip", "Friday");
+		text = AnnouncementHelper.MakeAnnounceJson (text, "Exam", "Monday");
+		var all = AnnouncementHelper.GetAnnouncements ("t1", text, 5);
+		Assert.Equal (new [] { "t1 alice Exam Monday", "t1 alice Trip Friday" }, all.Select (a => $"{a.TeamId} {a.Creator} {a.Title} {a.Content}"));
+		Assert.True (all [0].Time >= all [1].Time && all [0].Id != all [1].Id);
+		Assert.Equal ("Exam", Assert.Single (AnnouncementHelper.GetAnnouncements ("t1", text, 1)).Title);
+		Assert.Equal ("Exam", AnnouncementHelper.GetLastAnnouncement ("t1", text).Title);
+		Assert.Empty (AnnouncementHelper.GetAnnouncements ("t1", "not json", 5));
+		Assert.Equal ("Bad", AnnouncementHelper.GetLastAnnouncement ("t1", AnnouncementHelper.MakeAnnounceJson ("{}", "Bad", "")).Title);
 	}
 }

@@ -1,13 +1,17 @@
 // UI kit jobs of media: image/video picking, in-app video playback, voice playback control
 // (jobs.md C: UI-19, UI-20, UI-21).
+using System.Linq;
 using Android.App;
+using Java.Interop;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Audio;
-using Com.Zenvalor.Nim.Uikit.Business.Session.Helper;
 using Com.Zenvalor.Nim.Uikit.Common.Media.Audioplayer;
 using Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker;
-using Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker.Data;
+using Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker.Option;
 using Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker.Video;
+using Com.Zenvalor.Nimlib.Sdk.Msg;
+using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
+using JavaSide.Api;
 using StandIn;
 using Xunit;
 
@@ -15,25 +19,16 @@ namespace Tests.Uikit;
 
 public class Media
 {
-	class Videos : Java.Lang.Object, VideoMessageHelper.IVideoMessageHelperListener
-	{
-		public string Picked;
-		public void OnVideoPicked (Java.IO.File p0, string p1) => Picked = Vm.Of (p0) ["path"] + "#" + p1;
-	}
-
 	[Fact]
-	public void UI19_picked_video_and_image_folders_reach_the_app ()
+	public void UI19_picker_option_setters_chain_and_the_picker_reads_them ()
 	{
-		var videos = new Videos ();
-		new VideoMessageHelper (new Activity (), videos).ShowVideoSource (1, 2);
-		Assert.Equal (new object [] { 1, 2 }, Vm.LastCall ("showVideoSource").Args);
-		var listener = (JObject) Vm.LastCall ("com/zenvalor/nim/uikit/business/session/helper/VideoMessageHelper", "<init>").Args [1];
-		Vm.Call (listener, "onVideoPicked", "(Ljava/io/File;Ljava/lang/String;)V", Vm.Of (new Java.IO.File ("/dcim/v.mp4")), Vm.Str ("md5"));
-		Assert.Equal ("/dcim/v.mp4#md5", videos.Picked);
-
-		var folder = Vm.New ("com/zenvalor/nim/uikit/common/media/imagepicker/data/ImageFolder");
-		Vm.Of (ImagePicker.Instance) ["imageFolders"] = Vm.NewList (new [] { folder });
-		Assert.Same (folder, Vm.Of (Assert.IsType<ImageFolder> (Assert.Single (ImagePicker.Instance.ImageFolders))));
+		var option = new ImagePickerOption ().SetPickType (ImagePickerOption.PickType.Video).SetMultiMode (true).SetSelectMax (3).SetTitle ("Clips");
+		var picker = ImagePicker.Instance;
+		picker.Option = option;
+		Assert.Equal (("Clips", true, 3, 0, 3), (picker.Title, picker.IsMultiMode, picker.SelectMax, picker.SelectImageCount, picker.SelectImageLeftCount));
+		Assert.Equal (new [] { true, false, true }, new [] { picker.VideoOnly (), picker.ImageOnly (), picker.VideoEnable () });
+		option.SetPickType (ImagePickerOption.PickType.Image);
+		Assert.Equal (new [] { false, true, false }, new [] { picker.VideoOnly (), picker.ImageOnly (), picker.VideoEnable () });
 	}
 
 	class Changes : Java.Lang.Object, GLVideoModel.IModelObserver
@@ -58,31 +53,41 @@ public class Media
 
 	class Control : BaseAudioControl
 	{
-		public string Delayed;
 		public Control () : base (Application.Context, false) { }
-		public override void StartPlayAudioDelay (long p0, Java.Lang.Object p1, IAudioControlListener p2, int p3) => Delayed = $"{p0}:{p1.GetType ().Name}:{p3}";
+		public override void StartPlayAudioDelay (long p0, Java.Lang.Object p1, IAudioControlListener p2, int p3) =>
+			StartAudio (new AudioMessagePlayable (p1.JavaCast<IMMessage> ()), p2, p3, true, p0);
 		protected override Java.Lang.Object RawPlayingAudio => null;
 	}
 
 	class Ended : Java.Lang.Object, BaseAudioControl.IAudioControlListener
 	{
-		public IPlayable Done;
-		public void OnAudioControllerReady (IPlayable p0) { }
-		public void OnEndPlay (IPlayable p0) => Done = p0;
+		public string Got = "";
+		public void OnAudioControllerReady (IPlayable p0) => Got += "ready ";
+		public void OnEndPlay (IPlayable p0) => Got += "end " + p0.Duration;
 		public void UpdatePlayingProgress (IPlayable p0, long p1) { }
 	}
 
 	[Fact]
-	public void UI21_audio_control_plays_through_its_overrides_and_listener ()
+	public void UI21_voice_message_plays_through_the_app_control_on_the_user_stream ()
 	{
+		var path = System.IO.Path.GetTempFileName ();
+		var message = MessageBuilder.CreateAudioMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File (path), 2500);
 		var control = new Control ();
-		var playable = new AudioMessagePlayable (Vm.Peer<IMMessage> (JavaObjects.Message ("voice")));
 		var ended = new Ended ();
-		Vm.Call (Vm.Of (control), "startPlayAudioDelay",
-			"(JLjava/lang/Object;Lcom/zenvalor/nim/uikit/common/media/audioplayer/BaseAudioControl$AudioControlListener;I)V", 500L, Vm.Of (playable), Vm.Of (ended), 3);
-		Assert.Equal ("500:AudioMessagePlayable:3", control.Delayed);
+		control.SetEarPhoneModeEnable (true);
+		control.StartPlayAudio ((Java.Lang.Object) message, ended);
+		Assert.True (control.IsPlayingAudio);
+		Assert.Equal (0, control.CurrentAudioStreamType);
+		Assert.Equal ("play " + path, Devices.Asked.Last ());
+		Devices.FinishPlayback ();
+		Assert.False (control.IsPlayingAudio);
+		Assert.Equal ("ready end 2500", ended.Got);
 
-		Vm.Call (Vm.Of (ended), "onEndPlay", "(Lcom/zenvalor/nim/uikit/common/media/audioplayer/Playable;)V", Vm.Of (playable));
-		Assert.Same (playable, ended.Done);
+		control.SetEarPhoneModeEnable (false);
+		control.StartPlayAudioDelay (100, (Java.Lang.Object) message, ended);
+		Assert.Equal (3, control.CurrentAudioStreamType);
+		control.StopAudio ();
+		Assert.Equal ("ready end 2500ready end 2500", ended.Got);
+		System.IO.File.Delete (path);
 	}
 }

@@ -8,6 +8,7 @@ using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Recent;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
 using Com.Zenvalor.Nim.Uikit.Business.Ait;
+using Com.Zenvalor.Nim.Uikit.Business.Ait.Selector.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Chatroom.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Recent;
 using Com.Zenvalor.Nim.Uikit.Business.Robot.Model;
@@ -51,25 +52,43 @@ public class Session
 		Assert.Equal ("hello", proxy.Sent);
 	}
 
-	class AitWatcher : Java.Lang.Object, IAitTextChangeListener
+	// A team message received with its push forced to the mentioned accounts.
+	static IMMessage Mentioning (string account)
 	{
-		public string Added;
-		public void OnTextAdd (string p0, int p1, int p2) => Added = $"{p0}@{p1}+{p2}";
-		public void OnTextDelete (int p0, int p1) { }
+		var m = JavaObjects.Message ("@someone hi");
+		m ["sessionType"] = Vm.Class ("com/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum").Constant ("Team");
+		m ["memberPushOption"] = Vm.New ("com/zenvalor/nimlib/sdk/msg/model/MemberPushOption");
+		((JObject) m ["memberPushOption"]) ["forcePushList"] = Vm.NewList (new [] { Vm.Str (account) });
+		return Vm.Peer<IMMessage> (m);
 	}
 
 	[Fact]
-	public void UI6_mention_model_calls_and_text_change_callbacks ()
+	public void UI6_mentions_follow_the_input_text_and_a_message_mentioning_me_is_told ()
 	{
 		var model = new AitContactsModel ();
-		model.AddAitMember ("bob", "Bob", 1, 4);
-		var call = Vm.LastCall ("addAitMember");
-		Assert.Equal ("addAitMember.(Ljava/lang/String;Ljava/lang/String;II)V", call.Id);
-		Assert.Equal (new object [] { "bob", "Bob", 1, 4 }, new object [] { call.ArgString (0), call.ArgString (1), call.Args [2], call.Args [3] });
+		model.AddAitMember ("bob", "Bob", ItemType.TeamMember, 0);   // "@Bob " at 0..4
+		model.OnInsertText (0, "hi ");                                // moves to 3..7
+		model.AddAitMember ("ann", "Ann", ItemType.TeamMember, 8);   // "@Ann " at 8..12
+		model.AddAitMember ("robo", "Robo", ItemType.Robot, 13);
+		Assert.Equal (new [] { "bob", "ann" }, model.AitTeamMember);
+		Assert.Equal ("robo", model.FirstAitRobot);
+		Assert.Equal (("@Bob ", 3), (model.GetAitBlock ("bob").Text, model.GetAitBlock ("bob").FirstSegmentStart));
+		Assert.Equal (8, model.FindAitSegmentByEndPos (12).Start);
 
-		var watcher = new AitWatcher ();
-		Vm.Call (Vm.Of (watcher), "onTextAdd", "(Ljava/lang/String;II)V", Vm.Str ("@Bob "), 4, 5);
-		Assert.Equal ("@Bob @4+5", watcher.Added);
+		model.OnDeleteText (0, 3);                                    // "hi " goes: ann at 5..9
+		Assert.Equal (5, model.GetAitBlock ("ann").FirstSegmentStart);
+		model.OnInsertText (7, "x");                                  // inside ann's mention: it goes
+		Assert.Null (model.GetAitBlock ("ann"));
+		model.OnDeleteText (10, 2);                                   // into robo's (now 11..16): it goes too
+		Assert.Equal (new [] { "bob" }, model.AitTeamMember);
+		Assert.Null (model.FirstAitRobot);
+		model.Reset ();
+		Assert.Empty (model.AitTeamMember);
+
+		NimUIKit.LoginSuccess ("alice");
+		Assert.True (TeamMemberAitHelper.IsAitMessage (Mentioning ("alice")));
+		Assert.False (TeamMemberAitHelper.IsAitMessage (Mentioning ("bob")));
+		Assert.Equal ("[Someone @ you] hi", TeamMemberAitHelper.GetAitAlertString ("hi"));
 	}
 
 	class NoForwardOfSecrets : Java.Lang.Object, IMsgForwardFilter
