@@ -9,9 +9,6 @@ using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Team;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Item;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Query;
-using Com.Zenvalor.Nim.Uikit.Business.Robot.Parser.Elements.Base;
-using Com.Zenvalor.Nim.Uikit.Business.Robot.Parser.Elements.Group;
-using Com.Zenvalor.Nim.Uikit.Business.Robot.Parser.Elements.Helper;
 using Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk;
 using StandIn;
 using Xunit;
@@ -69,15 +66,6 @@ public class Rules
 		Assert.IsType<LabelItem> (items [0]);
 		Assert.Equal ("AbsContactItemInvoker", items [1].GetType ().Name);
 		Assert.Equal (7, items [1].ItemType);
-
-		// robot elements the parse helper returns
-		var elementClass = Vm.Define ("test/uikit/ImageElement", "com/zenvalor/nim/uikit/business/robot/parser/elements/base/Element");
-		Vm.Class ("com/zenvalor/nim/uikit/business/robot/parser/elements/helper/ElementParseHelper")
-			.Method ("getElements", (s, a) => Vm.NewList (new [] { Vm.New ("com/zenvalor/nim/uikit/business/robot/parser/elements/group/LinkElement"), new JObject (elementClass) }));
-		var elements = ElementParseHelper.GetElements (null);
-		Assert.IsType<LinkElement> (elements [0]);
-		elements [1].Parse (null);
-		Assert.Equal ("test/uikit/ImageElement", Vm.LastCall ("parse").Class);
 	}
 
 	class Log : LogBase { }

@@ -2,6 +2,7 @@
 // replies, voice-to-text, chat-room panels, recent-contact hooks, emoji, screen customization
 // (jobs.md C: UI-5, UI-6, UI-7, UI-8, UI-9, UI-14, UI-15, UI-16, UI-26).
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.Views;
 using Com.Zenvalor.Nim.Uikit.Api;
@@ -12,6 +13,9 @@ using Com.Zenvalor.Nim.Uikit.Business.Ait.Selector.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Chatroom.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Recent;
 using Com.Zenvalor.Nim.Uikit.Business.Robot.Model;
+using Com.Zenvalor.Nim.Uikit.Business.Robot.Parser.Elements.Element;
+using Com.Zenvalor.Nim.Uikit.Business.Robot.Parser.Elements.Group;
+using Com.Zenvalor.Nim.Uikit.Business.Robot.Parser.Elements.Helper;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Actions;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Activity;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Emoji;
@@ -20,6 +24,7 @@ using Com.Zenvalor.Nim.Uikit.Business.Session.Module.Input;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
+using Org.Json;
 using StandIn;
 using Xunit;
 
@@ -107,13 +112,28 @@ public class Session
 	}
 
 	[Fact]
-	public void UI8_robot_reply_contents_come_back_as_their_types ()
+	public void UI8_robot_replies_are_parsed_into_contents_and_template_elements ()
 	{
-		var reply = new RobotResponseContent ("{\"flag\":\"bot\"}");
-		Assert.Equal ("{\"flag\":\"bot\"}", JavaObjects.Arg ("<init>", 0).Str);
-		var bot = Vm.New ("com/zenvalor/nim/uikit/business/robot/model/RobotBotContent");
-		Vm.Of (reply) ["botContents"] = Vm.NewList (new [] { bot });
-		Assert.Same (bot, Vm.Of (Assert.IsType<RobotBotContent> (Assert.Single (reply.BotContents))));
+		const string template = "{\"items\":[{\"tag\":\"text\",\"content\":\"Pick one\"},{\"tag\":\"video\"},"
+			+ "{\"tag\":\"link\",\"type\":\"url\",\"target\":\"https://a.example/1\",\"items\":[{\"tag\":\"text\",\"content\":\"One\"}]}]}";
+		var reply = new RobotResponseContent ("{\"flag\":\"bot\",\"message\":[{\"type\":\"01\",\"content\":\"hi\"},{\"type\":\"11\",\"content\":" + template + "}]}");
+		Assert.Equal (RobotResponseContent.FlagBot, reply.Flag);
+		Assert.Equal (new [] { "01", RobotResponseContent.ResTypeBotComp }, reply.BotContents.Select (c => c.Type));
+		Assert.Equal ("hi", reply.BotContents [0].BotMsg);
+		var elements = ElementParseHelper.GetElements (new JSONObject (reply.BotContents [1].BotMsg));
+		Assert.Equal (2, elements.Count);
+		Assert.IsType<TextElement> (elements [0]);
+		var link = Assert.IsType<LinkElement> (elements [1]);
+		Assert.Equal (("url", "https://a.example/1"), (link.Type, link.Target));
+		var own = new LinkElement ();
+		own.Parse (new JSONObject ("{\"type\":\"block\",\"target\":\"menu\",\"params\":\"p=1\"}"));
+		Assert.Equal (("block", "menu", "p=1"), (own.Type, own.Target, own.Params));
+
+		var faq = new RobotResponseContent ("{\"flag\":\"faq\",\"match\":[{\"answer\":\"a1\",\"score\":40},{\"answer\":\"a2\",\"score\":90},{\"answer\":\"a3\",\"score\":7}]}");
+		Assert.Equal (new [] { "a1", "a2", "a3" }, faq.FaqContents.Select (f => f.Answer));
+		Assert.Equal ("a2", faq.MaxScoreFaqContent);
+		var bad = new RobotResponseContent ("not json");
+		Assert.Empty (bad.BotContents.Concat<Java.Lang.Object> (bad.FaqContents));
 	}
 
 	[Fact]

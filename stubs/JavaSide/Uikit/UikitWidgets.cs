@@ -71,6 +71,7 @@ namespace JavaSide.Uikit
 			UikitHelpers.Install ();
 			UikitContacts.Install ();
 			UikitAudio.Install ();
+			UikitRobot.Install ();
 			Vm.Define ("android/app/Dialog", "java/lang/Object")
 				.Method ("show", (s, a) => Show (s, true))
 				.Method ("dismiss", (s, a) => Show (s, false))

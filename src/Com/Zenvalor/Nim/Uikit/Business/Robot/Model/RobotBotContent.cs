@@ -35,5 +35,59 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Robot.Model
 		protected RobotBotContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		static Delegate? cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Business.Robot.Model.RobotBotContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Type);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.robot.model']/class[@name='RobotBotContent']/method[@name='getType' and count(parameter)=0]"
+		public virtual unsafe string? Type {
+			[Register ("getType", "()Ljava/lang/String;", "GetGetTypeHandler")]
+			get {
+				const string __id = "getType.()Ljava/lang/String;";
+
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_getBotMsg;
+#pragma warning disable 0169
+		static Delegate GetGetBotMsgHandler ()
+		{
+			if (cb_getBotMsg == null)
+				cb_getBotMsg = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetBotMsg);
+			return cb_getBotMsg;
+		}
+
+		static IntPtr n_GetBotMsg (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nim.Uikit.Business.Robot.Model.RobotBotContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.BotMsg);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nim.uikit.business.robot.model']/class[@name='RobotBotContent']/method[@name='getBotMsg' and count(parameter)=0]"
+		public virtual unsafe string? BotMsg {
+			[Register ("getBotMsg", "()Ljava/lang/String;", "GetGetBotMsgHandler")]
+			get {
+				const string __id = "getBotMsg.()Ljava/lang/String;";
+
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
