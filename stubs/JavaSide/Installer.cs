@@ -20,6 +20,7 @@ namespace JavaSide
 			Uikit.KitChanges.Install ();
 			Uikit.KitTasks.Install ();
 			Uikit.KitUtil.Install ();
+			Uikit.Widgets.Install ();
 		}
 	}
 }
