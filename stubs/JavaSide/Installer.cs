@@ -16,6 +16,7 @@ namespace JavaSide
 			Api.Facade.Install ();
 			Api.Helpers.Install ();
 			Api.Devices.Install ();
+			Lucene.Lu.Install ();
 		}
 	}
 }

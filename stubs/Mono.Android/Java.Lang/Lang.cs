@@ -43,6 +43,13 @@ namespace Java.Lang
 		Java.Util.IIterator Iterator ();
 	}
 
+	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
+	internal sealed class IIterableInvoker : Object, IIterable
+	{
+		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Java.Util.IIterator Iterator () => GetObject<Java.Util.IIterator> (Vm.NewRef ((JObject) Vm.Call (Vm.Deref (Handle), "iterator", "()Ljava/util/Iterator;")), JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("java/lang/Runnable", "", "")]
 	public interface IRunnable : IJavaObject
 	{

@@ -66,6 +66,14 @@ namespace Java.Util
 		Java.Lang.Object Next ();
 	}
 
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	internal sealed class IIteratorInvoker : Java.Lang.Object, IIterator
+	{
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public bool HasNext () => (bool) Vm.Call (Vm.Deref (Handle), "hasNext", "()Z");
+		public Java.Lang.Object Next () => GetObject<Java.Lang.Object> (Vm.NewRef ((JObject) Vm.Call (Vm.Deref (Handle), "next", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
 	public partial class Date : Java.Lang.Object, Java.IO.ISerializable
 	{

@@ -64,7 +64,7 @@ namespace StandIn
 			return false;
 		}
 
-		/// <summary>The enum constant (or singleton static field of the class's own type) of that name.</summary>
+		/// <summary>The enum constant of that name.</summary>
 		public JObject Constant (string name)
 		{
 			lock (Vm.Sync) {
@@ -425,7 +425,7 @@ namespace StandIn
 
 		public static object GetStaticField (JClass c, string name, string type)
 		{
-			if (type == "L" + c.Name + ";")
+			if (type == "L" + c.Name + ";" && c.IsAssignableTo (Class ("java/lang/Enum")))
 				return c.Constant (name);
 			lock (Sync)
 				return c.StaticFields.TryGetValue (name, out var v) ? Coerce (v, type) : Default (type);

@@ -1,0 +1,91 @@
+// STAND-IN for the fork's analysis classes, over Lucene.Net: an Analyzer (an app's subclass) gets its components
+// from its Java createComponents, called virtually; their CharTokenizer source (an app's subclass) runs as a
+// Lucene.Net CharTokenizer that asks the Java isTokenChar, virtually, of each character. A TokenStream's
+// reset/incrementToken/end/close and AttributeSource's addAttribute/getAttribute (CharTermAttribute, whose Java
+// object is a PackedTokenAttributeImpl as in Lucene 5, and NumericTokenStream's NumericTermAttribute) hand on to
+// the Lucene.Net stream; NumericTokenStream is Lucene.Net's.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Lucene.Net.Analysis;
+using Lucene.Net.Analysis.TokenAttributes;
+using Lucene.Net.Util;
+using StandIn;
+
+namespace JavaSide.Lucene
+{
+	static class Analysis
+	{
+		const string Attr = "(Ljava/lang/Class;)Lorg/apache/lucene/util/Attribute;";
+
+		static readonly Dictionary<string, (Type ln, string java)> attributes = new Dictionary<string, (Type, string)> {
+			[Lu.P + "analysis/tokenattributes/CharTermAttribute"] = (typeof (ICharTermAttribute), "analysis/tokenattributes/PackedTokenAttributeImpl"),
+			[Lu.P + "analysis/NumericTokenStream$NumericTermAttribute"] = (typeof (NumericTokenStream.INumericTermAttribute), "analysis/NumericTokenStream$NumericTermAttributeImpl"),
+		};
+
+		/// <summary>A Java CharTokenizer as a Lucene.Net one.</summary>
+		sealed class Chars : global::Lucene.Net.Analysis.Util.CharTokenizer
+		{
+			internal readonly JObject Java;
+
+			internal Chars (JObject java, TextReader input) : base (LuceneVersion.LUCENE_48, input) { Java = java; }
+
+			protected override bool IsTokenChar (int c) => (bool) Vm.Call (Java, "isTokenChar", "(I)Z", c);
+		}
+
+		/// <summary>The Lucene.Net analyzer of a Java one: the components come from its createComponents, called virtually.</summary>
+		internal static Analyzer Of (JObject analyzer) => (Analyzer) (analyzer ["$ln"] ??= Analyzer.NewAnonymous ((field, input) => {
+			var components = (JObject) Vm.Call (analyzer, "createComponents", "(Ljava/lang/String;)Lorg/apache/lucene/analysis/Analyzer$TokenStreamComponents;", Vm.Str (field));
+			var source = (JObject) components ["source"];
+			source ["$ln"] = new Chars (source, input);
+			return new TokenStreamComponents ((Tokenizer) source ["$ln"]);
+		}));
+
+		static TokenStream Ts (JObject stream) => Lu.Ln<TokenStream> (stream);
+
+		internal static void Install ()
+		{
+			Lu.Def ("analysis/Analyzer")
+				.On ("tokenStream.(Ljava/lang/String;Ljava/lang/String;)Lorg/apache/lucene/analysis/TokenStream;", (s, a) => ((Chars) Of (s).GetTokenStream (J.S (a [0]), J.S (a [1]))).Java);
+			Lu.Def ("analysis/Analyzer$TokenStreamComponents").On ("<init>", (s, a) => s ["source"] = s ["sink"] = a [0]);
+			Lu.Def ("analysis/TokenStream")
+				.On ("reset", Lu.Do ((s, a) => Ts (s).Reset ()))
+				.On ("incrementToken", (s, a) => Ts (s).IncrementToken ())
+				.On ("end", Lu.Do ((s, a) => Ts (s).End ()))
+				.On ("close", Lu.Do ((s, a) => Ts (s).Dispose ()));
+			Lu.Def ("util/AttributeSource")
+				.On ("addAttribute." + Attr, (s, a) => Attribute (s, (JObject) a [0], true))
+				.On ("getAttribute." + Attr, (s, a) => Attribute (s, (JObject) a [0], false));
+			Lu.Def ("analysis/tokenattributes/CharTermAttributeImpl").On ("toString", (s, a) => Lu.Ln<ICharTermAttribute> (s).ToString ());
+
+			Lu.Def ("analysis/NumericTokenStream")
+				.On ("<init>.()V", (s, a) => Lu.Set (s, new NumericTokenStream ()))
+				.On ("<init>.(I)V", (s, a) => Lu.Set (s, new NumericTokenStream (J.I (a [0]))))
+				.On ("setIntValue", (s, a) => {
+					Lu.Ln<NumericTokenStream> (s).SetInt32Value (J.I (a [0]));
+					return s;
+				})
+				.On ("setLongValue", (s, a) => {
+					Lu.Ln<NumericTokenStream> (s).SetInt64Value (J.L (a [0]));
+					return s;
+				});
+			Lu.Def ("analysis/NumericTokenStream$NumericTermAttributeImpl")
+				.On ("getShift", (s, a) => Lu.Ln<NumericTokenStream.INumericTermAttribute> (s).Shift)
+				.On ("getRawValue", (s, a) => Lu.Ln<NumericTokenStream.INumericTermAttribute> (s).RawValue)
+				.On ("getValueSize", (s, a) => Lu.Ln<NumericTokenStream.INumericTermAttribute> (s).ValueSize);
+		}
+
+		/// <summary>The Java attribute of a stream for an attribute interface (getAttribute: null if the stream has none).</summary>
+		static JObject Attribute (JObject stream, JObject cls, bool add)
+		{
+			var name = Vm.ClassOf (cls).Name;
+			if (!attributes.TryGetValue (name, out var attribute))
+				throw new NotSupportedException (name + ": this attribute is not modelled by the stand-in");
+			var source = typeof (AttributeSource);
+			if (!add && !(bool) source.GetMethod ("HasAttribute").MakeGenericMethod (attribute.ln).Invoke (Ts (stream), null))
+				return null;
+			var ln = source.GetMethod ("AddAttribute").MakeGenericMethod (attribute.ln).Invoke (Ts (stream), null);
+			return (JObject) (stream ["$attribute " + name] ??= Lu.New (attribute.java, ln));
+		}
+	}
+}

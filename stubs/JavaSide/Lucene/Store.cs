@@ -1,0 +1,79 @@
+// STAND-IN for the fork's store I/O and portable paths. DataOutput/DataInput encode and decode through Lucene.Net
+// over the Java object's own writeByte/writeBytes/readByte/readBytes, called virtually (so an app's subclass is
+// reached); the zig-zag ints, which 4.8 lacks, are translated in plain code. RAMOutputStream and
+// ByteArrayDataInput hold Lucene.Net's. Paths/Path are plain code: Unix paths as Java normalizes them.
+using System;
+using System.Linq;
+using Lucene.Net.Store;
+using StandIn;
+
+namespace JavaSide.Lucene
+{
+	static class Store
+	{
+		/// <summary>Lucene.Net's DataOutput over a Java one's byte writes.</summary>
+		sealed class Out : DataOutput
+		{
+			readonly JObject java;
+			internal Out (JObject java) { this.java = java; }
+			public override void WriteByte (byte b) => Vm.Call (java, "writeByte", "(B)V", (sbyte) b);
+			public override void WriteBytes (byte [] b, int offset, int length) => Vm.Call (java, "writeBytes", "([BII)V", Vm.NewArray ("B", b), offset, length);
+		}
+
+		/// <summary>Lucene.Net's DataInput over a Java one's byte reads.</summary>
+		sealed class In : DataInput
+		{
+			readonly JObject java;
+			internal In (JObject java) { this.java = java; }
+			public override byte ReadByte () => (byte) (sbyte) Vm.Call (java, "readByte", "()B");
+			public override void ReadBytes (byte [] b, int offset, int length) => Vm.Call (java, "readBytes", "([BII)V", Vm.NewArray ("B", b), offset, length);
+		}
+
+		static DataOutput O (JObject o) => (DataOutput) (o ["$out"] ??= new Out (o));
+
+		static DataInput I (JObject o) => (DataInput) (o ["$in"] ??= new In (o));
+
+		internal static void Install ()
+		{
+			Lu.Def ("store/DataOutput")
+				.On ("writeByte", Lu.Do ((s, a) => Lu.Ln<DataOutput> (s).WriteByte ((byte) (sbyte) a [0])))
+				.On ("writeBytes.([BII)V", Lu.Do ((s, a) => Lu.Ln<DataOutput> (s).WriteBytes (Lu.Bytes (a [0]), J.I (a [1]), J.I (a [2]))))
+				.On ("writeInt", Lu.Do ((s, a) => O (s).WriteInt32 (J.I (a [0]))))
+				.On ("writeVInt", Lu.Do ((s, a) => O (s).WriteVInt32 (J.I (a [0]))))
+				.On ("writeZInt", Lu.Do ((s, a) => O (s).WriteVInt32 ((J.I (a [0]) << 1) ^ (J.I (a [0]) >> 31))))
+				.On ("writeLong", Lu.Do ((s, a) => O (s).WriteInt64 (J.L (a [0]))))
+				.On ("writeString", Lu.Do ((s, a) => O (s).WriteString (J.S (a [0]))));
+			Lu.Def ("store/DataInput")
+				.On ("readByte", (s, a) => (sbyte) Lu.Ln<DataInput> (s).ReadByte ())
+				.On ("readBytes.([BII)V", Lu.Do ((s, a) => Lu.Ln<DataInput> (s).ReadBytes (Lu.Bytes (a [0]), J.I (a [1]), J.I (a [2]))))
+				.On ("readInt", (s, a) => I (s).ReadInt32 ())
+				.On ("readVInt", (s, a) => I (s).ReadVInt32 ())
+				.On ("readZInt", (s, a) => {
+					int n = I (s).ReadVInt32 ();
+					return (int) ((uint) n >> 1) ^ -(n & 1);
+				})
+				.On ("readLong", (s, a) => I (s).ReadInt64 ())
+				.On ("readString", (s, a) => I (s).ReadString ());
+			Lu.Def ("store/RAMOutputStream")
+				.On ("<init>.()V", (s, a) => Lu.Set (s, new RAMOutputStream ()))
+				.On ("getFilePointer", (s, a) => Lu.Ln<RAMOutputStream> (s).Position)
+				.On ("writeTo.([BI)V", Lu.Do ((s, a) => Lu.Ln<RAMOutputStream> (s).WriteTo (Lu.Bytes (a [0]), J.I (a [1]))));
+			Lu.Def ("store/ByteArrayDataInput").On ("<init>.([BII)V", (s, a) => Lu.Set (s, new ByteArrayDataInput (Lu.Bytes (a [0]), J.I (a [1]), J.I (a [2]))));
+
+			Lu.Def ("portmobile/file/Paths").On ("get", (s, a) => Path (J.S (a [0])));
+			Lu.Def ("portmobile/file/Path")
+				.On ("resolve", (s, a) => {
+					string own = J.S (s ["path"]), other = J.S (a [0]);
+					return other.StartsWith ("/") || own == "" ? Path (other) : other == "" ? s : Path (own + "/" + other);
+				})
+				.On ("toString", (s, a) => s ["path"]);
+		}
+
+		/// <summary>A Path: the text with repeated and trailing separators dropped, as Java's Unix paths are.</summary>
+		static JObject Path (string text)
+		{
+			var names = text.Split ('/', StringSplitOptions.RemoveEmptyEntries);
+			return J.Obj (Lu.P + "portmobile/file/Path", ("path", Vm.Str ((text.StartsWith ("/") ? "/" : "") + string.Join ("/", names))));
+		}
+	}
+}
