@@ -34,5 +34,35 @@ namespace Com.Zenvalor.Nimlib.Sdk.Chatroom.Model {
 		protected EnterChatRoomResultData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe string RoomId {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.chatroom.model']/class[@name='EnterChatRoomResultData']/method[@name='getRoomId' and count(parameter)=0]"
+			[Register ("getRoomId", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getRoomId.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Zenvalor.Nimlib.Sdk.Chatroom.Model.ChatRoomInfo RoomInfo {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.chatroom.model']/class[@name='EnterChatRoomResultData']/method[@name='getRoomInfo' and count(parameter)=0]"
+			[Register ("getRoomInfo", "()Lcom/zenvalor/nimlib/sdk/chatroom/model/ChatRoomInfo;", "")]
+			get {
+				const string __id = "getRoomInfo.()Lcom/zenvalor/nimlib/sdk/chatroom/model/ChatRoomInfo;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Chatroom.Model.ChatRoomInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Zenvalor.Nimlib.Sdk.Chatroom.Model.ChatRoomMember Member {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.chatroom.model']/class[@name='EnterChatRoomResultData']/method[@name='getMember' and count(parameter)=0]"
+			[Register ("getMember", "()Lcom/zenvalor/nimlib/sdk/chatroom/model/ChatRoomMember;", "")]
+			get {
+				const string __id = "getMember.()Lcom/zenvalor/nimlib/sdk/chatroom/model/ChatRoomMember;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Chatroom.Model.ChatRoomMember> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
