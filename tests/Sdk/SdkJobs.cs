@@ -207,21 +207,6 @@ namespace Tests.Sdk
 			Assert.Equal ("alice", Vm.Of (notice) ["revokeAccount"].ToString ());
 		}
 
-		[Fact] // SDK-12
-		public void ManageTeams ()
-		{
-			Login ("alice");
-			var svc = NIMSDK.TeamService;
-			var fields = new Dictionary<TeamFieldEnum, Java.IO.ISerializable> { [TeamFieldEnum.Name] = new Java.Lang.String ("crew") };
-			var created = Answer (svc.CreateTeam (fields, TeamTypeEnum.Advanced, "", new [] { "bob" }));
-			var team = Assert.IsType<CreateTeamResult> (created.Result).Team;
-			var members = Items<ITeamMember> (Answer (svc.QueryMemberList (team.Id)).Result);
-
-			Assert.Equal ("Advanced", Vm.LastCall ("createTeam").Args [1].ToString ());
-			Assert.Equal ("crew", team.Name);
-			Assert.Equal (new [] { ("alice", "Owner"), ("bob", "Normal") }, members.Select (m => (m.Account, m.Type.Name ())));
-		}
-
 		[Fact] // SDK-13
 		public void ObserveTeams ()
 		{
@@ -231,37 +216,6 @@ namespace Tests.Sdk
 			NIMSDK.TeamService.CreateTeam (new Dictionary<TeamFieldEnum, Java.IO.ISerializable> (), TeamTypeEnum.Normal, null, new [] { "bob" });
 
 			Assert.Equal (new [] { "alice", "bob" }, Items<ITeamMember> (updates.Events.Single ()).Select (m => m.Account));
-		}
-
-		[Fact] // SDK-14
-		public void SuperTeams ()
-		{
-			Login ("alice");
-			var added = Answer (NIMSuperTeamSDK.SuperTeamService.AddMembers ("9001", new [] { "bob", "carol" }));
-			NIMSuperTeamSDK.SuperTeamServiceObserve.ObserveTeamUpdate (new Observer (), true);
-
-			var call = Vm.LastCall ("addMembers");
-			Assert.Equal (("9001", "[bob, carol]"), (call.Args [0].ToString (), call.Args [1].ToString ()));
-			Assert.Equal (ResponseCode.ResUnsupport, added.Code);
-			Assert.Equal ("standin/nim/SuperTeamServiceObserver", Vm.LastCall ("observeTeamUpdate").Class);
-		}
-
-		[Fact] // SDK-16
-		public void FriendsAndBlacklist ()
-		{
-			Login ("alice");
-			var svc = NIMSDK.FriendService;
-			var data = Make<AddFriendData> ("com/zenvalor/nimlib/sdk/friend/model/AddFriendData", Vm.Str ("bob"), Vm.Of (VerifyType.DirectAdd));
-			var added = Answer (svc.AddFriend (data));
-			var blocked = Answer (svc.AddToBlackList ("mallory"));
-			NIMSDK.FriendServiceObserve.ObserveFriendChangedNotify (new Observer (), true);
-
-			Assert.Same (Vm.Of (data), Vm.LastCall ("addFriend").Args [0]);
-			Assert.Equal ((200, 200), (added.Code, blocked.Code));
-			Assert.True (svc.IsMyFriend ("bob"));
-			Assert.Equal ("bob", svc.Friends.Single ().Account);
-			Assert.Equal (new [] { "mallory" }, svc.BlackList);
-			Assert.Equal ("standin/nim/FriendServiceObserve", Vm.LastCall ("observeFriendChangedNotify").Class);
 		}
 
 		[Fact] // SDK-17
@@ -279,36 +233,6 @@ namespace Tests.Sdk
 			Assert.Equal (("alice", "Alice"), (me.Account, me.Name));
 			Assert.Same (female, me.GenderEnum);
 			Assert.Equal ("Alice", Items<INimUserInfo> (updates.Events.Single ()).Single ().Name);
-		}
-
-		[Fact] // SDK-18
-		public void PresenceEvents ()
-		{
-			Login ("alice");
-			var svc = NIMSDK.EventSubscribeService;
-			var published = Answer (svc.PublishEvent (new Event (100000, 10001, 60)));
-			var request = Make<EventSubscribeRequest> ("com/zenvalor/nimlib/sdk/event/model/EventSubscribeRequest");
-			var subscribed = Answer (svc.SubscribeEvent (request));
-
-			var ev = Assert.IsType<Event> (published.Result);
-			Assert.Equal ((100000, "alice"), (ev.EventType, ev.PublisherAccount));
-			Assert.Same (Vm.Of (request), Vm.LastCall ("subscribeEvent").Args [0]);
-			Assert.Equal (ResponseCode.ResUnsupport, subscribed.Code);
-		}
-
-		[Fact] // SDK-19
-		public void UploadAndDownloadFiles ()
-		{
-			var svc = NIMSDK.NosService;
-			var up = Answer (svc.Upload (new Java.IO.File ("/sdcard/photo.jpg"), "image/jpeg"));
-			var url = up.Result.ToString ();
-			var down = Answer (svc.Download (url, null, "/data/photo.jpg"));
-			var missing = Answer (svc.Download ("nos://nowhere", null, "/data/x"));
-
-			Assert.Equal ("image/jpeg", Vm.LastCall ("upload").Args [1].ToString ());
-			Assert.EndsWith ("/photo.jpg", url);
-			Assert.Equal ("/data/photo.jpg", down.Result.ToString ());
-			Assert.Equal (404, missing.Code);
 		}
 
 		[Fact] // SDK-23
@@ -383,47 +307,6 @@ namespace Tests.Sdk
 			public string SecretKey () => "k";
 		}
 
-		[Fact] // SDK-11
-		public void SystemMessages ()
-		{
-			Login ("bob");
-			Login ("alice");
-			NIMSDK.FriendService.AddFriend (Make<AddFriendData> ("com/zenvalor/nimlib/sdk/friend/model/AddFriendData", Vm.Str ("bob"), Vm.Of (VerifyType.VerifyRequest)));
-			Login ("bob");
-			var svc = Service<ISystemMessageService> ();
-			var unread = new Observer ();
-			Service<ISystemMessageObserver> ().ObserveUnreadCountChange (unread, true);
-			var list = Items<SystemMessage> (Answer (svc.QuerySystemMessages (0, 10)).Result);
-			int before = svc.QuerySystemMessageUnreadCountBlock ();
-			svc.ResetSystemMessageUnreadCount ();
-
-			Assert.Equal (("alice", SystemMessageType.AddFriend, true), (list.Single ().FromAccount, list.Single ().Type, list.Single ().Unread));
-			Assert.Equal (new [] { 1, 0 }, new [] { before, svc.QuerySystemMessageUnreadCountBlock () });
-			Assert.Equal (0, ((Java.Lang.Integer) unread.Events.Single ()).IntValue ());
-		}
-
-		[Fact] // SDK-15
-		public void ChatRooms ()
-		{
-			var rooms = Service<IChatRoomService> ();
-			var data = new EnterChatRoomData ("room-7");
-			data.SetIndependentMode (new Links ("wss://room-7.example"), "guest", null);
-			var entered = Answer (rooms.EnterChatRoomEx (data, 1));
-			var noLogin = Answer (rooms.EnterChatRoom (new EnterChatRoomData ("room-8")));
-
-			Assert.Equal ("room-7", Vm.LastCall ("getChatRoomLinkAddresses").Args [0].ToString ());
-			var result = Assert.IsType<EnterChatRoomResultData> (entered.Result);
-			Assert.Equal ("guest", Vm.Of (result) ["account"].ToString ());
-			Assert.Equal (403, noLogin.Code);
-		}
-
-		sealed class Links : Java.Lang.Object, IChatRoomIndependentCallback
-		{
-			readonly string address;
-			public Links (string address) { this.address = address; }
-			public IList<string> GetChatRoomLinkAddresses (string p0, string p1) => new List<string> { address };
-		}
-
 		[Fact] // SDK-20
 		public void Robots ()
 		{
@@ -438,21 +321,6 @@ namespace Tests.Sdk
 			Assert.True (svc.IsRobot ("bot-1"));
 			Assert.Equal (("bot-1", "Helper"), (svc.GetRobotInfo ("bot-1").BotId, svc.AllRobots.Single ().Name));
 			Assert.Equal ("Helper", Assert.IsType<RobotChangedNotify> (changes.Events.Single ()).AddedOrUpdatedRobots.Single ().Name);
-		}
-
-		[Fact] // SDK-21
-		public void MultiportPushSetting ()
-		{
-			Login ("alice");
-			var svc = Service<ISettingsService> ();
-			var notified = new Observer ();
-			Service<ISettingsServiceObserver> ().ObserveMultiportPushConfigNotify (notified, true);
-			var done = Answer (svc.UpdateMultiportPushConfig (true));
-
-			Assert.Equal (true, Vm.LastCall ("updateMultiportPushConfig").Args [0]);
-			Assert.Equal (200, done.Code);
-			Assert.True (svc.IsMultiportPushOpen);
-			Assert.True (((Java.Lang.Boolean) notified.Events.Single ()).BooleanValue ());
 		}
 
 		[Fact] // SDK-22

@@ -1,6 +1,6 @@
 // UI kit jobs of the chat screen parts: message list and input panel, @-mentions, forward rules, robot
-// replies, voice-to-text, chat-room panels, recent-contact hooks, emoji, screen customization
-// (jobs.md C: UI-5, UI-6, UI-7, UI-8, UI-9, UI-14, UI-15, UI-16, UI-26).
+// replies, voice-to-text, recent-contact hooks, emoji, screen customization
+// (jobs.md C: UI-5, UI-6, UI-7, UI-8, UI-9, UI-15, UI-16, UI-26; UI-14 is in Sdk/SdkSocial.cs).
 using System.Collections.Generic;
 using Android.App;
 using Android.Views;
@@ -8,7 +8,6 @@ using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Recent;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
 using Com.Zenvalor.Nim.Uikit.Business.Ait;
-using Com.Zenvalor.Nim.Uikit.Business.Chatroom.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Recent;
 using Com.Zenvalor.Nim.Uikit.Business.Robot.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Actions;
@@ -105,20 +104,6 @@ public class Session
 		var call = Vm.LastCall ("voiceToText");
 		Assert.Same (message, call.Args [0]);
 		Assert.Equal ("scene", call.ArgString (1));
-	}
-
-	[Fact]
-	public void UI14_chat_room_list_panel_and_exit ()
-	{
-		var container = new Container (new Activity (), "room1", SessionTypeEnum.ChatRoom, new Proxy ());
-		var root = new View (Application.Context);
-		var panel = new ChatRoomMsgListPanel (container, root);
-		var init = Vm.LastCall ("com/zenvalor/nim/uikit/business/chatroom/module/ChatRoomMsgListPanel", "<init>");
-		Assert.Equal (new [] { Vm.Of (container), Vm.Of (root) }, init.Args);
-		panel.ScrollToBottom ();
-		Assert.Same (Vm.Of (panel), Vm.LastCall ("scrollToBottom").Target);
-		NimUIKit.ExitedChatRoom ("room1");
-		Assert.Equal ("room1", Vm.LastCall ("exitedChatRoom").ArgString (0));
 	}
 
 	class Recents : Java.Lang.Object, IRecentContactsCallback

@@ -10,7 +10,7 @@
 // and LOGGED_OUT.
 // Messages: each account has its own store (its local history). A message sent goes into the sender's
 // store; a copy (direction In, session = the sender for P2P, the team for a team) goes to each recipient
-// (the P2P peer, or every team member but the sender). A recipient that is logged in gets it at once,
+// (the P2P peer, or every team or super-team member but the sender). A recipient that is logged in gets it at once,
 // through the observers; any other gets it when it logs in (offline delivery). The same holds for
 // custom notifications (unless sendToOnlineUserOnly is set: then offline recipients miss it) and for
 // revoke notices. A message filter (IMMessageFilter) answering true drops a received message.
@@ -47,6 +47,8 @@ namespace JavaSide.Nim
 			public readonly List<string> Members = new List<string> ();
 			public readonly Dictionary<string, long> Joined = new Dictionary<string, long> ();
 			public readonly Dictionary<string, object> Fields = new Dictionary<string, object> ();
+			public readonly HashSet<string> Managers = new HashSet<string> (), Muted = new HashSet<string> (), Applicants = new HashSet<string> ();
+			public readonly Dictionary<string, string> Nicks = new Dictionary<string, string> (), Invited = new Dictionary<string, string> ();
 		}
 
 		static readonly Dictionary<string, Account> accounts = new Dictionary<string, Account> ();
@@ -84,6 +86,7 @@ namespace JavaSide.Nim
 			Filter = null;
 			Chatting = null;
 			Api.Facade.Reset ();
+			Social.Reset ();
 		}
 
 		internal static long Now ()
@@ -190,7 +193,7 @@ namespace JavaSide.Nim
 			to = new List<string> ();
 			if (Current == null)
 				return Forbidden;
-			if (string.IsNullOrEmpty (sessionId) || (type != "P2P" && type != "Team"))
+			if (string.IsNullOrEmpty (sessionId) || (type != "P2P" && type != "Team" && type != "SUPER_TEAM"))
 				return BadParam;
 			if (type == "P2P") {
 				if (Get (sessionId)?.Black.Contains (Current) == true)
@@ -199,7 +202,7 @@ namespace JavaSide.Nim
 					to.Add (sessionId);
 				return Success;
 			}
-			var t = TeamOf (sessionId);
+			var t = type == "SUPER_TEAM" ? Nim.Teams.Super (sessionId) : TeamOf (sessionId);
 			if (t == null)
 				return TeamNotFound;
 			if (!t.Members.Contains (Current))
@@ -208,7 +211,7 @@ namespace JavaSide.Nim
 			return Success;
 		}
 
-		static void Deliver (string to, string kind, JObject item)
+		internal static void Deliver (string to, string kind, JObject item)
 		{
 			var a = Get (to, true);
 			if (to == Current) {
@@ -384,6 +387,8 @@ namespace JavaSide.Nim
 			var gone = Models.Member (t, member);
 			gone ["inTeam"] = false;
 			t.Members.Remove (member);
+			t.Managers.Remove (member);
+			t.Muted.Remove (member);
 			Fire ("memberRemove", J.List (new [] { gone }));
 			if (member == Current)
 				Fire ("teamRemove", Models.TeamObject (t));

@@ -154,8 +154,9 @@ namespace JavaSide.Nim
 
 		internal static JObject Member (ImService.Team t, string account) =>
 			J.Obj ("standin/nim/TeamMember", ("tid", Vm.Str (t.Id)), ("account", Vm.Str (account)), ("inTeam", t.Members.Contains (account)),
-				("type", J.Enum (J.Sdk + "team/constant/TeamMemberType", account == t.Creator ? "Owner" : "Normal")),
-				("joinTime", t.Joined.TryGetValue (account, out var j) ? j : 0L));
+				("type", J.Enum (J.Sdk + "team/constant/TeamMemberType", account == t.Creator ? "Owner" : t.Managers.Contains (account) ? "Manager" : "Normal")),
+				("joinTime", t.Joined.TryGetValue (account, out var j) ? j : 0L), ("mute", t.Muted.Contains (account)),
+				("teamNick", Vm.Str (t.Nicks.TryGetValue (account, out var nick) ? nick : null)));
 
 		internal static JObject Friend (string account) => J.Obj ("standin/nim/Friend", ("account", Vm.Str (account)));
 	}

@@ -3,12 +3,6 @@
 // - custom attachments: a message's getAttachStr() is its attachment's toJson(false); a received custom
 //   message's getAttachment() is what the parser registered with MsgService.registerCustomAttachmentParser
 //   makes of the sender's attachment JSON (the app's C# parser and attachment, through their connectors);
-// - SystemMessageService / SystemMessageObserver (no NIMSDK getter): the current account's system
-//   messages are the friend requests waiting for it (AddFriend, status init), unread until read or reset;
-//   resetSystemMessageUnreadCount tells the unread-count observers 0;
-// - ChatRoomService: enterChatRoom(Ex) answers an EnterChatRoomResultData (roomId, account); in independent
-//   mode (EnterChatRoomData.setIndependentMode) it asks the app's ChatRoomIndependentCallback for the
-//   room's link addresses (none: RES_ECONNECTION 415), else it needs a logged-in account (403);
 // - RobotService / RobotServiceObserve: the robots the server knows are what the host put in Robots;
 //   pullAllRobots fetches them into the local list (getAllRobots, getRobotInfo, isRobot) and tells the
 //   observers a RobotChangedNotify (added or updated, deleted);
@@ -37,9 +31,6 @@ namespace JavaSide.Nim
 
 		static JObject parser;
 		static readonly Dictionary<string, JObject> pulledRobots = new Dictionary<string, JObject> ();
-		static readonly Dictionary<(string me, string from), long> requestIds = new Dictionary<(string, string), long> ();
-		static readonly HashSet<long> read = new HashSet<long> ();
-		static readonly Dictionary<long, JObject> statuses = new Dictionary<long, JObject> ();
 		static readonly Dictionary<string, bool> multiportPush = new Dictionary<string, bool> ();
 
 		public static void Reset ()
@@ -47,17 +38,12 @@ namespace JavaSide.Nim
 			parser = null;
 			Robots.Clear ();
 			pulledRobots.Clear ();
-			requestIds.Clear ();
-			read.Clear ();
-			statuses.Clear ();
 			multiportPush.Clear ();
 		}
 
 		static void Install ()
 		{
 			Attachments ();
-			SystemMessages ();
-			ChatRoom ();
 			RobotsService ();
 			Vm.Class (Service ("settings/SettingsService"))
 				.Method ("isMultiportPushOpen", (s, a) => ImService.Current != null && multiportPush.TryGetValue (ImService.Current, out var on) && on)
@@ -92,78 +78,6 @@ namespace JavaSide.Nim
 					return parsed;
 				});
 			Vm.Define ("standin/nim/MsgService").Method ("registerCustomAttachmentParser", (s, a) => { parser = a [0] as JObject; return null; });
-		}
-
-		// ---- system messages: the friend requests waiting for the current account ----
-		static List<JObject> SystemMessagesOfMe ()
-		{
-			var me = ImService.Me;
-			if (me == null)
-				return new List<JObject> ();
-			return me.Requests.OrderBy (r => r, StringComparer.Ordinal).Select (from => {
-				if (!requestIds.TryGetValue ((me.Id, from), out var id))
-					requestIds [(me.Id, from)] = id = ImService.Serial ();
-				return J.Obj (J.Sdk + "msg/model/SystemMessage", ("messageId", id), ("fromAccount", Vm.Str (from)), ("targetId", Vm.Str (me.Id)),
-					("type", J.Enum (J.Sdk + "msg/constant/SystemMessageType", "AddFriend")), ("unread", !read.Contains (id)),
-					("status", statuses.TryGetValue (id, out var st) ? st : J.Enum (J.Sdk + "msg/constant/SystemMessageStatus", "init")));
-			}).ToList ();
-		}
-
-		static List<JObject> Page (object offset, object limit) => SystemMessagesOfMe ().Skip (J.I (offset)).Take (J.I (limit) <= 0 ? int.MaxValue : J.I (limit)).ToList ();
-
-		static int Unread () => SystemMessagesOfMe ().Count (m => J.B (m ["unread"]));
-
-		static void SystemMessages ()
-		{
-			Vm.Class (Service ("msg/SystemMessageService"))
-				.Method ("querySystemMessages.(II" + Future, (s, a) => Futures.Ok (J.List (Page (a [0], a [1]))))
-				.Method ("querySystemMessagesBlock", (s, a) => J.List (Page (a [0], a [1])))
-				.Method ("querySystemMessageUnreadCount.(" + Future, (s, a) => Futures.Ok (Unread ()))
-				.Method ("querySystemMessageUnreadCountBlock", (s, a) => Unread ())
-				.Method ("setSystemMessageRead", (s, a) => { read.Add (J.L (a [0])); return null; })
-				.Method ("setSystemMessageStatus", (s, a) => { statuses [J.L (a [0])] = a [1] as JObject; return null; })
-				.Method ("resetSystemMessageUnreadCount", (s, a) => {
-					foreach (var m in SystemMessagesOfMe ())
-						read.Add (J.L (m ["messageId"]));
-					ImService.Fire ("systemUnread", Vm.Box (0));
-					return null;
-				});
-			Vm.Class (Service ("msg/SystemMessageObserver"))
-				.Method ("observeReceiveSystemMsg", Observe ("systemMessage"))
-				.Method ("observeUnreadCountChange", Observe ("systemUnread"));
-		}
-
-		// ---- chat rooms ----
-		static void ChatRoom ()
-		{
-			Vm.Define (J.Sdk + "chatroom/model/EnterChatRoomData", "java/lang/Object", "java/io/Serializable")
-				.Method ("<init>", (s, a) => { s ["roomId"] = a.ElementAtOrDefault (0); return null; })
-				.Method ("setIndependentMode", (s, a) => {
-					s ["independentModeCallback"] = a [0];
-					s ["independentMode"] = a [0] != null;
-					s ["account"] = a [1];
-					s ["token"] = a [2];
-					return null;
-				});
-			JavaMethod enter = (s, a) => {
-				var data = a [0] as JObject;
-				var room = J.S (data? ["roomId"]);
-				if (string.IsNullOrEmpty (room))
-					return Futures.Thrown ("roomId is empty");
-				string account = ImService.Current;
-				if (J.B (data ["independentMode"])) {
-					account = J.S (data ["account"]);
-					var links = Vm.Call ((JObject) data ["independentModeCallback"], "getChatRoomLinkAddresses", "(Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;",
-						Vm.Str (room), Vm.Str (account));
-					if (J.Items (links).Count == 0)
-						return Futures.Failed (ConnectionError);
-				} else if (account == null)
-					return Futures.Failed (ImService.Forbidden);
-				return Futures.Ok (J.Obj (J.Sdk + "chatroom/model/EnterChatRoomResultData", ("roomId", Vm.Str (room)), ("account", Vm.Str (account))));
-			};
-			Vm.Class (Service ("chatroom/ChatRoomService"))
-				.Method ("enterChatRoom.(Lcom/zenvalor/nimlib/sdk/chatroom/model/EnterChatRoomData;)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", enter)
-				.Method ("enterChatRoomEx.(Lcom/zenvalor/nimlib/sdk/chatroom/model/EnterChatRoomData;I)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", enter);
 		}
 
 		// ---- robots ----

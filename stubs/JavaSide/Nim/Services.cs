@@ -2,7 +2,8 @@
 // static getters, and NIMClient.getService(Class) for every service interface (those with no getter
 // too: chat room, system messages, settings, misc, mock test), hand out one Java object per service
 // interface (class standin/nim/<Name>, implementing it), made on first use. Its methods work on the
-// in-memory IM service (ImService.cs); futures are answered as Futures.cs says.
+// in-memory IM service (ImService.cs); futures are answered as Futures.cs says. Social.cs, Teams.cs and
+// ChatRooms.cs add to these models (Extend) before the objects are made.
 // The rule for what the in-memory service doesn't model: a service method returning an InvocationFuture
 // or AbortableFuture gives a future that answers onFailed(ResponseCode.RES_UNSUPPORT = 2); any other one
 // is recorded in the call log and returns Java's default (null, 0, false), and an observer registered
@@ -86,13 +87,20 @@ namespace JavaSide.Nim
 				e ["publisherAccount"] = Vm.Str (ImService.Current);
 				e ["publishTime"] = ImService.Now ();
 				ImService.Events.Add (e);
+				Social.Publish (e);
 				return Futures.Ok (e);
 			});
 			models [J.Sdk + "nos/NosService"] = Nos;
+			Social.Install ();
+			Teams.Install ();
+			ChatRooms.Install ();
 		}
 
+		/// <summary>Adds to the model of a service interface (before its object is made).</summary>
+		internal static void Extend (string iface, Action<Svc> more) => models [iface] = models.TryGetValue (iface, out var m) ? m + more : more;
+
 		/// <summary>One service class being declared: its modelled methods, then the rule for the rest.</summary>
-		sealed class Svc
+		internal sealed class Svc
 		{
 			readonly string iface;
 			readonly HashSet<string> names = new HashSet<string> ();
@@ -246,9 +254,10 @@ namespace JavaSide.Nim
 					.Select (e => (userFields.TryGetValue (e.Key.EnumName, out var f) ? f : e.Key.EnumName, (object) e.Value))));
 			});
 
-		static readonly Dictionary<string, string> teamFields = new Dictionary<string, string> {
+		internal static readonly Dictionary<string, string> teamFields = new Dictionary<string, string> {
 			["Introduce"] = "introduce", ["Announcement"] = "announcement", ["ICON"] = "icon", ["Extension"] = "extension",
-			["MaxMemberCount"] = "memberLimit", ["VerifyType"] = "verifyType",
+			["MaxMemberCount"] = "memberLimit", ["VerifyType"] = "verifyType", ["BeInviteMode"] = "teamBeInviteMode", ["InviteMode"] = "teamInviteMode",
+			["TeamUpdateMode"] = "teamUpdateMode", ["TeamExtensionUpdateMode"] = "teamExtensionUpdateMode", ["AllMute"] = "muteMode",
 		};
 
 		/// <summary>The team, if the current account may act on it (else the error code to answer).</summary>
@@ -298,7 +307,6 @@ namespace JavaSide.Nim
 				return code == ImService.Success ? Futures.Ok (Models.Member (t, J.S (a [1]))) : Futures.Failed (code);
 			})
 			.M ("queryTeamMemberBlock", a => ImService.TeamOf (J.S (a [0])) is ImService.Team t && t.Members.Contains (J.S (a [1])) ? Models.Member (t, J.S (a [1])) : null)
-			.M ("addMembers", a => OnTeam (a [0], t => Strings (ImService.AddMembers (t, J.Items (a [1]).Select (J.S)))))
 			.M ("removeMember", a => OnTeam (a [0], t => { ImService.RemoveMember (t, J.S (a [1])); return null; }, owner: true))
 			.M ("removeMembers", a => OnTeam (a [0], t => {
 				foreach (var m in J.Items (a [1]).Select (J.S).Where (t.Members.Contains))
@@ -327,19 +335,18 @@ namespace JavaSide.Nim
 					x.Friends.Add (y.Id);
 				else
 					x.Friends.Remove (y.Id);
+				ImService.Deliver (x.Id, "friend", Social.FriendChange (y.Id, add));
 			}
 			return Futures.Ok ();
 		}
 
 		static void Friend (Svc s) => s
-			// AddFriendData: the account and VerifyType, as fields or as its constructor's arguments.
 			.M ("addFriend", a => {
 				var data = a [0] as JObject;
-				var args = data? ["$args"] as object [] ?? new object [0];
-				var other = J.S (data? ["account"] ?? args.ElementAtOrDefault (0));
-				if (J.Name (data? ["verifyType"] ?? args.ElementAtOrDefault (1)) != "VERIFY_REQUEST" || Me == null || string.IsNullOrEmpty (other))
+				var other = J.S (data? ["account"]);
+				if (J.Name (data? ["verifyType"]) != "VERIFY_REQUEST" || Me == null || string.IsNullOrEmpty (other))
 					return Befriend (other, true);
-				ImService.Get (other, true).Requests.Add (Me.Id);
+				Social.FriendRequest (other, J.S (data ["msg"]));
 				return Futures.Ok ();
 			})
 			.M ("ackAddFriendRequest", a => Me != null && Me.Requests.Remove (J.S (a [0]))
@@ -352,10 +359,16 @@ namespace JavaSide.Nim
 			.M ("addToBlackList", a => {
 				if (Me == null)
 					return Futures.Failed (ImService.Forbidden);
-				Me.Black.Add (J.S (a [0]));
+				if (Me.Black.Add (J.S (a [0])))
+					ImService.Fire ("blackList", Social.BlackListChange (J.S (a [0]), true));
 				return Futures.Ok ();
 			})
-			.M ("removeFromBlackList", a => Me == null ? Futures.Failed (ImService.Forbidden) : Me.Black.Remove (J.S (a [0])) ? Futures.Ok () : Futures.Failed (ImService.NotFound))
+			.M ("removeFromBlackList", a => {
+				if (Me == null || !Me.Black.Remove (J.S (a [0])))
+					return Futures.Failed (Me == null ? ImService.Forbidden : ImService.NotFound);
+				ImService.Fire ("blackList", Social.BlackListChange (J.S (a [0]), false));
+				return Futures.Ok ();
+			})
 			.M ("getBlackList", a => Strings (Me?.Black ?? Enumerable.Empty<string> ()))
 			.M ("isInBlackList", a => Me?.Black.Contains (J.S (a [0])) == true);
 
@@ -365,6 +378,7 @@ namespace JavaSide.Nim
 			if (path == null)
 				return Futures.Thrown ("file is null");
 			var url = ImService.Upload (path);
+			Social.Uploaded (url, path);
 			return Futures.Ok (url, () => ImService.Files.Remove (url));
 		}
 
@@ -372,6 +386,6 @@ namespace JavaSide.Nim
 			.M ("upload", a => Upload (a [0]))
 			.M ("uploadAtScene", a => Upload (a [0]))
 			.M ("uploadEnableForce", a => Upload (a [0]))
-			.M ("download", a => ImService.Files.ContainsKey (J.S (a [0]) ?? "") ? Futures.Ok (a [2]) : Futures.Failed (ImService.NotFound));
+			.M ("download", a => ImService.Files.ContainsKey (J.S (a [0]) ?? "") ? Futures.Ok (Social.Download (J.S (a [0]), a [2])) : Futures.Failed (ImService.NotFound));
 	}
 }
