@@ -1,6 +1,6 @@
 // Shared helpers of the IM SDK tests: a fresh stand-in host per test, the app's callback and observer
-// (C# implementations that Java calls through their connectors), and Java-made objects for the model
-// classes that the binding gives no constructor.
+// (C# implementations that Java calls through their connectors), and the services an app gets through
+// NIMClient.
 using System;
 using System.Collections.Generic;
 using Com.Zenvalor.Nimlib.Sdk;
@@ -32,9 +32,6 @@ namespace Tests.Sdk
 		/// <summary>The service with no NIMSDK getter, as an app gets it (NIMClient.getService).</summary>
 		public static T Service<T> () where T : class, Android.Runtime.IJavaObject =>
 			NIMClient.GetService (Java.Lang.Class.FromType (typeof (T))).JavaCast<T> ();
-
-		/// <summary>A Java object of a model class the binding gives no constructor, made on the Java side.</summary>
-		public static T Make<T> (string jniName, params object [] args) where T : class, Android.Runtime.IJavaObject => Vm.Peer<T> (Vm.New (jniName, args));
 
 		public static LoginInfo Info (string account, string token) => new LoginInfo (account, token);
 
