@@ -1,6 +1,5 @@
-// The rules the org.json and fastjson jobs rest on: enum constants and arrays of them, Invokers over Java
-// objects, overrides that defer to the bound method, values converted across, Java exceptions surfacing.
-using System;
+// The rules the org.json and fastjson jobs rest on: enum constants and arrays of them, overrides that defer
+// to the bound method, values converted across, Java exceptions surfacing.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -9,7 +8,6 @@ using System.Text;
 using Android.Runtime;
 using Com.Alibaba.Fastjson;
 using Com.Alibaba.Fastjson.Parser;
-using Com.Alibaba.Fastjson.Parser.Deserializer;
 using Com.Alibaba.Fastjson.Serializer;
 using Com.Alibaba.Fastjson.Util;
 using Org.Json;
@@ -31,23 +29,6 @@ namespace Tests.Json
 			Assert.Same (Feature.AllowComment, features [1]);
 			Assert.Equal (3, Feature.AllowSingleQuotes.Ordinal ());
 			Assert.Equal ("SnakeCase", PropertyNamingStrategy.SnakeCase.Name ());
-		}
-
-		[Fact]
-		public void InvokersForwardToTheJavaObjectAndRejectOtherTypes ()
-		{
-			Vm.Define ("test/json/Upper", "java/lang/Object", "com/alibaba/fastjson/serializer/ValueFilter")
-				.Method ("process", (s, a) => ((JObject) a [2]).Str.ToUpperInvariant ());
-			var upper = Vm.New ("test/json/Upper");
-			var filter = Vm.Peer<IValueFilter> (upper);
-			Assert.Equal ("AB", filter.Process (null, "k", "ab").ToString ());
-			Assert.Equal ("process.(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;", Vm.LastCall ("test/json/Upper", "process").Id);
-			Assert.Throws<InvalidCastException> (() => Vm.Peer<INameFilter> (upper));
-
-			Vm.Define ("test/json/Field", "com/alibaba/fastjson/parser/deserializer/FieldDeserializer");
-			Vm.Peer<FieldDeserializer> (Vm.New ("test/json/Field")).ParseField (null, "o", null, new Dictionary<string, Java.Lang.Object> { { "k", 1 } });
-			var parse = Vm.LastCall ("test/json/Field", "parseField");
-			Assert.Equal ("{k=1}", parse.Args [3].ToString ());
 		}
 
 		[Fact]

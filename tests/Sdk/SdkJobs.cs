@@ -566,8 +566,10 @@ namespace Tests.Sdk
 		public void PushReceiver ()
 		{
 			var receiver = new AppReceiver ();
-			var intent = new Android.Content.Intent ("com.example.app" + NimIntent.ActionReceiveMsg);
-			Vm.Call (Vm.Of (receiver), "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", Vm.Of (Android.App.Application.Context), Vm.Of (intent));
+			var action = "com.example.app" + NimIntent.ActionReceiveMsg;
+			Android.App.Application.Context.RegisterReceiver (receiver, new Android.Content.IntentFilter (action));
+			var intent = new Android.Content.Intent (action);
+			Android.App.Application.Context.SendBroadcast (intent);
 
 			Assert.Same (intent, receiver.Got);
 			Assert.Same (Vm.Of (intent), Vm.LastCall ("com/zenvalor/nimlib/service/NimReceiver", "onReceive").Args [1]);

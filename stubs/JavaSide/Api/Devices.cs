@@ -14,6 +14,8 @@
 //   open its session is the one being read (no unread count). The host drives it as a user would
 //   (Devices.Screens, ChatScreen.Comment/Thumb/Share/Close), which calls the customization's
 //   onCommentCapture/onThumbMessage/onShareMessage/onSessionClosed — a C# override if there is one.
+//   The UI kit's NimUIKit.startChatting(context, id, SessionTypeEnum, customization[, backTo], anchor)
+//   opens such a screen with the app's own customization.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -114,6 +116,8 @@ namespace JavaSide.Api
 				.Method ("completeRecord", (s, a) => { StopRecording (J.B (a [0]), s); return null; })
 				.Method ("destroyAudioRecorder", (s, a) => { ReleaseRecorder (s); return null; })
 				.Method ("isRecording", (s, a) => recordCallback != null && recorder == s);
+			Vm.Class ("com/zenvalor/nim/uikit/api/NimUIKit")
+				.Method ("startChatting", (s, a) => { Open (a [0] as JObject, J.S (a [1]), J.Name (a [2]), a [3] as JObject); return null; });
 		}
 
 		internal static void StartRecording (JObject callback, string type, JObject owner)
@@ -194,10 +198,15 @@ namespace JavaSide.Api
 
 		internal static ChatScreen OpenSession (JObject activity, string sessionId, string type, string commentExt, JObject callback)
 		{
-			asked.Add ("open " + type + " " + sessionId);
 			var customization = Vm.New (Facade.Pkg + (type == "P2P" ? "CustomP2PSessionCustomization" : "CustomTeamSessionCustomization"), Vm.Str (sessionId), callback);
 			if (Facade.AllowCommentAndThumb && !string.IsNullOrEmpty (commentExt))
 				Vm.Call (customization, "setCommentExtData", "(Ljava/lang/String;)V", Vm.Str (commentExt));
+			return Open (activity, sessionId, type, customization);
+		}
+
+		static ChatScreen Open (JObject activity, string sessionId, string type, JObject customization)
+		{
+			asked.Add ("open " + type + " " + sessionId);
 			var screen = new ChatScreen { Activity = activity, SessionId = sessionId, SessionType = type, Customization = customization };
 			screens.Add (screen);
 			ImService.Chatting = ImService.Key (sessionId, type);

@@ -19,6 +19,10 @@ namespace Android.Content
 	public abstract partial class Context : Java.Lang.Object
 	{
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter) =>
+			GetObject<Intent> (Vm.NewRef ((JObject) Vm.Call (Vm.Of (this), "registerReceiver", "(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;)Landroid/content/Intent;", Vm.Of (receiver), Vm.Of (filter))), JniHandleOwnership.TransferLocalRef);
+		public virtual void SendBroadcast (Intent intent) => Vm.Call (Vm.Of (this), "sendBroadcast", "(Landroid/content/Intent;)V", Vm.Of (intent));
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -38,6 +42,13 @@ namespace Android.Content
 	{
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Intent (string action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Host.Create (this, "android/content/Intent", "(Ljava/lang/String;)V", action);
+	}
+
+	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
+	public partial class IntentFilter : Java.Lang.Object
+	{
+		protected IntentFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IntentFilter (string action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Host.Create (this, "android/content/IntentFilter", "(Ljava/lang/String;)V", action);
 	}
 
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]

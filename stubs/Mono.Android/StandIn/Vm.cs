@@ -163,6 +163,7 @@ namespace StandIn
 					return;
 				started = true;
 				Builtins.Install ();
+				Broadcasts.Install ();
 				Managed.Start ();
 			}
 		}
