@@ -21,6 +21,7 @@ namespace JavaSide
 			Uikit.KitTasks.Install ();
 			Uikit.KitUtil.Install ();
 			Uikit.Widgets.Install ();
+			Uikit.KitScreens.Install ();
 		}
 	}
 }

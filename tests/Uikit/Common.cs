@@ -20,7 +20,7 @@ public class Common
 		Assert.IsType<EasyProgressDialog> (dialog);
 		Assert.True (DialogMaker.IsShowing);
 		DialogMaker.UpdateLoadingMessage ("Almost");
-		Assert.Equal ("Almost", ((JObject) Vm.Of (dialog) ["message"]).Str);
+		Assert.Equal ("Almost", Widgets.Screen (Vm.Of (dialog)));
 		DialogMaker.DismissProgressDialog ();
 		Assert.False (DialogMaker.IsShowing);
 	}
@@ -81,15 +81,16 @@ public class Common
 	}
 
 	[Fact]
-	public void UI27_zoomable_image_raises_its_gesture_events ()
+	public void UI27_zoomable_image_raises_the_users_gestures ()
 	{
 		var view = new Zoomable ();
-		int presses = 0;
-		view.ImageGestureLongPress += (s, e) => presses++;
-		var listener = JavaObjects.Arg ("setImageGestureListener", 0);
-		Vm.Call (listener, "onImageGestureLongPress", "()V");
-		Vm.Call (listener, "onImageGestureFlingDown", "()V");
-		Assert.Equal (1, presses);
+		var got = "";
+		view.ImageGestureLongPress += (s, e) => got += "press ";
+		KitScreens.LongPress (view);
+		KitScreens.FlingDown (view);
+		view.ImageGestureFlingDown += (s, e) => got += "fling";
+		KitScreens.FlingDown (view);
+		Assert.Equal ("press fling", got);
 		view.ZoomTo (2f);
 		Assert.Equal (2f, Vm.LastCall ("zoomTo").Args [0]);
 	}

@@ -1,4 +1,4 @@
-// Test helper: Java objects as the stand-in VM would hand them to the kit (an SDK message, a plain object
+// Test helper: Java objects as the stand-in VM would hand them to the kit (a user's profile, a plain object
 // of a bound class), and the Java object behind the last call's argument.
 using StandIn;
 
@@ -6,15 +6,6 @@ namespace Tests.Uikit;
 
 static class JavaObjects
 {
-	static readonly JClass message = Vm.Define ("test/uikit/Message", "java/lang/Object", "com/zenvalor/nimlib/sdk/msg/model/IMMessage");
-
-	public static JObject Message (string content)
-	{
-		var m = new JObject (message);
-		m ["content"] = Vm.Str (content);
-		return m;
-	}
-
 	/// <summary>A user's profile as the SDK hands it over.</summary>
 	public static Com.Zenvalor.Nimlib.Sdk.Uinfo.Model.IUserInfo User (string account, string name)
 	{

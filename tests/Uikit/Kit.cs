@@ -8,6 +8,7 @@ using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
 using Com.Zenvalor.Nim.Uikit.Impl;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
+using JavaSide.Uikit;
 using StandIn;
 using Xunit;
 
@@ -50,14 +51,13 @@ public class Kit
 	}
 
 	[Fact]
-	public void UI4_contact_item_click_from_Java_raises_ItemClick ()
+	public void UI4_a_click_on_a_contact_raises_ItemClick ()
 	{
+		NimUIKit.Init (Application.Context);
 		var kit = new NimUIKit ();
 		ItemClickEventArgs got = null;
 		kit.ItemClick += (s, e) => got = e;
-		var listener = (JObject) Vm.LastCall (NimUIKitClass, "setContactEventListener").Args [0];
-
-		Vm.Call (listener, "onItemClick", "(Landroid/content/Context;Ljava/lang/String;)V", Vm.Of (Application.Context), Vm.Str ("bob"));
+		KitScreens.ClickContact ("bob");
 		Assert.Equal ("bob", got.P1);
 		Assert.Same (Application.Context, got.P0);
 	}

@@ -33,12 +33,12 @@ public class Media
 
 	class Changes : Java.Lang.Object, GLVideoModel.IModelObserver
 	{
-		public GLVideoModel Changed;
-		public void OnModelChanged (GLVideoModel p0) => Changed = p0;
+		public string Got = "";
+		public void OnModelChanged (GLVideoModel p0) => Got += p0.IsPlayerPlay ? "play " : p0.IsPlayerPaused ? "paused " : "other ";
 	}
 
 	[Fact]
-	public void UI20_video_model_attaches_its_view_and_tells_observers ()
+	public void UI20_video_model_attaches_its_view_and_tells_observers_of_the_users_play_and_pause ()
 	{
 		var model = new GLVideoModel (Android.Net.Uri.Parse ("file:///dcim/v.mp4"), 3000);
 		var view = JavaObjects.Made<GLVideoView> ("com/zenvalor/nim/uikit/common/media/imagepicker/video/GLVideoView");
@@ -47,8 +47,12 @@ public class Media
 
 		var changes = new Changes ();
 		model.AddObserver (changes);
-		Vm.Call (JavaObjects.Arg ("addObserver", 0), "onModelChanged", "(Lcom/zenvalor/nim/uikit/common/media/imagepicker/video/GLVideoModel;)V", Vm.Of (model));
-		Assert.Same (model, changes.Changed);
+		model.UserPlay ();
+		model.UserPause ();
+		model.RemoveObserver (changes);
+		model.UserStop ();
+		Assert.Equal ("play paused ", changes.Got);
+		Assert.True (model.IsPlayerStopped);
 	}
 
 	class Control : BaseAudioControl

@@ -8,7 +8,6 @@ using Com.Zenvalor.Nim.Uikit.Api.Model;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Team;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Item;
-using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Query;
 using Com.Zenvalor.Nim.Uikit.Common.Util.Log.Sdk;
 using StandIn;
 using Xunit;
@@ -38,7 +37,7 @@ public class Rules
 	}
 
 	[Fact]
-	public void Java_made_listeners_are_wrapped_by_their_Invokers_and_called_in_Java ()
+	public void Java_made_listeners_and_items_are_wrapped_by_their_Invokers_and_called_in_Java ()
 	{
 		var listener = Vm.New ("test/uikit/ContactEvents");
 		listener.Class.Implements ("com/zenvalor/nim/uikit/api/model/contact/ContactEventListener");
@@ -51,21 +50,13 @@ public class Rules
 
 		var notAListener = Vm.New ("test/uikit/Plain");
 		Assert.Throws<InvalidCastException> (() => Vm.Peer<IContactEventListener> (notAListener));
-	}
 
-	[Fact]
-	public void Abstract_kit_classes_wrap_Java_subclasses_they_do_not_bind ()
-	{
-		// contact items a Java provider returns: a bound LabelItem, and an item class of its own
-		var provider = Vm.New ("test/uikit/Provider");
-		provider.Class.Implements ("com/zenvalor/nim/uikit/business/contact/core/query/IContactDataProvider");
-		var own = Vm.Define ("test/uikit/FuncItem", "com/zenvalor/nim/uikit/business/contact/core/item/AbsContactItem")
-			.Method ("getItemType", (s, a) => 7);
-		provider.Class.Method ("provide", (s, a) => Vm.NewList (new [] { Vm.New ("com/zenvalor/nim/uikit/business/contact/core/item/LabelItem", Vm.Str ("A")), new JObject (own) }));
-		var items = Vm.Peer<IContactDataProvider> (provider).Provide (null);
-		Assert.IsType<LabelItem> (items [0]);
-		Assert.Equal ("AbsContactItemInvoker", items [1].GetType ().Name);
-		Assert.Equal (7, items [1].ItemType);
+		// a contact item of a Java class the binding leaves out: the abstract class's Invoker
+		var own = new JObject (Vm.Define ("test/uikit/FuncItem", "com/zenvalor/nim/uikit/business/contact/core/item/AbsContactItem"));
+		var item = Vm.Peer<AbsContactItem> (own);
+		Assert.Equal ("AbsContactItemInvoker", item.GetType ().Name);
+		item.BelongsGroup ();
+		Assert.Same (own, Vm.LastCall ("belongsGroup").Target);
 	}
 
 	class Log : LogBase { }

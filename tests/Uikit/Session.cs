@@ -21,50 +21,59 @@ using Com.Zenvalor.Nim.Uikit.Business.Session.Activity;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Emoji;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module.Input;
+using Com.Zenvalor.Nimlib.Sdk;
+using Com.Zenvalor.Nimlib.Sdk.Msg;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
+using JavaSide.Uikit;
 using Org.Json;
 using StandIn;
 using Xunit;
+using static Tests.Sdk.Host;
 
 namespace Tests.Uikit;
 
 public class Session
 {
+	public Session ()
+	{
+		Fresh ();
+		KitData.Reset ();
+	}
+
 	class Proxy : Java.Lang.Object, IModuleProxy
 	{
-		public string Sent;
+		public IMMessage Sent;
 		public bool IsLongClickEnabled => true;
 		public void OnInputPanelExpand () { }
 		public void OnItemFooterClick (IMMessage p0) { }
-		public bool SendMessage (IMMessage p0) { Sent = p0.Content; return true; }
+		public bool SendMessage (IMMessage p0) { Sent = p0; return true; }
 		public void ShouldCollapseInputPanel () { }
 	}
 
+	static InputPanel Panel (Proxy proxy, params BaseAction [] actions) =>
+		new InputPanel (new Container (new Activity (), "bob", SessionTypeEnum.P2p, proxy), new View (Application.Context), actions.ToList ());
+
 	[Fact]
-	public void UI5_input_panel_takes_the_actions_and_sends_through_the_module_proxy ()
+	public void UI5_input_panel_takes_the_actions_and_hands_the_typed_text_to_the_module_proxy ()
 	{
 		var proxy = new Proxy ();
-		var container = new Container (new Activity (), "bob", SessionTypeEnum.P2p, proxy);
 		var video = new VideoAction ();
-		new InputPanel (container, new View (Application.Context), new List<BaseAction> { video });
-
-		var actions = JavaObjects.Arg ("<init>", 2);
-		Assert.Equal (new [] { Vm.Of (video) }, actions.List);
-		var sent = Vm.Call (Vm.Of (proxy), "sendMessage", "(Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;)Z", JavaObjects.Message ("hello"));
-		Assert.Equal (true, sent);
-		Assert.Equal ("hello", proxy.Sent);
+		var panel = Panel (proxy, video);
+		Assert.Equal (new [] { Vm.Of (video) }, JavaObjects.Arg ("<init>", 2).List);
+		Assert.True (KitScreens.Send (panel, "hello"));
+		Assert.Equal (("bob", "hello"), (proxy.Sent.SessionId, proxy.Sent.Content));
 	}
 
-	// A team message received with its push forced to the mentioned accounts.
+	// A team message with its push forced to the mentioned accounts (MemberPushOption: Java-made only).
 	static IMMessage Mentioning (string account)
 	{
-		var m = JavaObjects.Message ("@someone hi");
-		m ["sessionType"] = Vm.Class ("com/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum").Constant ("Team");
-		m ["memberPushOption"] = Vm.New ("com/zenvalor/nimlib/sdk/msg/model/MemberPushOption");
-		((JObject) m ["memberPushOption"]) ["forcePushList"] = Vm.NewList (new [] { Vm.Str (account) });
-		return Vm.Peer<IMMessage> (m);
+		var push = Vm.New ("com/zenvalor/nimlib/sdk/msg/model/MemberPushOption");
+		push ["forcePushList"] = Vm.NewList (new [] { Vm.Str (account) });
+		var m = MessageBuilder.CreateTextMessage ("t1", SessionTypeEnum.Team, "@someone hi");
+		m.MemberPushOption = Vm.Peer<MemberPushOption> (push);
+		return m;
 	}
 
 	[Fact]
@@ -102,13 +111,13 @@ public class Session
 	}
 
 	[Fact]
-	public void UI7_forward_filter_decides_for_the_kit ()
+	public void UI7_the_kit_forwards_only_what_the_forward_filter_lets_through ()
 	{
+		Login ("alice");
 		NimUIKit.SetMsgForwardFilter (new NoForwardOfSecrets ());
-		var filter = JavaObjects.Arg ("setMsgForwardFilter", 0);
-		const string sig = "(Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;)Z";
-		Assert.Equal (true, Vm.Call (filter, "shouldIgnore", sig, JavaObjects.Message ("secret plan")));
-		Assert.Equal (false, Vm.Call (filter, "shouldIgnore", sig, JavaObjects.Message ("lunch")));
+		Assert.True (KitScreens.Forward (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "lunch"), "carol"));
+		Assert.False (KitScreens.Forward (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "secret plan"), "carol"));
+		Assert.Equal (new [] { "carol: lunch" }, NIMSDK.MsgService.QueryRecentContactsBlock ().Select (r => r.ContactId + ": " + r.Content));
 	}
 
 	[Fact]
@@ -139,10 +148,10 @@ public class Session
 	[Fact]
 	public void UI9_voice_to_text_is_asked_for_the_message ()
 	{
-		var message = JavaObjects.Message ("voice");
-		new VoiceTrans (new Activity ()).VoiceToText (Vm.Peer<IMMessage> (message), "scene");
+		var message = MessageBuilder.CreateAudioMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File ("v.aac"), 1200);
+		new VoiceTrans (new Activity ()).VoiceToText (message, "scene");
 		var call = Vm.LastCall ("voiceToText");
-		Assert.Same (message, call.Args [0]);
+		Assert.Same (Vm.Of (message), call.Args [0]);
 		Assert.Equal ("scene", call.ArgString (1));
 	}
 
@@ -162,35 +171,34 @@ public class Session
 
 	class Recents : Java.Lang.Object, IRecentContactsCallback
 	{
-		public int Unread = -1;
+		public string Got = "";
 		public string GetDigestOfAttachment (IRecentContact p0, IMsgAttachment p1) => null;
-		public string GetDigestOfTipMsg (IRecentContact p0) => "tip from " + p0.ContactId;
+		public string GetDigestOfTipMsg (IRecentContact p0) => "tip from " + p0.FromAccount;
 		public void OnItemClick (IRecentContact p0) { }
-		public void OnRecentContactsLoaded () { }
-		public void OnUnreadCountChange (int p0) => Unread = p0;
+		public void OnRecentContactsLoaded () => Got += "loaded ";
+		public void OnUnreadCountChange (int p0) => Got += p0 + " ";
 	}
 
 	class Digests : RecentCustomization
 	{
-		public override string GetDefaultDigest (IRecentContact recent) => "digest of " + recent.ContactId;
+		public override string GetDefaultDigest (IRecentContact recent) => recent.FromAccount + " said " + recent.Content;
 	}
 
 	[Fact]
-	public void UI15_recent_list_hooks_answer_the_kit ()
+	public void UI15_recent_list_takes_digests_from_the_app_and_tells_the_unread_count ()
 	{
-		var recent = Vm.New ("test/uikit/Recent");
-		recent.Class.Implements ("com/zenvalor/nimlib/sdk/msg/model/RecentContact");
-		recent ["contactId"] = Vm.Str ("bob");
-
-		var callback = new Recents ();
-		Vm.Call (Vm.Of (callback), "onUnreadCountChange", "(I)V", 3);
-		Assert.Equal (3, callback.Unread);
-		Assert.Equal ("tip from bob", Vm.Call (Vm.Of (callback), "getDigestOfTipMsg", "(Lcom/zenvalor/nimlib/sdk/msg/model/RecentContact;)Ljava/lang/String;", recent).ToString ());
-
+		Login ("bob");
+		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "lunch?"), false);
+		Login ("carol");
+		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTipMessage ("alice", SessionTypeEnum.P2p), false);
+		Login ("alice");
 		NimUIKit.SetRecentCustomization (new Digests ());
-		var customization = JavaObjects.Arg ("setRecentCustomization", 0);
-		var digest = Vm.Call (customization, "getDefaultDigest", "(Lcom/zenvalor/nimlib/sdk/msg/model/RecentContact;)Ljava/lang/String;", recent);
-		Assert.Equal ("digest of bob", ((JObject) digest).Str);
+		var callback = new Recents ();
+		var list = KitScreens.ShowRecentContacts (callback);
+		NIMSDK.MsgService.ClearUnreadCount ("bob", SessionTypeEnum.P2p);
+
+		Assert.Equal ("2 loaded 1 ", callback.Got);
+		Assert.Equal (new [] { ("carol", "tip from carol"), ("bob", "bob said lunch?") }, list.Items);
 	}
 
 	class Picked : Java.Lang.Object, IEmoticonSelectedListener
@@ -201,37 +209,32 @@ public class Session
 	}
 
 	[Fact]
-	public void UI16_emoticon_picker_reports_the_selection ()
+	public void UI16_emoticon_picker_hands_the_users_pick_to_the_listener ()
 	{
 		var picker = new EmoticonPickerView (Application.Context);
 		var listener = new Picked ();
 		picker.Show (listener);
-		var shown = JavaObjects.Arg ("show", 0);
-		Assert.Same (Vm.Of (listener), shown);
-
-		Vm.Call (shown, "onEmojiSelected", "(Ljava/lang/String;)V", Vm.Str ("[smile]"));
-		Vm.Call (shown, "onStickerSelected", "(Ljava/lang/String;Ljava/lang/String;)V", Vm.Str ("ajmd"), Vm.Str ("ajmd001"));
-		Assert.Equal ("[smile]", listener.Emoji);
-		Assert.Equal ("ajmd/ajmd001", listener.Sticker);
+		KitScreens.PickEmoji (picker, "[smile]");
+		Assert.False (KitScreens.PickSticker (picker, "ajmd", "ajmd001"));
+		picker.SetWithSticker (true);
+		Assert.True (KitScreens.PickSticker (picker, "ajmd", "ajmd001"));
+		Assert.Equal (("[smile]", "ajmd/ajmd001"), (listener.Emoji, listener.Sticker));
 	}
 
 	class OnlyText : SessionCustomization
 	{
-		public override bool IsAllowSendMessage (IMMessage message) => message.Content != "";
+		public override bool IsAllowSendMessage (IMMessage message) => message.Content.Trim () != "";
 	}
 
 	[Fact]
-	public void UI26_screen_customization_actions_and_overrides ()
+	public void UI26_the_common_session_customization_decides_what_the_input_panel_sends ()
 	{
-		var customization = new OnlyText ();
-		var video = new VideoAction ();
-		customization.Actions = new System.Collections.ArrayList { video };
-		Assert.Equal (new [] { Vm.Of (video) }, ((JObject) Vm.Of (customization) ["actions"]).List);
-
-		NimUIKit.SetCommonP2PSessionCustomization (customization);
-		var set = JavaObjects.Arg ("setCommonP2PSessionCustomization", 0);
-		const string sig = "(Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;)Z";
-		Assert.Equal (false, Vm.Call (set, "isAllowSendMessage", sig, JavaObjects.Message ("")));
-		Assert.Equal (true, Vm.Call (set, "isAllowSendMessage", sig, JavaObjects.Message ("hi")));
+		NimUIKit.SetCommonP2PSessionCustomization (new OnlyText ());
+		var proxy = new Proxy ();
+		var panel = Panel (proxy);
+		Assert.False (KitScreens.Send (panel, " "));
+		Assert.Null (proxy.Sent);
+		Assert.True (KitScreens.Send (panel, "hi"));
+		Assert.Equal ("hi", proxy.Sent.Content);
 	}
 }
