@@ -22,6 +22,7 @@ namespace JavaSide
 			Uikit.KitUtil.Install ();
 			Uikit.Widgets.Install ();
 			Lucene.Lu.Install ();
+			Uikit.KitScreens.Install ();
 		}
 	}
 }

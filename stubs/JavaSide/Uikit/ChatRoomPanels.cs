@@ -1,9 +1,8 @@
 // STAND-IN for the UI kit's chat-room part (UI-14), fed with the IM SDK's chat rooms (Nim/ChatRooms.cs):
 // NimUIKit.enterChatRoomSuccess(result, independent) keeps my member of the room in ChatRoomMemberCache
-// (getChatRoomMember answers it) and exitedChatRoom(roomId) drops the room from it; a session Container
-// keeps what it was made with; ChatRoomMsgListPanel keeps its container, and the messages it is given
-// (onIncomingMessage, onMsgSend) that are its own: isMyMessage, a chat-room message of its container's
-// room. Nothing is drawn.
+// (getChatRoomMember answers it) and exitedChatRoom(roomId) drops the room from it; ChatRoomMsgListPanel
+// keeps its container (KitScreens.cs makes it), and the messages it is given (onIncomingMessage, onMsgSend)
+// that are its own: isMyMessage, a chat-room message of its container's room. Nothing is drawn.
 using System.Collections.Generic;
 using System.Linq;
 using StandIn;
@@ -41,14 +40,6 @@ namespace JavaSide.Uikit
 					return null;
 				})
 				.Method ("clear", (s, a) => { Kept (s).Clear (); return null; });
-			Vm.Define ("com/zenvalor/nim/uikit/business/session/module/Container").Method ("<init>", (s, a) => {
-				s ["activity"] = a [0];
-				s ["account"] = a [1];
-				s ["sessionType"] = a [2];
-				s ["proxy"] = a [3];
-				s ["proxySend"] = a.Length > 4 && J.B (a [4]);
-				return null;
-			});
 			Vm.Define (Panel)
 				.Method ("<init>", (s, a) => { s ["container"] = a [0]; s ["rootView"] = a [1]; s ["items"] = Vm.NewList (); return null; })
 				.Method ("isMyMessage", (s, a) => Mine (s, a [0] as JObject))
