@@ -1,6 +1,6 @@
 // STAND-IN, added for the IM SDK's message jobs that the Java side above leaves out (same conventions: the
 // work is done on the in-memory IM service of ImService.cs, futures as Futures.cs says). Services.Install
-// calls Install once the service models are set; it adds to the same service objects:
+// calls Install once the service models are set; it adds to the same services' models (Services.Extend):
 // - file attachments (com/zenvalor/nimlib/sdk/msg/attachment/FileAttachment, the base of the image,
 //   video, file and audio ones): path, display name, size (the file's length on disk) and, once the
 //   message is sent, the URL its file was uploaded to (ImService.Upload); toJson writes these fields
@@ -64,8 +64,6 @@ namespace JavaSide.Nim
 		/// <summary>The SDK storage root the app configured (a temporary folder if none).</summary>
 		internal static string Root () => J.S (ImService.Options? ["sdkStorageRootPath"]) ?? Path.Combine (Path.GetTempPath (), "nim-standin");
 
-		internal static JavaMethod Observe (string kind) => (s, a) => { ImService.Observe (kind, a [0] as JObject, J.B (a [1])); return null; };
-
 		static ImService.Account Me => ImService.Me;
 
 		internal static void Install ()
@@ -85,48 +83,46 @@ namespace JavaSide.Nim
 
 			Vm.Define ("standin/nim/RecentSession", "java/lang/Object", J.Sdk + "msg/model/RecentSession");
 			Vm.Define ("standin/nim/RecentSessionList", "java/lang/Object", J.Sdk + "msg/model/RecentSessionList").Method ("hasMore", (s, a) => J.B (s ["hasMore"]));
-			Services.Get (J.Sdk + "msg/MsgServiceObserve").Class
-				.Method ("observeMessageReceipt", Observe ("receipt"))
-				.Method ("observeUpdateMySession", Observe ("mySession"));
+			Services.Extend (J.Sdk + "msg/MsgServiceObserve", o => o.Observer ("observeMessageReceipt", "receipt").Observer ("observeUpdateMySession", "mySession"));
 			const string anchor = "(" + IMMessage;
 			const string ex = anchor + "JILcom/zenvalor/nimlib/sdk/msg/model/QueryDirectionEnum;";
-			Services.Get (J.Sdk + "msg/MsgService").Class
-				.Method ("sendMessageReceipt.(Ljava/lang/String;" + IMMessage + Future, (s, a) => Receipt (J.S (a [0]), a [1] as JObject))
-				.Method ("saveMessageToLocal.(" + IMMessage + "Z" + Future, (s, a) => Keep (a [0] as JObject, 0, null, J.B (a [1])))
-				.Method ("saveMessageToLocalEx.(" + IMMessage + "ZJ" + Future, (s, a) => Keep (a [0] as JObject, J.L (a [2]), null, J.B (a [1])))
-				.Method ("insertLocalMessage.(" + IMMessage + "Ljava/lang/String;" + Future, (s, a) => Keep (a [0] as JObject, 0, J.S (a [1]), false))
-				.Method ("pullMessageHistory" + "." + anchor + "IZ" + Future, (s, a) => Pull (a [0] as JObject, 0, J.I (a [1]), true, null, J.B (a [2])))
-				.Method ("pullMessageHistoryEx." + ex + "Z" + Future, (s, a) => Pull (a [0] as JObject, J.L (a [1]), J.I (a [2]), J.Name (a [3]) != "QUERY_NEW", null, J.B (a [4])))
-				.Method ("pullMessageHistoryExType." + ex + "[Lcom/zenvalor/nimlib/sdk/msg/constant/MsgTypeEnum;" + Future,
-					(s, a) => Pull (a [0] as JObject, J.L (a [1]), J.I (a [2]), J.Name (a [3]) != "QUERY_NEW", J.Items (a [4]).Select (J.Name).ToList (), false))
-				.Method ("searchMessageHistory.(Ljava/lang/String;Ljava/util/List;" + IMMessage + "I" + Future, (s, a) => {
+			Services.Extend (J.Sdk + "msg/MsgService", svc => svc
+				.M ("sendMessageReceipt.(Ljava/lang/String;" + IMMessage + Future, a => Receipt (J.S (a [0]), a [1] as JObject))
+				.M ("saveMessageToLocal.(" + IMMessage + "Z" + Future, a => Keep (a [0] as JObject, 0, null, J.B (a [1])))
+				.M ("saveMessageToLocalEx.(" + IMMessage + "ZJ" + Future, a => Keep (a [0] as JObject, J.L (a [2]), null, J.B (a [1])))
+				.M ("insertLocalMessage.(" + IMMessage + "Ljava/lang/String;" + Future, a => Keep (a [0] as JObject, 0, J.S (a [1]), false))
+				.M ("pullMessageHistory" + "." + anchor + "IZ" + Future, a => Pull (a [0] as JObject, 0, J.I (a [1]), true, null, J.B (a [2])))
+				.M ("pullMessageHistoryEx." + ex + "Z" + Future, a => Pull (a [0] as JObject, J.L (a [1]), J.I (a [2]), J.Name (a [3]) != "QUERY_NEW", null, J.B (a [4])))
+				.M ("pullMessageHistoryExType." + ex + "[Lcom/zenvalor/nimlib/sdk/msg/constant/MsgTypeEnum;" + Future,
+					a => Pull (a [0] as JObject, J.L (a [1]), J.I (a [2]), J.Name (a [3]) != "QUERY_NEW", J.Items (a [4]).Select (J.Name).ToList (), false))
+				.M ("searchMessageHistory.(Ljava/lang/String;Ljava/util/List;" + IMMessage + "I" + Future, a => {
 					var at = a [2] as JObject;
 					return Futures.Ok (J.List (Search (J.S (a [0]), a [1], at == null ? null : ImService.KeyOf (at), J.L (at? ["time"]), J.I (a [3]))));
 				})
-				.Method ("searchAllMessageHistory.(Ljava/lang/String;Ljava/util/List;JI" + Future, (s, a) => Futures.Ok (J.List (Search (J.S (a [0]), a [1], null, J.L (a [2]), J.I (a [3])))))
-				.Method ("queryMySessionList.(JLjava/lang/Long;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;" + Future, (s, a) => MySessions (a))
-				.Method ("queryMySession.(Ljava/lang/String;" + Future, (s, a) => OnSession (J.S (a [0]), r => r))
-				.Method ("updateMySession.(Ljava/lang/String;Ljava/lang/String;" + Future, (s, a) => OnSession (J.S (a [0]), r => {
+				.M ("searchAllMessageHistory.(Ljava/lang/String;Ljava/util/List;JI" + Future, a => Futures.Ok (J.List (Search (J.S (a [0]), a [1], null, J.L (a [2]), J.I (a [3])))))
+				.M ("queryMySessionList.(JLjava/lang/Long;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;" + Future, a => MySessions (a))
+				.M ("queryMySession.(Ljava/lang/String;" + Future, a => OnSession (J.S (a [0]), r => r))
+				.M ("updateMySession.(Ljava/lang/String;Ljava/lang/String;" + Future, a => OnSession (J.S (a [0]), r => {
 					sessionExt [(Me.Id, J.S (a [0]))] = (J.S (a [1]), ImService.Now ());
 					ImService.Fire ("mySession", Sessions ().First (x => J.S (x ["sessionId"]) == J.S (a [0])));
 					return null;
 				}))
-				.Method ("deleteMySession.([Ljava/lang/String;" + Future, (s, a) => {
+				.M ("deleteMySession.([Ljava/lang/String;" + Future, a => {
 					if (Me == null)
 						return Futures.Failed (ImService.Forbidden);
 					foreach (var id in J.Items (a [0]).Select (J.S))
 						sessionDeleted [(Me.Id, id)] = ImService.Now ();
 					return Futures.Ok ();
 				})
-				.Method ("createEmptyRecentContact", (s, a) => J.Obj ("standin/nim/RecentContact", ("contactId", Vm.Str (J.S (a [0]))), ("sessionType", a [1]),
+				.M ("createEmptyRecentContact", a => J.Obj ("standin/nim/RecentContact", ("contactId", Vm.Str (J.S (a [0]))), ("sessionType", a [1]),
 					("tag", J.L (a [2])), ("time", J.L (a [3])), ("unreadCount", 0)))
-				.Method ("deleteRangeHistory", (s, a) => {
+				.M ("deleteRangeHistory", a => {
 					var key = ImService.Key (J.S (a [0]), J.Name (a [1]));
 					Me?.Store.RemoveAll (m => ImService.KeyOf (m) == key && J.L (m ["time"]) >= J.L (a [2]) && J.L (m ["time"]) <= J.L (a [3]));
 					return null;
 				})
-				.Method ("exportAllMessage.(Lcom/zenvalor/nimlib/sdk/migration/processor/IMsgExportProcessor;Z" + Abortable, (s, a) => Export (a [0] as JObject, J.B (a [1])))
-				.Method ("importAllMessage.(Lcom/zenvalor/nimlib/sdk/migration/processor/IMsgImportProcessor;Z" + Abortable, (s, a) => Import (a [0] as JObject, J.B (a [1])));
+				.M ("exportAllMessage.(Lcom/zenvalor/nimlib/sdk/migration/processor/IMsgExportProcessor;Z" + Abortable, a => Export (a [0] as JObject, J.B (a [1])))
+				.M ("importAllMessage.(Lcom/zenvalor/nimlib/sdk/migration/processor/IMsgImportProcessor;Z" + Abortable, a => Import (a [0] as JObject, J.B (a [1]))));
 		}
 
 		// ---- attachments ----

@@ -34,7 +34,7 @@ namespace JavaSide.Nim
 				.Method ("getNosTokenScene", (s, a) => Scenes (s));
 
 			Vm.Define (Sync, "java/lang/Object");
-			Services.Get (J.Sdk + "auth/AuthServiceObserver").Class.Method ("observeLoginSyncDataStatus", Messages.Observe ("loginSync"));
+			Services.Extend (J.Sdk + "auth/AuthServiceObserver", o => o.Observer ("observeLoginSyncDataStatus", "loginSync"));
 			ImService.Listeners += (kind, payload) => {
 				if (kind == "status" && J.Name (payload) == "LOGGED_IN") {
 					ImService.Fire ("loginSync", J.Enum (Sync, "BEGIN_SYNC"));
@@ -42,19 +42,19 @@ namespace JavaSide.Nim
 				}
 			};
 
-			Services.Get (J.Sdk + "misc/MiscService").Class
-				.Method ("getSizeOfDirCache.(Ljava/util/List;JJ" + Future, (s, a) => Futures.Ok (Cache (a).Sum (f => f.Length)))
-				.Method ("clearDirCache.(Ljava/util/List;JJ" + Future, (s, a) => {
+			Services.Extend (J.Sdk + "misc/MiscService", svc => svc
+				.M ("getSizeOfDirCache.(Ljava/util/List;JJ" + Future, a => Futures.Ok (Cache (a).Sum (f => f.Length)))
+				.M ("clearDirCache.(Ljava/util/List;JJ" + Future, a => {
 					foreach (var f in Cache (a).ToList ())
 						f.Delete ();
 					return Futures.Ok ();
 				})
-				.Method ("zipLogs.(" + Future, (s, a) => {
+				.M ("zipLogs.(" + Future, a => {
 					var logs = Directory.CreateDirectory (Path.Combine (Messages.Root (), "log")).FullName;
 					var zip = Path.Combine (Messages.Root (), "log-" + ImService.Serial () + ".zip");
 					ZipFile.CreateFromDirectory (logs, zip);
 					return Futures.Ok (zip);
-				});
+				}));
 		}
 
 		static JObject Scenes (JObject config)

@@ -46,24 +46,19 @@ namespace JavaSide.Nim
 		{
 			Attachments ();
 			RobotsService ();
-			Vm.Class (Service ("settings/SettingsService"))
-				.Method ("isMultiportPushOpen", (s, a) => ImService.Current != null && multiportPush.TryGetValue (ImService.Current, out var on) && on)
-				.Method ("updateMultiportPushConfig.(Z" + Future, (s, a) => {
+			Services.Extend (J.Sdk + "settings/SettingsService", svc => svc
+				.M ("isMultiportPushOpen", a => ImService.Current != null && multiportPush.TryGetValue (ImService.Current, out var on) && on)
+				.M ("updateMultiportPushConfig.(Z" + Future, a => {
 					if (ImService.Current == null)
 						return Futures.Failed (ImService.Forbidden);
 					multiportPush [ImService.Current] = J.B (a [0]);
 					ImService.Fire ("multiportPush", Vm.Box (J.B (a [0])));
 					return Futures.Ok ();
-				});
-			Vm.Class (Service ("settings/SettingsServiceObserver")).Method ("observeMultiportPushConfigNotify", Observe ("multiportPush"));
-			Vm.Class (Service ("misc/MiscService")).Method ("getServerTime.(" + Future, (s, a) => Futures.Ok (ImService.Now ()));
+				}));
+			Services.Extend (J.Sdk + "settings/SettingsServiceObserver", svc => svc.Observer ("observeMultiportPushConfigNotify", "multiportPush"));
+			Services.Extend (J.Sdk + "misc/MiscService", svc => svc.M ("getServerTime.(" + Future, a => Futures.Ok (ImService.Now ())));
 			Lucene ();
 		}
-
-		/// <summary>The class of the service object handed out for that interface, made now so that what is declared here stays.</summary>
-		static string Service (string iface) => Services.Get (J.Sdk + iface).Class.Name;
-
-		static JavaMethod Observe (string kind) => (s, a) => { ImService.Observe (kind, a [0] as JObject, J.B (a [1])); return null; };
 
 		static void Attachments ()
 		{
@@ -88,12 +83,12 @@ namespace JavaSide.Nim
 		static void RobotsService ()
 		{
 			Vm.Define ("standin/nim/RobotInfo", "java/lang/Object", J.Sdk + "robot/model/NimRobotInfo", J.Sdk + "uinfo/model/UserInfo", "java/io/Serializable");
-			Vm.Class (Service ("robot/RobotService"))
-				.Method ("getAllRobots", (s, a) => J.List (pulledRobots.Values))
-				.Method ("getRobotInfo", (s, a) => pulledRobots.TryGetValue (J.S (a [0]) ?? "", out var r) ? r : null)
-				.Method ("getRobotInfoList", (s, a) => J.List (J.Items (a [0]).Select (J.S).Where (pulledRobots.ContainsKey).Select (id => pulledRobots [id])))
-				.Method ("isRobot", (s, a) => pulledRobots.ContainsKey (J.S (a [0]) ?? ""))
-				.Method ("pullAllRobots.(" + Future, (s, a) => {
+			Services.Extend (J.Sdk + "robot/RobotService", svc => svc
+				.M ("getAllRobots", a => J.List (pulledRobots.Values))
+				.M ("getRobotInfo", a => pulledRobots.TryGetValue (J.S (a [0]) ?? "", out var r) ? r : null)
+				.M ("getRobotInfoList", a => J.List (J.Items (a [0]).Select (J.S).Where (pulledRobots.ContainsKey).Select (id => pulledRobots [id])))
+				.M ("isRobot", a => pulledRobots.ContainsKey (J.S (a [0]) ?? ""))
+				.M ("pullAllRobots.(" + Future, a => {
 					if (ImService.Current == null)
 						return Futures.Failed (ImService.Forbidden);
 					var gone = pulledRobots.Keys.Where (id => !Robots.ContainsKey (id)).ToList ();
@@ -106,8 +101,8 @@ namespace JavaSide.Nim
 						ImService.Fire ("robots", J.Obj (J.Sdk + "robot/model/RobotChangedNotify", ("addedOrUpdatedRobots", J.List (changed)),
 							("deletedRobots", J.List (gone.Select (Vm.Str)))));
 					return Futures.Ok (J.List (pulledRobots.Values));
-				});
-			Vm.Class (Service ("robot/RobotServiceObserve")).Method ("observeRobotChangedNotify", Observe ("robots"));
+				}));
+			Services.Extend (J.Sdk + "robot/RobotServiceObserve", svc => svc.Observer ("observeRobotChangedNotify", "robots"));
 		}
 
 		// ---- full-text search over the local messages ----
@@ -131,13 +126,13 @@ namespace JavaSide.Nim
 		static void Lucene ()
 		{
 			const string st = "(Ljava/lang/String;Lcom/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum;Ljava/lang/String;";
-			Vm.Class (Service ("lucene/LuceneService"))
-				.Method ("searchSessionBlock", (s, a) => InSession (a))
-				.Method ("searchSession." + st + Future, (s, a) => Futures.Ok (InSession (a)))
-				.Method ("searchAllSessionBlock", (s, a) => AllSessions (a))
-				.Method ("searchAllSession.(Ljava/lang/String;I" + Future, (s, a) => Futures.Ok (AllSessions (a)))
-				.Method ("searchSessionMatchCount", (s, a) => J.Items (InSession (a)).Count)
-				.Method ("searchSessionPageBlock", (s, a) => J.List (J.Items (InSession (a)).Skip (J.I (a [3]) * J.I (a [4])).Take (J.I (a [4]))));
+			Services.Extend (J.Sdk + "lucene/LuceneService", svc => svc
+				.M ("searchSessionBlock", a => InSession (a))
+				.M ("searchSession." + st + Future, a => Futures.Ok (InSession (a)))
+				.M ("searchAllSessionBlock", a => AllSessions (a))
+				.M ("searchAllSession.(Ljava/lang/String;I" + Future, a => Futures.Ok (AllSessions (a)))
+				.M ("searchSessionMatchCount", a => J.Items (InSession (a)).Count)
+				.M ("searchSessionPageBlock", a => J.List (J.Items (InSession (a)).Skip (J.I (a [3]) * J.I (a [4])).Take (J.I (a [4])))));
 		}
 	}
 }

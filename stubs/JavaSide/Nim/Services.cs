@@ -2,8 +2,8 @@
 // static getters, and NIMClient.getService(Class) for every service interface (those with no getter
 // too: chat room, system messages, settings, misc, mock test), hand out one Java object per service
 // interface (class standin/nim/<Name>, implementing it), made on first use. Its methods work on the
-// in-memory IM service (ImService.cs); futures are answered as Futures.cs says. Social.cs, Teams.cs and
-// ChatRooms.cs add to these models (Extend) before the objects are made.
+// in-memory IM service (ImService.cs); futures are answered as Futures.cs says. SdkExtras.cs, Messages.cs,
+// Misc.cs, Social.cs, Teams.cs and ChatRooms.cs add to these models (Extend) before the objects are made.
 // The rule for what the in-memory service doesn't model: a service method returning an InvocationFuture
 // or AbortableFuture gives a future that answers onFailed(ResponseCode.RES_UNSUPPORT = 2); any other one
 // is recorded in the call log and returns Java's default (null, 0, false), and an observer registered
