@@ -31,10 +31,11 @@ namespace JavaSide.Uikit
 		internal static void Init (object context)
 		{
 			foreach (var (field, cls) in observables)
-				Vm.Class ("com/zenvalor/nim/uikit/impl/NimUIKitImpl").StaticFields [field] = Vm.New (Model + cls, context);
+				UikitKit.Set (field, Vm.New (Model + cls, context));
 		}
 
-		static List<JObject> Observers (JObject o, string list)
+		/// <summary>The observers an object keeps under that name.</summary>
+		internal static List<JObject> Observers (JObject o, string list)
 		{
 			if (!(o [list] is List<JObject> l))
 				o [list] = l = new List<JObject> ();
@@ -42,7 +43,7 @@ namespace JavaSide.Uikit
 		}
 
 		/// <summary>An observable: its register method, and each notify method with the observer callback it calls.</summary>
-		static JClass Observable (string cls, string register, params (string notify, string callback, string sig) [] notifies)
+		internal static JClass Observable (string cls, string register, params (string notify, string callback, string sig) [] notifies)
 		{
 			var c = Vm.Class (cls).Method (register, (s, a) => {
 				var l = Observers (s, register);
@@ -68,9 +69,9 @@ namespace JavaSide.Uikit
 			foreach (var c in new [] { Vm.Class ("com/zenvalor/nim/uikit/api/NimUIKit"), Vm.Class ("com/zenvalor/nim/uikit/impl/NimUIKitImpl") }) {
 				foreach (var (field, _) in observables) {
 					var f = field;
-					c.Method ("get" + char.ToUpperInvariant (f [0]) + f.Substring (1), (s, a) => KitData.Get (f));
+					c.Method ("get" + char.ToUpperInvariant (f [0]) + f.Substring (1), (s, a) => UikitKit.Get (f));
 				}
-				c.Method ("notifyOnlineStateChange", (s, a) => KitData.Get ("onlineStateChangeObservable") is JObject o
+				c.Method ("notifyOnlineStateChange", (s, a) => UikitKit.Get ("onlineStateChangeObservable") is JObject o
 					? Vm.Call (o, "notifyOnlineStateChange", "(Ljava/util/Set;)V", a [0]) : null);
 				c.Method ("registerCustomMsgCreator", (s, a) => Vm.CallStatic (Factory, "registerCreator", Creator, a [0]));
 			}

@@ -57,13 +57,9 @@ namespace JavaSide.Uikit
 			Vm.Class (KitChanges.Factory).StaticFields.Clear ();
 		}
 
-		internal static object Get (string field) => Vm.Class (Impl).StaticFields.TryGetValue (field, out var v) ? v : null;
+		static object Get (string field) => UikitKit.Get (field);
 
-		static object Set (string field, object value)
-		{
-			Vm.Class (Impl).StaticFields [field] = value;
-			return null;
-		}
+		static object Set (string field, object value) => UikitKit.Set (field, value);
 
 		internal static JObject Instance (string cls) => (JObject) Vm.CallStatic (Cache + cls, "getInstance", "()L" + Cache + cls + ";");
 

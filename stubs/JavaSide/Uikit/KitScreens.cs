@@ -42,7 +42,7 @@ namespace JavaSide.Uikit
 
 		internal void Load ()
 		{
-			var custom = KitData.Get ("recentCustomization") as JObject ?? Vm.New (Widgets.Kit + "api/model/recent/RecentCustomization");
+			var custom = UikitKit.Get ("recentCustomization") as JObject ?? Vm.New (Widgets.Kit + "api/model/recent/RecentCustomization");
 			Items = J.Items (Sdk ("msg/MsgService", "queryRecentContactsBlock", "()Ljava/util/List;")).Select (r => (J.S (r ["contactId"]), J.S (
 				J.Name (r ["msgType"]) == "tip" ? Vm.Call (Callback, "getDigestOfTipMsg", RC + ")Ljava/lang/String;", r)
 				: J.Name (r ["msgType"]) == "custom" && r ["attachment"] is JObject att
@@ -62,15 +62,15 @@ namespace JavaSide.Uikit
 		/// <summary>The user clicks a contact of the kit's contact list.</summary>
 		public static void ClickContact (string account)
 		{
-			if (KitData.Get ("contactEventListener") is JObject listener)
-				Vm.Call (listener, "onItemClick", "(Landroid/content/Context;Ljava/lang/String;)V", KitData.Get ("context"), Vm.Str (account));
+			if (UikitKit.Get ("contactEventListener") is JObject listener)
+				Vm.Call (listener, "onItemClick", "(Landroid/content/Context;Ljava/lang/String;)V", UikitKit.Get ("context"), Vm.Str (account));
 		}
 
 		/// <summary>The user forwards a message of the list to a session ("P2P" or "Team"); false if the forward filter keeps it back.</summary>
 		public static bool Forward (IJavaObject message, string sessionId, string sessionType = "P2P")
 		{
 			var m = Vm.Of (message);
-			if (KitData.Get ("msgForwardFilter") is JObject filter && Vm.Call (filter, "shouldIgnore", "(" + IMMessage + ")Z", m) is true)
+			if (UikitKit.Get ("msgForwardFilter") is JObject filter && Vm.Call (filter, "shouldIgnore", "(" + IMMessage + ")Z", m) is true)
 				return false;
 			var copy = Vm.CallStatic (J.Sdk + "msg/MessageBuilder", "createForwardMessage", "(" + IMMessage + "Ljava/lang/String;L" + J.SessionType + ";)" + IMMessage,
 				m, Vm.Str (sessionId), J.Enum (J.SessionType, sessionType));
@@ -85,7 +85,7 @@ namespace JavaSide.Uikit
 			var container = (JObject) panel ["container"];
 			var message = Vm.Call (panel, "createTextMessage", "(Ljava/lang/String;)" + IMMessage, Vm.Str (text)) as JObject;
 			var custom = panel ["customization"] as JObject
-				?? KitData.Get (J.Name (container ["sessionType"]) == "Team" ? "commonTeamSessionCustomization" : "commonP2PSessionCustomization") as JObject;
+				?? UikitKit.Get (J.Name (container ["sessionType"]) == "Team" ? "commonTeamSessionCustomization" : "commonP2PSessionCustomization") as JObject;
 			if (message == null || (custom != null && !(Vm.Call (custom, "isAllowSendMessage", "(" + IMMessage + ")Z", message) is true)))
 				return false;
 			return Vm.Call ((JObject) container ["proxy"], "sendMessage", "(" + IMMessage + ")Z", message) is true;
@@ -128,15 +128,15 @@ namespace JavaSide.Uikit
 			return screen;
 		}
 
-		static List<JObject> Observers (JObject model) => model ["$observers"] as List<JObject> ?? (List<JObject>) (model ["$observers"] = new List<JObject> ());
+		static List<JObject> Observers (JObject model) => KitChanges.Observers (model, "$observers");
 
 		internal static void Install ()
 		{
 			foreach (var c in new [] { Vm.Class (Kit), Vm.Class (Impl) })
 				foreach (var p in new [] { "ContactEventListener", "MsgForwardFilter", "RecentCustomization", "CommonP2PSessionCustomization", "CommonTeamSessionCustomization" }) {
 					var field = char.ToLowerInvariant (p [0]) + p.Substring (1);
-					c.Method ("get" + p, (s, a) => KitData.Get (field))
-						.Method ("set" + p, (s, a) => { Vm.Class (Impl).StaticFields [field] = a [0]; return null; });
+					c.Method ("get" + p, (s, a) => UikitKit.Get (field))
+						.Method ("set" + p, (s, a) => UikitKit.Set (field, a [0]));
 				}
 			Vm.Class (Widgets.Kit + "business/session/module/Container").Method ("<init>", (s, a) => {
 				(s ["activity"], s ["account"], s ["sessionType"], s ["proxy"], s ["proxySend"]) = (a [0], a [1], a [2], a [3], a.Length > 4 && J.B (a [4]));

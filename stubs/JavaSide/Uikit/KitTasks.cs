@@ -49,7 +49,7 @@ namespace JavaSide.Uikit
 			return key;
 		}
 
-		static List<JObject> Observers (JObject task) => task ["$observers"] as List<JObject> ?? (List<JObject>) (task ["$observers"] = new List<JObject> ());
+		static List<JObject> Observers (JObject task) => KitChanges.Observers (task, "$observers");
 
 		static object Notify (JObject task, string callback, object values)
 		{

@@ -5,7 +5,6 @@
 // hands each notification on to them; each of the kit's singletons (getInstance) is made once. Init,
 // loginSuccess and logout also do the kit's data work of KitData.cs (providers, observables, caches)
 // before the kit reports it is ready. The kit's screens are not rebuilt.
-using System.Collections.Generic;
 using StandIn;
 
 [assembly: JavaSide (typeof (JavaSide.Uikit.UikitKit))]
@@ -50,18 +49,10 @@ namespace JavaSide.Uikit
 					.Method ("logout", (s, a) => { Set ("account", null); KitData.LoggedOut (); return null; })
 					.Method ("getContactChangedObservable", (s, a) => Get ("contactChangedObservable"));
 			}
-			Vm.Define (ContactObservable)
-				.Method ("registerObserver", (s, a) => {
-					var observers = Observers (s);
-					observers.Remove ((JObject) a [0]);
-					if ((bool) a [1])
-						observers.Add ((JObject) a [0]);
-					return null;
-				})
-				.Method ("notifyAddedOrUpdated", (s, a) => Notify (s, "onAddedOrUpdatedFriends", a [0]))
-				.Method ("notifyDelete", (s, a) => Notify (s, "onDeletedFriends", a [0]))
-				.Method ("notifyAddToBlackList", (s, a) => Notify (s, "onAddUserToBlackList", a [0]))
-				.Method ("notifyRemoveFromBlackList", (s, a) => Notify (s, "onRemoveUserFromBlackList", a [0]));
+			const string list = "(Ljava/util/List;)V";
+			KitChanges.Observable (ContactObservable, "registerObserver", ("notifyAddedOrUpdated", "onAddedOrUpdatedFriends", list),
+				("notifyDelete", "onDeletedFriends", list), ("notifyAddToBlackList", "onAddUserToBlackList", list),
+				("notifyRemoveFromBlackList", "onRemoveUserFromBlackList", list));
 			foreach (var name in Singletons) {
 				var c = Vm.Define (name);
 				c.Method ("getInstance", (s, a) => {
@@ -71,9 +62,10 @@ namespace JavaSide.Uikit
 			}
 		}
 
-		static object Get (string field) => State.StaticFields.TryGetValue (field, out var v) ? v : null;
+		/// <summary>The kit's state: NimUIKitImpl's static fields.</summary>
+		internal static object Get (string field) => State.StaticFields.TryGetValue (field, out var v) ? v : null;
 
-		static object Set (string field, object value)
+		internal static object Set (string field, object value)
 		{
 			State.StaticFields [field] = value;
 			return null;
@@ -98,18 +90,5 @@ namespace JavaSide.Uikit
 				Vm.Call (listener, "onFinish", "()V");
 		}
 
-		static List<JObject> Observers (JObject observable)
-		{
-			if (!(observable ["$observers"] is List<JObject> list))
-				observable ["$observers"] = list = new List<JObject> ();
-			return list;
-		}
-
-		static object Notify (JObject observable, string callback, object accounts)
-		{
-			foreach (var observer in Observers (observable).ToArray ())
-				Vm.Call (observer, callback, "(Ljava/util/List;)V", accounts);
-			return null;
-		}
 	}
 }
