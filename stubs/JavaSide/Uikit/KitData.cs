@@ -63,8 +63,6 @@ namespace JavaSide.Uikit
 
 		internal static JObject Instance (string cls) => (JObject) Vm.CallStatic (Cache + cls, "getInstance", "()L" + Cache + cls + ";");
 
-		static object Service (string iface, string name, string sig, params object [] args) => Sdk (iface, name, sig, args);
-
 		/// <summary>Sets a Java-side callback on an SDK future: (code, result).</summary>
 		static void OnAnswer (object future, Action<int, object> done) => Then (future, J.Callback ((code, r, e) => done (code, r)));
 
@@ -110,7 +108,7 @@ namespace JavaSide.Uikit
 			foreach (var c in new [] { Vm.Class (Kit), Vm.Class (Impl) }) {
 				c.Method ("login", (s, a) => {
 					var info = (JObject) a [0];
-					var future = Service ("auth/AuthService", "login", "(Lcom/zenvalor/nimlib/sdk/auth/LoginInfo;)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", info);
+					var future = Sdk ("auth/AuthService", "login", "(Lcom/zenvalor/nimlib/sdk/auth/LoginInfo;)Lcom/zenvalor/nimlib/sdk/AbortableFuture;", info);
 					Then (future, J.Callback ((code, r, e) => {
 						if (code == ImService.Success)
 							Vm.CallStatic (Impl, "loginSuccess", "(" + S + ")V", info ["account"]);
@@ -147,7 +145,7 @@ namespace JavaSide.Uikit
 			var observers = Map<JObject> (cache, "$sdkObservers");
 			if (!observers.TryGetValue (method, out var o))
 				observers [method] = o = J.Obj (Observer, ("$on", on));
-			Service (iface, method, "(Lcom/zenvalor/nimlib/sdk/Observer;Z)V", o, register);
+			Sdk (iface, method, "(Lcom/zenvalor/nimlib/sdk/Observer;Z)V", o, register);
 		}
 
 		static void Tell (string observable, string method, string sig, object arg)
@@ -162,7 +160,7 @@ namespace JavaSide.Uikit
 			Func<JObject, Dictionary<string, JObject>> users = s => Map<JObject> (s, "$users");
 			Func<JObject, JObject, JObject> keep = (s, u) => u == null ? null : users (s) [J.S (u ["account"])] = u;
 			Action<JObject, object, object, bool> remote = (s, accounts, callback, one) =>
-				OnAnswer (Service (uinfo, "fetchUserInfo", "(Ljava/util/List;)Lcom/zenvalor/nimlib/sdk/InvocationFuture;", accounts), (code, r) => {
+				OnAnswer (Sdk (uinfo, "fetchUserInfo", "(Ljava/util/List;)Lcom/zenvalor/nimlib/sdk/InvocationFuture;", accounts), (code, r) => {
 					var found = J.Items (r);
 					found.ForEach (u => keep (s, u));
 					if (one && code == ImService.Success && found.Count == 0)
@@ -172,12 +170,12 @@ namespace JavaSide.Uikit
 			Vm.Class (Cache + "NimUserInfoCache")
 				.Method ("buildCache", (s, a) => {
 					users (s).Clear ();
-					J.Items (Service (uinfo, "getAllUserInfo", "()Ljava/util/List;")).ForEach (u => keep (s, u));
+					J.Items (Sdk (uinfo, "getAllUserInfo", "()Ljava/util/List;")).ForEach (u => keep (s, u));
 					return null;
 				})
 				.Method ("clear", (s, a) => { users (s).Clear (); return null; })
 				.Method ("getUserInfo", (s, a) => users (s).TryGetValue (J.S (a [0]) ?? "", out var u) ? u
-					: keep (s, Service (uinfo, "getUserInfo", "(" + S + ")Lcom/zenvalor/nimlib/sdk/uinfo/model/NimUserInfo;", a [0]) as JObject))
+					: keep (s, Sdk (uinfo, "getUserInfo", "(" + S + ")Lcom/zenvalor/nimlib/sdk/uinfo/model/NimUserInfo;", a [0]) as JObject))
 				.Method ("getUserInfoFromRemote.(" + S + "Lcom/zenvalor/nimlib/sdk/RequestCallback;)V", (s, a) => { remote (s, J.List (new [] { a [0] as JObject }), a [1], true); return null; })
 				.Method ("getUserInfoFromRemote.(Ljava/util/List;Lcom/zenvalor/nimlib/sdk/RequestCallback;)V", (s, a) => { remote (s, a [0], a [1], false); return null; })
 				.Method ("registerObservers", (s, a) => {
@@ -194,7 +192,7 @@ namespace JavaSide.Uikit
 			Func<JObject, List<string>> friends = s => s ["$friends"] as List<string> ?? (List<string>) (s ["$friends"] = new List<string> ());
 			Vm.Class (Cache + "FriendDataCache")
 				.Method ("buildCache", (s, a) => {
-					s ["$friends"] = J.Items (Service ("friend/FriendService", "getFriendAccounts", "()Ljava/util/List;")).Select (J.S).ToList ();
+					s ["$friends"] = J.Items (Sdk ("friend/FriendService", "getFriendAccounts", "()Ljava/util/List;")).Select (J.S).ToList ();
 					return null;
 				})
 				.Method ("clear", (s, a) => { friends (s).Clear (); return null; })
@@ -202,7 +200,7 @@ namespace JavaSide.Uikit
 				.Method ("getMyFriendCounts", (s, a) => friends (s).Count)
 				.Method ("isMyFriend", (s, a) => friends (s).Contains (J.S (a [0])))
 				.Method ("getFriendByAccount", (s, a) => friends (s).Contains (J.S (a [0]))
-					? Service ("friend/FriendService", "getFriendByAccount", "(" + S + ")Lcom/zenvalor/nimlib/sdk/friend/model/Friend;", a [0]) : null);
+					? Sdk ("friend/FriendService", "getFriendByAccount", "(" + S + ")Lcom/zenvalor/nimlib/sdk/friend/model/Friend;", a [0]) : null);
 		}
 
 		static void Teams ()
@@ -212,7 +210,7 @@ namespace JavaSide.Uikit
 			Func<JObject, Dictionary<string, JObject>> teams = s => Map<JObject> (s, "$teams");
 			Func<JObject, Dictionary<string, List<JObject>>> members = s => Map<List<JObject>> (s, "$members");
 			Action<JObject, string, object> fetchMembers = (s, tid, callback) =>
-				OnAnswer (Service (svc, "queryMemberList", "(" + S + future, Vm.Str (tid)), (code, r) => {
+				OnAnswer (Sdk (svc, "queryMemberList", "(" + S + future, Vm.Str (tid)), (code, r) => {
 					if (code == ImService.Success)
 						members (s) [tid] = J.Items (r);
 					if (callback != null)
@@ -228,7 +226,7 @@ namespace JavaSide.Uikit
 				.Method ("buildCache", (s, a) => {
 					teams (s).Clear ();
 					members (s).Clear ();
-					foreach (var t in J.Items (Service (svc, "queryTeamListBlock", "()Ljava/util/List;"))) {
+					foreach (var t in J.Items (Sdk (svc, "queryTeamListBlock", "()Ljava/util/List;"))) {
 						teams (s) [Id (t)] = t;
 						fetchMembers (s, Id (t), null);
 					}
@@ -242,9 +240,9 @@ namespace JavaSide.Uikit
 				.Method ("getAllNormalTeams", (s, a) => all (s, "Normal"))
 				.Method ("addOrUpdateTeam", (s, a) => a [0] is JObject t ? teams (s) [Id (t)] = t : null)
 				.Method ("getTeamById", (s, a) => teams (s).TryGetValue (J.S (a [0]) ?? "", out var t) ? t
-					: Service (svc, "queryTeamBlock", "(" + S + ")" + Team, a [0]) is JObject found ? teams (s) [Id (found)] = found : null)
+					: Sdk (svc, "queryTeamBlock", "(" + S + ")" + Team, a [0]) is JObject found ? teams (s) [Id (found)] = found : null)
 				.Method ("fetchTeamById", (s, a) => {
-					OnAnswer (Service (svc, "queryTeam", "(" + S + future, a [0]), (code, r) => {
+					OnAnswer (Sdk (svc, "queryTeam", "(" + S + future, a [0]), (code, r) => {
 						if (code == ImService.Success)
 							teams (s) [Id ((JObject) r)] = (JObject) r;
 						Answer (a [1], code, r);
@@ -255,7 +253,7 @@ namespace JavaSide.Uikit
 				.Method ("getTeamMember", (s, a) => memberList (s, J.S (a [0])).FirstOrDefault (m => J.S (m ["account"]) == J.S (a [1])))
 				.Method ("fetchTeamMemberList", (s, a) => { fetchMembers (s, J.S (a [0]), a [1]); return null; })
 				.Method ("fetchTeamMember", (s, a) => {
-					OnAnswer (Service (svc, "queryTeamMember", "(" + S + S + future, a [0], a [1]), (code, r) => Answer (a [2], code, r));
+					OnAnswer (Sdk (svc, "queryTeamMember", "(" + S + S + future, a [0], a [1]), (code, r) => Answer (a [2], code, r));
 					return null;
 				})
 				.Method ("registerObservers", (s, a) => {
