@@ -231,6 +231,31 @@ namespace Tests.Sdk
 			Assert.Equal (("dave", 5L), (empty.ContactId, empty.Time));
 		}
 
+		[Fact] // SDK-8: recents kept per account and session with their tag and extension; the app's updates told
+		public void RecentsKeepTagsExtensionsAndMessages ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.MsgService;
+			svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "ping"), false);
+			var told = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveRecentContact (told, true);
+			var bob = svc.QueryRecentContactsBlock ().Single ();
+			bob.Tag = 1;
+			bob.Extension = new Dictionary<string, Java.Lang.Object> { ["ait"] = new Java.Lang.String ("me") };
+			svc.UpdateRecentAndNotify (bob);
+			var notified = Items<IRecentContact> (told.Events.Single ()).Single ();
+			var tip = MessageBuilder.CreateTipMessage ("carol", SessionTypeEnum.P2p);
+			tip.Content = "welcome";
+			svc.UpdateRecentByMessage (tip, false);
+			svc.SetChattingAccount (null, SessionTypeEnum.None);
+			Login ("bob");
+			Login ("alice");
+			var recents = svc.QueryRecentContactsBlock ();
+
+			Assert.Equal ((1L, "me"), (notified.Tag, recents.Single (r => r.ContactId == "bob").Extension ["ait"].ToString ()));
+			Assert.Equal (new [] { ("bob", 1L, "ping"), ("carol", 0L, "welcome") }, recents.Select (r => (r.ContactId, r.Tag, r.Content)).OrderBy (r => r.ContactId));
+		}
+
 		[Fact] // SDK-10
 		public void ObserveMessageEvents ()
 		{

@@ -36,6 +36,8 @@ namespace JavaSide.Nim
 			public readonly List<JObject> Store = new List<JObject> ();
 			public readonly Dictionary<string, int> Unread = new Dictionary<string, int> ();
 			public readonly HashSet<string> Hidden = new HashSet<string> ();
+			/// <summary>What the app kept of its recent contacts (updateRecent…), by session: tag, extension, and the message it set.</summary>
+			public readonly Dictionary<string, (long Tag, JObject Extension, JObject Message)> Recents = new Dictionary<string, (long, JObject, JObject)> ();
 			public readonly List<(string kind, JObject item)> Pending = new List<(string, JObject)> ();
 			public readonly HashSet<string> Friends = new HashSet<string> (), Black = new HashSet<string> (), Requests = new HashSet<string> ();
 		}

@@ -114,13 +114,17 @@ namespace JavaSide.Nim
 			return m;
 		}
 
-		/// <summary>The recent contact of one session of an account: its last message and unread count.</summary>
+		/// <summary>The recent contact of one session of an account: its last message (or the one the app set, unless a newer
+		/// one is stored), unread count, and the tag and extension the app kept.</summary>
 		internal static JObject Recent (ImService.Account a, string key)
 		{
 			var last = a.Store.Where (m => ImService.KeyOf (m) == key).OrderBy (m => J.L (m ["time"])).LastOrDefault ();
+			a.Recents.TryGetValue (key, out var kept);
+			if (kept.Message != null && (last == null || J.L (kept.Message ["time"]) >= J.L (last ["time"])))
+				last = kept.Message;
 			var parts = key.Split (new [] { ':' }, 2);
 			var r = J.Obj ("standin/nim/RecentContact", ("contactId", Vm.Str (parts [1])), ("sessionType", J.Enum (J.SessionType, parts [0])),
-				("unreadCount", a.Unread.TryGetValue (key, out var n) ? n : 0));
+				("unreadCount", a.Unread.TryGetValue (key, out var n) ? n : 0), ("tag", kept.Tag), ("extension", kept.Extension));
 			if (last != null) {
 				foreach (var f in new [] { "content", "fromAccount", "fromNick", "msgType", "attachment", "time" })
 					r [f] = last [f];
@@ -131,7 +135,7 @@ namespace JavaSide.Nim
 		}
 
 		internal static List<JObject> Recents (ImService.Account a) => a == null ? new List<JObject> () :
-			a.Store.Select (ImService.KeyOf).Distinct ().Where (k => !a.Hidden.Contains (k)).Select (k => Recent (a, k))
+			a.Store.Select (ImService.KeyOf).Concat (a.Recents.Keys).Distinct ().Where (k => !a.Hidden.Contains (k)).Select (k => Recent (a, k))
 				.OrderByDescending (r => J.L (r ["time"])).ToList ();
 
 		internal static JObject User (ImService.Account a)

@@ -192,6 +192,19 @@ namespace JavaSide.Nim
 			return null;
 		}
 
+		/// <summary>updateRecent(AndNotify): the contact's tag and extension kept for its session.</summary>
+		static object KeepRecent (JObject contact, bool notify)
+		{
+			if (Me == null || contact == null)
+				return null;
+			var key = Key (contact ["contactId"], contact ["sessionType"]);
+			Me.Recents.TryGetValue (key, out var kept);
+			Me.Recents [key] = (J.L (contact ["tag"]), contact ["extension"] as JObject, kept.Message);
+			if (notify)
+				ImService.Fire ("recent", J.List (new [] { Models.Recent (Me, key) }));
+			return null;
+		}
+
 		static void Msg (Svc s)
 		{
 			const string typeSig = "Lcom/zenvalor/nimlib/sdk/msg/constant/MsgTypeEnum;";
@@ -226,7 +239,21 @@ namespace JavaSide.Nim
 				})
 				.M ("setChattingAccount", a => {
 					ImService.Chatting = J.S (a [0]) == null ? null : Key (a [0], a [1]);
-					ImService.ClearUnread (ImService.Chatting);
+					if (ImService.Chatting != null)
+						ImService.ClearUnread (ImService.Chatting);
+					return null;
+				})
+				.M ("updateRecent", a => KeepRecent (a [0] as JObject, false))
+				.M ("updateRecentAndNotify", a => KeepRecent (a [0] as JObject, true))
+				.M ("updateRecentByMessage", a => {
+					if (Me != null && a [0] is JObject m) {
+						var key = ImService.KeyOf (m);
+						Me.Recents.TryGetValue (key, out var kept);
+						Me.Recents [key] = (kept.Tag, kept.Extension, m);
+						Me.Hidden.Remove (key);
+						if (J.B (a [1]))
+							ImService.Fire ("recent", J.List (new [] { Models.Recent (Me, key) }));
+					}
 					return null;
 				})
 				.M ("sendCustomNotification", a => a [0] is JObject n ? Futures.Done (ImService.Notify (n)) : Futures.Thrown ("notification is null"))
