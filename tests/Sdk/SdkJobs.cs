@@ -98,6 +98,24 @@ namespace Tests.Sdk
 			Assert.False (string.IsNullOrEmpty (auth.DeviceID));
 		}
 
+		[Fact] // SDK-3, SDK-4: other devices of my account, observed and kicked
+		public void OtherClientsObservedAndKicked ()
+		{
+			var clients = new Observer ();
+			NIMSDK.AuthServiceObserve.ObserveOtherClients (clients, true);
+			SdkExtras.OtherClientLogsIn ("alice", ClientType.Windows, "Windows 11", 1000);
+			Login ("alice");
+			SdkExtras.OtherClientLogsIn ("alice", ClientType.IOS, "iOS 17", 2000);
+			var pc = Items<IOnlineClient> (clients.Events [0]).Single ();
+			var kicked = Answer (NIMSDK.AuthService.KickOtherClient (pc));
+			var again = Answer (NIMSDK.AuthService.KickOtherClient (pc));
+
+			Assert.Equal ((ClientType.Windows, "Windows 11", 1000L), (pc.ClientType, pc.Os, pc.LoginTime));
+			Assert.Equal (new [] { 1, 2, 1 }, clients.Events.Select (e => Items<IOnlineClient> (e).Count));
+			Assert.Equal ((200, 404), (kicked.Code, again.Code));
+			Assert.Equal ("iOS 17", Items<IOnlineClient> (clients.Events.Last ()).Single ().Os);
+		}
+
 		[Fact] // SDK-4
 		public void ObserveLoginState ()
 		{
@@ -134,6 +152,19 @@ namespace Tests.Sdk
 			Assert.Equal (("robot", "weather?"), (robot.MsgType.Name (), robot.Content));
 			Assert.Contains ("\"robotAccount\":\"bot-1\"", robot.AttachStr);
 			Assert.Equal ("parsed {\"card\":7}", Assert.IsType<Card> (received.Single (m => m.Content == "a card").Attachment).Json);
+		}
+
+		[Fact] // SDK-5: a forwarded message list's file detail, read back message by message
+		public void ForwardedListDetailReadBack ()
+		{
+			Login ("alice");
+			var sent = new [] { "first", "second" }.Select (text => MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, text)).ToList ();
+			sent.ForEach (m => NIMSDK.MsgService.SendMessage (m, false));
+			var detail = MessageBuilder.CreateForwardMessageListFileDetail (sent);
+			var back = detail.Split ('\n').Select (MessageBuilder.CreateFromJson).ToList ();
+
+			Assert.Equal (sent.Select (m => (m.Uuid, m.Content, m.Time, m.FromAccount)), back.Select (m => (m.Uuid, m.Content, m.Time, m.FromAccount)));
+			Assert.Null (MessageBuilder.CreateFromJson ("not a message"));
 		}
 
 		sealed class Card : Java.Lang.Object, IMsgAttachment
@@ -206,6 +237,19 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "three In", "two In" }, Items<IMMessage> (pulled.Result).Select (m => m.Content + " " + m.Direct.Name ()));
 		}
 
+		[Fact] // SDK-7: full-text search through MsgService
+		public void SearchSessionsThroughMsgService ()
+		{
+			Login ("alice");
+			foreach (var (to, text) in new [] { ("bob", "Lunch?"), ("bob", "no"), ("carol", "lunch later") })
+				NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage (to, SessionTypeEnum.P2p, text), false);
+			var inBob = NIMSDK.MsgService.SearchSessionBlock ("lunch", SessionTypeEnum.P2p, "bob");
+			var all = Answer (NIMSDK.MsgService.SearchAllSession ("LUNCH", 10));
+
+			Assert.Equal (new [] { "Lunch?" }, inBob.Select (r => r.Text));
+			Assert.Equal (new [] { "carol", "bob" }, Items<MsgIndexRecord> (all.Result).Select (r => r.SessionId));
+		}
+
 		[Fact] // SDK-8
 		public void RecentsUnreadCountsAndMySessions ()
 		{
@@ -254,6 +298,21 @@ namespace Tests.Sdk
 
 			Assert.Equal ((1L, "me"), (notified.Tag, recents.Single (r => r.ContactId == "bob").Extension ["ait"].ToString ()));
 			Assert.Equal (new [] { ("bob", 1L, "ping"), ("carol", 0L, "welcome") }, recents.Select (r => (r.ContactId, r.Tag, r.Content)).OrderBy (r => r.ContactId));
+		}
+
+		[Fact] // SDK-10: a file attachment's upload told to the attachment-progress observers
+		public void ObserveAttachmentProgress ()
+		{
+			var path = System.IO.Path.GetTempFileName ();
+			System.IO.File.WriteAllText (path, "12345");
+			var progress = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveAttachmentProgress (progress, true);
+			Login ("alice");
+			var msg = MessageBuilder.CreateFileMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File (path), "five.txt");
+			NIMSDK.MsgService.SendMessage (msg, false);
+
+			var told = Assert.IsType<AttachmentProgress> (progress.Events.Single ());
+			Assert.Equal ((msg.Uuid, 5L, 5L), (told.Uuid, told.Transferred, told.Total));
 		}
 
 		[Fact] // SDK-10
@@ -307,9 +366,10 @@ namespace Tests.Sdk
 		[Fact] // SDK-23
 		public void RedPacketToken ()
 		{
-			Answer (NIMSDK.RedPacketService.RedPacketAuthToken);
+			var token = Answer (NIMSDK.RedPacketService.RedPacketAuthToken);
 
 			Assert.Equal ("getRedPacketAuthToken.()Lcom/zenvalor/nimlib/sdk/InvocationFuture;", Vm.LastCall ("getRedPacketAuthToken").Id);
+			Assert.NotNull (token.Code);
 		}
 
 		[Fact] // SDK-25
@@ -367,6 +427,27 @@ namespace Tests.Sdk
 			Assert.Equal ((200, 200), (exported.Code, imported.Code));
 			Assert.Equal (new [] { "keep" }, back.Select (m => m.Content));
 			Assert.Equal (new [] { "progress 1/1", "zip", "encrypt", "decrypt k3y", "unzip", "progress 1/1" }, backup.Log);
+		}
+
+		[Fact] // SDK-9: the server's copy of a session cleared up to now; the local database cleared, recents kept unless asked
+		public void ClearServerHistoryAndDatabase ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.MsgService;
+			svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "old"), false);
+			svc.ClearServerHistory ("bob", SessionTypeEnum.P2p);
+			svc.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "new"), false);
+			var pulled = Answer (svc.PullMessageHistory (MessageBuilder.CreateEmptyMessage ("bob", SessionTypeEnum.P2p, 0), 10, false));
+			Login ("bob");
+			svc.ClearMsgDatabase (false);
+			var local = Items<IMMessage> (Answer (svc.QueryMessageList ("alice", SessionTypeEnum.P2p, 0, 10)).Result);
+			var (kept, unread) = (svc.QueryRecentContactsBlock ().Single (), svc.TotalUnreadCount);
+			svc.ClearMsgDatabase (true);
+
+			Assert.Equal (new [] { "new" }, Items<IMMessage> (pulled.Result).Select (m => m.Content));
+			Assert.Empty (local);
+			Assert.Equal (("alice", "new", 0, 0), (kept.ContactId, kept.Content, kept.UnreadCount, unread));
+			Assert.Empty (svc.QueryRecentContactsBlock ());
 		}
 
 		/// <summary>The app's backup processors: gzip, and XOR with the key, on real files.</summary>
@@ -429,13 +510,19 @@ namespace Tests.Sdk
 			var time = Answer (misc.ServerTime);
 			var size = Answer (misc.GetSizeOfDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Log }, 0, 0));
 			var logs = Answer (misc.ZipLogs ());
+			NimApi.Release ();
+			System.IO.File.WriteAllBytes (System.IO.Path.Combine (root, "log", "sdk2.log"), new byte [3]);
+			NimApi.ConfigSDK (Android.App.Application.Context, new SDKOptions { SdkStorageRootPath = root }, false);
+			var second = Answer (misc.ZipLogs ());
 			misc.ClearDirCache (new [] { DirCacheFileType.Image }, 0, 0);
 			var left = Answer (misc.GetSizeOfDirCache (new [] { DirCacheFileType.Image, DirCacheFileType.Video }, 0, 0));
 
 			Assert.True (((Java.Lang.Long) time.Result).LongValue () >= before);
 			Assert.Equal ((15L, 7L), (((Java.Lang.Long) size.Result).LongValue (), ((Java.Lang.Long) left.Result).LongValue ()));
 			using var zip = System.IO.Compression.ZipFile.OpenRead (logs.Result.ToString ());
+			using var zip2 = System.IO.Compression.ZipFile.OpenRead (second.Result.ToString ());
 			Assert.Equal (new [] { "sdk.log" }, zip.Entries.Select (e => e.Name));
+			Assert.Equal (new [] { "sdk.log", "sdk2.log" }, zip2.Entries.Select (e => e.Name).OrderBy (n => n));
 		}
 
 		[Fact] // SDK-24
@@ -455,25 +542,30 @@ namespace Tests.Sdk
 			Assert.Equal ((2, "Lunch at noon?", "P2P"), (count, second.Single ().Text, second.Single ().SessionType.Name ()));
 		}
 
-		[Fact]
+		[Fact] // NIM's broadcasts of a delivered message and custom notification reach the app's receiver
 		public void PushReceiver ()
 		{
+			var context = Android.App.Application.Context;
+			NimApi.ConfigSDK (context, new SDKOptions (), false);
 			var receiver = new AppReceiver ();
-			var action = "com.example.app" + NimIntent.ActionReceiveMsg;
-			Android.App.Application.Context.RegisterReceiver (receiver, new Android.Content.IntentFilter (action));
-			var intent = new Android.Content.Intent (action);
-			Android.App.Application.Context.SendBroadcast (intent);
+			foreach (var action in new [] { NimIntent.ActionReceiveMsg, NimIntent.ActionReceiveCustomNotification })
+				context.RegisterReceiver (receiver, new Android.Content.IntentFilter (context.PackageName + action));
+			Login ("bob");
+			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "wake up"), false);
+			NIMSDK.MsgService.SendCustomNotification (new CustomNotification { SessionId = "alice", SessionType = SessionTypeEnum.P2p, Content = "ring" });
+			Login ("alice");
 
-			Assert.Same (intent, receiver.Got);
-			Assert.Same (Vm.Of (intent), Vm.LastCall ("com/zenvalor/nimlib/service/NimReceiver", "onReceive").Args [1]);
+			var messages = (Java.Lang.Object) receiver.Got [0].GetSerializableExtra (NimIntent.ExtraNotifyContent);
+			Assert.Equal ("wake up", Items<IMMessage> (messages).Single ().Content);
+			Assert.Equal ("ring", receiver.Got [1].GetSerializableExtra (NimIntent.ExtraNotifyContent).JavaCast<CustomNotification> ().Content);
 		}
 
 		sealed class AppReceiver : Com.Zenvalor.Nimlib.Service.NimReceiver
 		{
-			public Android.Content.Intent Got;
+			public readonly List<Android.Content.Intent> Got = new List<Android.Content.Intent> ();
 			public override void OnReceive (Android.Content.Context p0, Android.Content.Intent p1)
 			{
-				Got = p1;
+				Got.Add (p1);
 				base.OnReceive (p0, p1);
 			}
 		}

@@ -7,7 +7,9 @@ using Com.Zenvalor.Nimlib.Sdk.Migration.Processor;
 using Com.Zenvalor.Nimlib.Sdk.Msg;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
+using Com.Zenvalor.Nimlib.Sdk.Misc;
 using Com.Zenvalor.Nimlib.Sdk.Robot;
+using Com.Ixnotec.Nim.Api;
 using StandIn;
 using Xunit;
 using static Tests.Sdk.Host;
@@ -27,15 +29,24 @@ namespace Tests.Sdk
 		[Fact] // RequestCallbackWrapper: its Java base turns onFailed/onException into onResult(code, null, throwable)
 		public void WrapperFoldsFailuresIntoOnResult ()
 		{
-			var wrapper = new Results ();
-			var error = new Java.Lang.Throwable ("boom");
-			wrapper.OnFailed (ResponseCode.ResEconnection);
-			wrapper.OnException (error);
+			var failed = new Results ();
+			var thrown = new Results ();
+			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hi"), false).SetCallback (failed);
+			NIMSDK.MsgService.SendMessage (null, false).SetCallback (thrown);
 
-			Assert.Same (Vm.Of (error), Vm.LastCall ("com/zenvalor/nimlib/sdk/RequestCallbackWrapper", "onException").Args [0]);
-			Assert.Equal ((415, null, null), wrapper.Got [0]);
-			Assert.Equal (1000, wrapper.Got [1].code);
-			Assert.Same (error, wrapper.Got [1].error);
+			Assert.Equal ((403, null, null), failed.Got.Single ());
+			Assert.Equal ((1000, null), (thrown.Got.Single ().code, thrown.Got.Single ().result));
+			Assert.Equal ("message is null", thrown.Got.Single ().error.Message);
+		}
+
+		[Fact] // zipLogs: a storage root that can't hold the log folder answers onException
+		public void ZipLogsIoErrorAnswersOnException ()
+		{
+			NimApi.ConfigSDK (Android.App.Application.Context, new SDKOptions { SdkStorageRootPath = System.IO.Path.GetTempFileName () }, false);
+			var zipped = Answer (Host.Service<IMiscService> ().ZipLogs ());
+
+			Assert.Equal (1000, zipped.Code);
+			Assert.IsType<Java.IO.IOException> (zipped.Error);
 		}
 
 		sealed class Plain : Java.Lang.Object, IMsgExportProcessor, IMsgImportProcessor

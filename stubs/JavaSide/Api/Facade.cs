@@ -34,6 +34,8 @@ namespace JavaSide.Api
 		const string IMMessage = "Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;";
 		const string Kit = "com/zenvalor/nim/uikit/api/NimUIKit";
 		static JObject context;
+		/// <summary>The context the app configured the SDK with (ConfigSDK/Init), or null.</summary>
+		internal static JObject Context => context;
 
 		/// <summary>The flag given to ConfigSDK/Init.</summary>
 		public static bool AllowCommentAndThumb { get; internal set; }

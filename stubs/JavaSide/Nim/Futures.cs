@@ -38,8 +38,8 @@ namespace JavaSide.Nim
 
 		internal static JObject Failed (int code) => Done (code);
 
-		/// <summary>A future answering onException, as the library does for a bad argument.</summary>
-		internal static JObject Thrown (string message) =>
-			J.Obj (Class, ("$code", ImService.ExceptionCode), ("$throwable", J.Throwable ("java/lang/IllegalArgumentException", message)));
+		/// <summary>A future answering onException, as the library does for a bad argument (or an I/O error).</summary>
+		internal static JObject Thrown (string message, string cls = "java/lang/IllegalArgumentException") =>
+			J.Obj (Class, ("$code", ImService.ExceptionCode), ("$throwable", J.Throwable (cls, message)));
 	}
 }

@@ -3,19 +3,26 @@
 // calls Install once the service models are set; it adds to the same services' models (Services.Extend):
 // - file attachments (com/zenvalor/nimlib/sdk/msg/attachment/FileAttachment, the base of the image,
 //   video, file and audio ones): path, display name, size (the file's length on disk) and, once the
-//   message is sent, the URL its file was uploaded to (ImService.Upload); toJson writes these fields
+//   message is sent, the URL its file was uploaded to (ImService.Upload), the upload told to
+//   observeAttachmentProgress (uuid, transferred, total: the size); toJson writes these fields
 //   (and duration, width, height when set). createRobotMessage: a message of type robot with a robot
 //   attachment (robot account, type, content, target, params), toJson writing them;
 // - sendMessageReceipt(sessionId, message): the peer gets a MessageReceipt (the reader, the message's
 //   time) through observeMessageReceipt, at its next login if it is away;
 // - saveMessageToLocal(Ex) / insertLocalMessage (from an account): into the current account's store only;
-// - the server's copy (ImService.History) as the current account sees it: pullMessageHistory(Ex/ExType)
+// - MessageBuilder.createForwardMessageListFileDetail(messages): one line of JSON a message (uuid, session,
+//   type, content, sender, direction, time; no attachment); createFromJson(line) reads one back (null on
+//   text that isn't one);
+// - the server's copy (ImService.History) as the current account sees it, less what clearServerHistory
+//   (sessionId, type) cleared (the session's messages up to then): pullMessageHistory(Ex/ExType)
 //   select from it as the local queries do and, with persist, keep what they pull; searchMessageHistory /
 //   searchAllMessageHistory: local messages whose content contains the keyword (case-insensitive), from
 //   the accounts given (none: anyone), older than the anchor or time given (0: any), newest first;
 // - "my sessions" in the cloud: one per session of the current account in the server's copy (id
 //   "p2p|bob", "team|<tid>"): last message's content, update time, the ext set by updateMySession (its
 //   observers told); deleteMySession leaves a session out until a newer message;
+// - clearMsgDatabase(clearRecent): the account's local messages and unread counts gone; its recents too if
+//   asked, else they keep their last message;
 // - createEmptyRecentContact: a recent contact with no message (not kept); deleteRangeHistory: the
 //   session's local messages whose time is in [start, end];
 // - exportAllMessage(processor, remote): the account's messages through the processor's filterMsg,
@@ -28,7 +35,11 @@
 //   goes to the status bar (Notifications):
 //   ticker and content as the options' MessageNotifierCustomization makes them from the default text
 //   "sender: content" (MessageNotifierCustomizationCompat's makeTicker/makeNotifyContent ask its
-//   makeTickerChars/makeNotifyContentChars).
+//   makeTickerChars/makeNotifyContentChars);
+// - NIM's broadcasts: a message or custom notification reaching the logged-in account is also sent, on the
+//   context the app configured the SDK with, as an Intent of action <package> + NimIntent's
+//   ACTION_RECEIVE_MSG / ACTION_RECEIVE_CUSTOM_NOTIFICATION with the messages (a list) / the notification
+//   under EXTRA_NOTIFY_CONTENT.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -52,6 +63,7 @@ namespace JavaSide.Nim
 		static readonly Dictionary<(string me, string id), (string ext, long time)> sessionExt = new Dictionary<(string, string), (string, long)> ();
 		static readonly Dictionary<(string me, string id), long> sessionDeleted = new Dictionary<(string, string), long> ();
 		static readonly Dictionary<(string me, bool remote), (string path, string key)> backups = new Dictionary<(string, bool), (string, string)> ();
+		static readonly Dictionary<(string me, string key), long> serverCleared = new Dictionary<(string, string), long> ();
 
 		internal static void Reset ()
 		{
@@ -59,6 +71,7 @@ namespace JavaSide.Nim
 			sessionExt.Clear ();
 			sessionDeleted.Clear ();
 			backups.Clear ();
+			serverCleared.Clear ();
 		}
 
 		/// <summary>The SDK storage root the app configured (a temporary folder if none).</summary>
@@ -70,12 +83,28 @@ namespace JavaSide.Nim
 		{
 			Attachments ();
 			ImService.Listeners += (kind, payload) => {
-				if (kind == "receive")
+				if (kind == "receive") {
 					Notify (payload);
+					Broadcast (".ACTION.RECEIVE_MSG", payload);
+				} else if (kind == "notification")
+					Broadcast (".ACTION.RECEIVE_CUSTOM_NOTIFICATION", payload);
 				else if (kind == "msgStatus" && J.Name (((JObject) payload) ["status"]) == "success" && ((JObject) payload) ["attachment"] is JObject att
-						&& att.Class.IsAssignableTo (Vm.Class (Att + "FileAttachment")) && att ["url"] == null && J.S (att ["path"]) != null)
+						&& att.Class.IsAssignableTo (Vm.Class (Att + "FileAttachment")) && att ["url"] == null && J.S (att ["path"]) != null) {
 					att ["url"] = Vm.Str (ImService.Upload (J.S (att ["path"])));
+					ImService.Fire ("attachmentProgress", J.Obj (J.Sdk + "msg/model/AttachmentProgress", ("uuid", ((JObject) payload) ["uuid"]),
+						("transferred", Size (att)), ("total", Size (att))));
+				}
 			};
+			Vm.Define (J.Sdk + "msg/MessageBuilder")
+				.Method ("createForwardMessageListFileDetail", (s, a) => string.Join ("\n", J.Items (a [0]).Select (m => JsonSerializer.Serialize (Row (m)))))
+				.Method ("createFromJson", (s, a) => {
+					try {
+						var row = JsonSerializer.Deserialize<Dictionary<string, JsonElement>> (J.S (a [0]) ?? "");
+						return row != null && rowFields.All (row.ContainsKey) ? FromRow (row) : null;
+					} catch (Exception e) when (e is JsonException || e is InvalidOperationException) {
+						return null;
+					}
+				});
 			const string chars = "(Ljava/lang/String;" + IMMessage + ")Ljava/lang/CharSequence;";
 			Vm.Define (J.Sdk + "msg/MessageNotifierCustomizationCompat", "java/lang/Object", J.Sdk + "msg/MessageNotifierCustomization")
 				.Method ("makeTicker", (s, a) => (Vm.Call (s, "makeTickerChars", chars, a [0], a [1]) as JObject)?.ToString ())
@@ -83,7 +112,8 @@ namespace JavaSide.Nim
 
 			Vm.Define ("standin/nim/RecentSession", "java/lang/Object", J.Sdk + "msg/model/RecentSession");
 			Vm.Define ("standin/nim/RecentSessionList", "java/lang/Object", J.Sdk + "msg/model/RecentSessionList").Method ("hasMore", (s, a) => J.B (s ["hasMore"]));
-			Services.Extend (J.Sdk + "msg/MsgServiceObserve", o => o.Observer ("observeMessageReceipt", "receipt").Observer ("observeUpdateMySession", "mySession"));
+			Services.Extend (J.Sdk + "msg/MsgServiceObserve", o => o.Observer ("observeMessageReceipt", "receipt").Observer ("observeUpdateMySession", "mySession")
+				.Observer ("observeAttachmentProgress", "attachmentProgress"));
 			const string anchor = "(" + IMMessage;
 			const string ex = anchor + "JILcom/zenvalor/nimlib/sdk/msg/model/QueryDirectionEnum;";
 			Services.Extend (J.Sdk + "msg/MsgService", svc => svc
@@ -116,6 +146,12 @@ namespace JavaSide.Nim
 				})
 				.M ("createEmptyRecentContact", a => J.Obj ("standin/nim/RecentContact", ("contactId", Vm.Str (J.S (a [0]))), ("sessionType", a [1]),
 					("tag", J.L (a [2])), ("time", J.L (a [3])), ("unreadCount", 0)))
+				.M ("clearServerHistory", a => {
+					if (Me != null)
+						serverCleared [(Me.Id, ImService.Key (J.S (a [0]), J.Name (a [1])))] = ImService.Now ();
+					return null;
+				})
+				.M ("clearMsgDatabase", a => { ClearDatabase (J.B (a [0])); return null; })
 				.M ("deleteRangeHistory", a => {
 					var key = ImService.Key (J.S (a [0]), J.Name (a [1]));
 					Me?.Store.RemoveAll (m => ImService.KeyOf (m) == key && J.L (m ["time"]) >= J.L (a [2]) && J.L (m ["time"]) <= J.L (a [3]));
@@ -177,16 +213,34 @@ namespace JavaSide.Nim
 			return Futures.Ok (msg);
 		}
 
+		static void ClearDatabase (bool recents)
+		{
+			if (Me == null)
+				return;
+			if (recents)
+				Me.Recents.Clear ();
+			else
+				foreach (var g in Me.Store.GroupBy (ImService.KeyOf)) {
+					var last = g.OrderBy (m => J.L (m ["time"])).Last ();
+					Me.Recents.TryGetValue (g.Key, out var kept);
+					if (kept.Message == null || J.L (last ["time"]) > J.L (kept.Message ["time"]))
+						kept.Message = last;
+					Me.Recents [g.Key] = kept;
+				}
+			Me.Store.Clear ();
+			Me.Unread.Clear ();
+		}
+
 		// ---- the server's copy ----
 		static IEnumerable<JObject> ServerCopy ()
 		{
 			var me = ImService.Current;
 			foreach (var m in ImService.History) {
 				string from = J.S (m ["fromAccount"]), to = J.S (m ["sessionId"]);
-				if (from == me)
-					yield return Models.Copy (m);
-				else if (J.Name (m ["sessionType"]) == "P2P" ? to == me : ImService.TeamOf (to)?.Members.Contains (me) == true)
-					yield return Models.Incoming (m, from);
+				var copy = from == me ? Models.Copy (m)
+					: (J.Name (m ["sessionType"]) == "P2P" ? to == me : ImService.TeamOf (to)?.Members.Contains (me) == true) ? Models.Incoming (m, from) : null;
+				if (copy != null && (!serverCleared.TryGetValue ((me, ImService.KeyOf (copy)), out var cleared) || J.L (copy ["time"]) > cleared))
+					yield return copy;
 			}
 		}
 
@@ -241,6 +295,23 @@ namespace JavaSide.Nim
 			return Futures.Ok (J.Obj ("standin/nim/RecentSessionList", ("sessionList", J.List (all.Take (limit))), ("hasMore", all.Count > limit)));
 		}
 
+		// ---- a message as a JSON row (backups, forwarded message lists) ----
+		static readonly string [] rowFields = { "uuid", "sessionId", "sessionType", "msgType", "content", "fromAccount", "direct", "time" };
+
+		static Dictionary<string, object> Row (JObject m) => rowFields.ToDictionary (f => f, f => m [f] is JObject j ? (object) (j.EnumName ?? j.Str) : m [f]);
+
+		static JObject FromRow (Dictionary<string, JsonElement> row)
+		{
+			string S (string f) => row [f].ValueKind == JsonValueKind.String ? row [f].GetString () : null;
+			var m = Models.New (S ("sessionId"), J.Enum (J.SessionType, S ("sessionType")), S ("msgType"), S ("content"));
+			m ["uuid"] = Vm.Str (S ("uuid"));
+			m ["fromAccount"] = Vm.Str (S ("fromAccount"));
+			m ["direct"] = J.Enum (J.Direction, S ("direct"));
+			m ["time"] = row ["time"].GetInt64 ();
+			m ["status"] = J.Enum (J.MsgStatus, "success");
+			return m;
+		}
+
 		// ---- backup: export and import through the app's processors ----
 		static JObject JFile (string path) => J.Obj ("java/io/File", ("path", Vm.Str (path)));
 
@@ -253,8 +324,7 @@ namespace JavaSide.Nim
 			var kept = J.Items (Vm.Call (processor, "filterMsg", "(Ljava/util/ArrayList;)Ljava/util/ArrayList;", J.List (Me.Store)));
 			var rows = new List<Dictionary<string, object>> ();
 			foreach (var m in kept) {
-				rows.Add (new [] { "uuid", "sessionId", "sessionType", "msgType", "content", "fromAccount", "direct", "time" }
-					.ToDictionary (f => f, f => m [f] is JObject j ? (object) (j.EnumName ?? j.Str) : m [f]));
+				rows.Add (Row (m));
 				Vm.Call (processor, "progressUpdate", "(II)V", kept.Count, rows.Count);
 			}
 			var dir = Directory.CreateDirectory (Path.Combine (Root (), "backup")).FullName;
@@ -283,16 +353,8 @@ namespace JavaSide.Nim
 			var rows = JsonSerializer.Deserialize<List<Dictionary<string, JsonElement>>> (File.ReadAllText (J.S (file ["path"])));
 			int done = 0;
 			foreach (var row in rows) {
-				string S (string f) => row [f].ValueKind == JsonValueKind.String ? row [f].GetString () : null;
-				if (!Me.Store.Any (m => J.S (m ["uuid"]) == S ("uuid"))) {
-					var m = Models.New (S ("sessionId"), J.Enum (J.SessionType, S ("sessionType")), S ("msgType"), S ("content"));
-					m ["uuid"] = Vm.Str (S ("uuid"));
-					m ["fromAccount"] = Vm.Str (S ("fromAccount"));
-					m ["direct"] = J.Enum (J.Direction, S ("direct"));
-					m ["time"] = row ["time"].GetInt64 ();
-					m ["status"] = J.Enum (J.MsgStatus, "success");
-					Me.Store.Add (m);
-				}
+				if (!Me.Store.Any (m => J.S (m ["uuid"]) == row ["uuid"].GetString ()))
+					Me.Store.Add (FromRow (row));
 				Vm.Call (processor, "progressUpdate", "(II)V", rows.Count, ++done);
 			}
 			return Futures.Ok ();
@@ -309,6 +371,17 @@ namespace JavaSide.Nim
 				var text = (J.S (m ["fromNick"]) ?? J.S (m ["fromAccount"])) + ": " + (J.S (m ["content"]) ?? "[" + J.Name (m ["msgType"]) + "]");
 				Notifications.Add ((Ask (custom, "makeTicker", text, m), Ask (custom, "makeNotifyContent", text, m)));
 			}
+		}
+
+		/// <summary>NIM's broadcast of what reached the logged-in account, on the context the SDK was configured with.</summary>
+		static void Broadcast (string action, object payload)
+		{
+			var context = Api.Facade.Context;
+			if (context == null)
+				return;
+			var intent = Vm.New ("android/content/Intent", Vm.Str (J.S (Vm.Call (context, "getPackageName", "()Ljava/lang/String;")) + action));
+			Vm.Call (intent, "putExtra", "(Ljava/lang/String;Ljava/io/Serializable;)Landroid/content/Intent;", Vm.Str ("com.zenvalor.nim.EXTRA.NOTIFY_CONTENT"), payload);
+			Vm.Call (context, "sendBroadcast", "(Landroid/content/Intent;)V", intent);
 		}
 
 		static string Ask (JObject custom, string name, string text, JObject m) =>

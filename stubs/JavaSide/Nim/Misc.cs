@@ -8,7 +8,8 @@
 // - MiscService: the cache is the files under the SDK storage root (Messages.Root()), one folder per
 //   DirCacheFileType (audio, image, log, other, thumb, video); getSizeOfDirCache / clearDirCache sum /
 //   delete those of the types given last written in [start, end] (end 0: no end); zipLogs zips the
-//   log folder into a new zip file beside it and answers its path.
+//   log folder into a zip file of a name not taken yet beside it and answers its path (an I/O error:
+//   onException).
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -50,10 +51,18 @@ namespace JavaSide.Nim
 					return Futures.Ok ();
 				})
 				.M ("zipLogs.(" + Future, a => {
-					var logs = Directory.CreateDirectory (Path.Combine (Messages.Root (), "log")).FullName;
-					var zip = Path.Combine (Messages.Root (), "log-" + ImService.Serial () + ".zip");
-					ZipFile.CreateFromDirectory (logs, zip);
-					return Futures.Ok (zip);
+					try {
+						var logs = Directory.CreateDirectory (Path.Combine (Messages.Root (), "log")).FullName;
+						string zip;
+						int n = 0;
+						do
+							zip = Path.Combine (Messages.Root (), "log-" + ++n + ".zip");
+						while (File.Exists (zip));
+						ZipFile.CreateFromDirectory (logs, zip);
+						return Futures.Ok (zip);
+					} catch (IOException e) {
+						return Futures.Thrown (e.Message, "java/io/IOException");
+					}
 				}));
 		}
 

@@ -11,7 +11,11 @@
 // - LuceneService: full-text search over the current account's local messages (content containing the
 //   query, case-insensitive): searchSession(Block) one MsgIndexRecord per message, searchAllSession(Block)
 //   one per session with its count; searchSessionMatchCount counts searchSession's records,
-//   searchSessionPageBlock(…, pageIndex, pageSize) gives page pageIndex (from 0) of them.
+//   searchSessionPageBlock(…, pageIndex, pageSize) gives page pageIndex (from 0) of them. MsgService's
+//   searchSession(Block) and searchAllSession(Block) answer the same;
+// - other devices of an account: the host's OtherClientLogsIn stands for one logging in (client type, OS,
+//   login time); observeOtherClients is told the account's online clients (OnlineClient) then and at its
+//   login here; kickOtherClient(client) takes one off and tells them again; a client not online: 404.
 // Reset() empties what these keep (tests).
 using System;
 using System.Collections.Generic;
@@ -33,6 +37,7 @@ namespace JavaSide.Nim
 		static JObject parser;
 		static readonly Dictionary<string, JObject> pulledRobots = new Dictionary<string, JObject> ();
 		static readonly Dictionary<string, bool> multiportPush = new Dictionary<string, bool> ();
+		static readonly Dictionary<string, List<JObject>> otherClients = new Dictionary<string, List<JObject>> ();
 
 		public static void Reset ()
 		{
@@ -40,7 +45,18 @@ namespace JavaSide.Nim
 			Robots.Clear ();
 			pulledRobots.Clear ();
 			multiportPush.Clear ();
+			otherClients.Clear ();
 		}
+
+		/// <summary>Another device of that account logs in (the host's hook).</summary>
+		public static void OtherClientLogsIn (string account, int clientType, string os, long loginTime)
+		{
+			Clients (account).Add (J.Obj ("standin/nim/OnlineClient", ("clientType", clientType), ("os", Vm.Str (os)), ("loginTime", loginTime)));
+			if (account == ImService.Current)
+				ImService.Fire ("otherClients", J.List (Clients (account)));
+		}
+
+		static List<JObject> Clients (string account) => otherClients.TryGetValue (account, out var l) ? l : otherClients [account] = new List<JObject> ();
 
 		static void Install ()
 		{
@@ -58,6 +74,25 @@ namespace JavaSide.Nim
 			Services.Extend (J.Sdk + "settings/SettingsServiceObserver", svc => svc.Observer ("observeMultiportPushConfigNotify", "multiportPush"));
 			Services.Extend (J.Sdk + "misc/MiscService", svc => svc.M ("getServerTime.(" + Future, a => Futures.Ok (ImService.Now ())));
 			Lucene ();
+			OtherClients ();
+		}
+
+		static void OtherClients ()
+		{
+			Vm.Define ("standin/nim/OnlineClient", "java/lang/Object", J.Sdk + "auth/OnlineClient", "java/io/Serializable");
+			Services.Extend (J.Sdk + "auth/AuthServiceObserver", o => o.Observer ("observeOtherClients", "otherClients"));
+			ImService.Listeners += (kind, payload) => {
+				if (kind == "status" && J.Name (payload) == "LOGGED_IN" && Clients (ImService.Current).Count > 0)
+					ImService.Fire ("otherClients", J.List (Clients (ImService.Current)));
+			};
+			Services.Extend (J.Sdk + "auth/AuthService", svc => svc.M ("kickOtherClient", a => {
+				if (ImService.Current == null)
+					return Futures.Failed (ImService.Forbidden);
+				if (!Clients (ImService.Current).Remove (a [0] as JObject))
+					return Futures.Failed (ImService.NotFound);
+				ImService.Fire ("otherClients", J.List (Clients (ImService.Current)));
+				return Futures.Ok ();
+			}));
 		}
 
 		static void Attachments ()
@@ -126,11 +161,13 @@ namespace JavaSide.Nim
 		static void Lucene ()
 		{
 			const string st = "(Ljava/lang/String;Lcom/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum;Ljava/lang/String;";
+			foreach (var iface in new [] { "lucene/LuceneService", "msg/MsgService" })
+				Services.Extend (J.Sdk + iface, svc => svc
+					.M ("searchSessionBlock", a => InSession (a))
+					.M ("searchSession." + st + Future, a => Futures.Ok (InSession (a)))
+					.M ("searchAllSessionBlock", a => AllSessions (a))
+					.M ("searchAllSession.(Ljava/lang/String;I" + Future, a => Futures.Ok (AllSessions (a))));
 			Services.Extend (J.Sdk + "lucene/LuceneService", svc => svc
-				.M ("searchSessionBlock", a => InSession (a))
-				.M ("searchSession." + st + Future, a => Futures.Ok (InSession (a)))
-				.M ("searchAllSessionBlock", a => AllSessions (a))
-				.M ("searchAllSession.(Ljava/lang/String;I" + Future, a => Futures.Ok (AllSessions (a)))
 				.M ("searchSessionMatchCount", a => J.Items (InSession (a)).Count)
 				.M ("searchSessionPageBlock", a => J.List (J.Items (InSession (a)).Skip (J.I (a [3]) * J.I (a [4])).Take (J.I (a [4])))));
 		}

@@ -160,8 +160,6 @@ namespace JavaSide.Nim
 				return Futures.Done (code, code == ImService.Success ? info : null, ImService.Logout);
 			})
 			.M ("logout", a => { ImService.Logout (); return null; })
-			// One client is online per account here, so there is never another one to kick.
-			.M ("kickOtherClient", a => Futures.Failed (ImService.NotFound))
 			.M ("getDeviceID", a => device)
 			.M ("openLocalCache", a => ImService.Known (J.S (a [0])));
 

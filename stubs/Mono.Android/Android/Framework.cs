@@ -23,6 +23,7 @@ namespace Android.Content
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter) =>
 			GetObject<Intent> (Vm.NewRef ((JObject) Vm.Call (Vm.Of (this), "registerReceiver", "(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;)Landroid/content/Intent;", Vm.Of (receiver), Vm.Of (filter))), JniHandleOwnership.TransferLocalRef);
 		public virtual void SendBroadcast (Intent intent) => Vm.Call (Vm.Of (this), "sendBroadcast", "(Landroid/content/Intent;)V", Vm.Of (intent));
+		public virtual string PackageName => (Vm.Call (Vm.Of (this), "getPackageName", "()Ljava/lang/String;") as JObject)?.Str;
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -42,6 +43,8 @@ namespace Android.Content
 	{
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Intent (string action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Host.Create (this, "android/content/Intent", "(Ljava/lang/String;)V", action);
+		public virtual Java.IO.ISerializable GetSerializableExtra (string name) =>
+			GetObject<Java.IO.ISerializable> (Vm.NewRef ((JObject) Vm.Call (Vm.Of (this), "getSerializableExtra", "(Ljava/lang/String;)Ljava/io/Serializable;", Vm.Str (name))), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]

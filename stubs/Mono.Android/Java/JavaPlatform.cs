@@ -9,6 +9,12 @@ namespace Java.IO
 	[Register ("java/io/Serializable", "", "")]
 	public interface ISerializable : IJavaObject { }
 
+	[Register ("java/io/Serializable", DoNotGenerateAcw = true)]
+	internal sealed class ISerializableInvoker : Java.Lang.Object, ISerializable
+	{
+		public ISerializableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("java/io/Closeable", "", "")]
 	public interface ICloseable : Java.Lang.IAutoCloseable { }
 
