@@ -2,12 +2,15 @@
 // observable (jobs.md C: UI-1, UI-3, UI-4, UI-25; the kit's state and data are in KitState.cs).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
 using Com.Zenvalor.Nim.Uikit.Impl;
+using Com.Zenvalor.Nimlib.Sdk.Msg;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
+using JavaSide.Api;
 using JavaSide.Uikit;
 using StandIn;
 using Xunit;
@@ -37,6 +40,9 @@ public class Kit
 
 		impl.InitState -= h;
 		Assert.Null (Vm.LastCall ("setInitStateListener").Args [0]);
+
+		NimUIKit.Init (Application.Context, UIKitOptions.BuildForIndependentChatRoom ());
+		Assert.Equal ((true, false, false), (NimUIKit.Options.IndependentChatRoom, NimUIKit.Options.BuildNimUserCache, NimUIKit.Options.BuildTeamCache));
 	}
 
 	[Fact]
@@ -51,7 +57,7 @@ public class Kit
 	}
 
 	[Fact]
-	public void UI4_a_click_on_a_contact_raises_ItemClick ()
+	public void UI4_clicks_on_a_contact_and_in_a_chat_screen_raise_the_kits_events ()
 	{
 		NimUIKit.Init (Application.Context);
 		var kit = new NimUIKit ();
@@ -60,6 +66,21 @@ public class Kit
 		KitScreens.ClickContact ("bob");
 		Assert.Equal ("bob", got.P1);
 		Assert.Same (Application.Context, got.P0);
+
+		var clicks = new List<string> ();
+		kit.AvatarClicked += (s, e) => clicks.Add ("avatar " + e.P1.Content);
+		kit.AvatarLongClicked += (s, e) => clicks.Add ("long " + e.P1.Content);
+		kit.AckMsgClicked += (s, e) => clicks.Add ("ack " + e.P1.Content);
+		Assert.NotNull (NimUIKitImpl.SessionListener);
+		NimUIKit.StartChatting (Application.Context, "bob", SessionTypeEnum.P2p, new SessionCustomization (), null);
+		var screen = Devices.Screens.Last ();
+		var message = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hi");
+		KitScreens.ClickAvatar (screen, message);
+		KitScreens.ClickAvatar (screen, message, true);
+		KitScreens.ClickAck (screen, message);
+		screen.Close ();
+		KitScreens.ClickAvatar (screen, message);
+		Assert.Equal (new [] { "avatar hi", "long hi", "ack hi" }, clicks);
 	}
 
 	class FriendsObserver : Java.Lang.Object, IContactChangedObserver

@@ -1,6 +1,6 @@
 // UI kit jobs of the kit's state and data, each on a fresh IM service and kit: login, the message-list
 // helper, custom message creators, the task framework, data caches, providers, change observables and
-// utilities (jobs.md C: UI-2, UI-5, UI-7, UI-22, UI-23, UI-24, UI-25, UI-28); then the rules they rest on.
+// utilities (jobs.md C: UI-2, UI-5, UI-7, UI-10, UI-22, UI-23, UI-24, UI-25, UI-28); then the rules they rest on.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,6 +12,10 @@ using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Main;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Team;
 using Com.Zenvalor.Nim.Uikit.Api.Model.User;
+using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Item;
+using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Model;
+using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Provider;
+using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Query;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Helper;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Uinfo;
@@ -180,7 +184,7 @@ public class KitState
 		SignIn ("bob");
 		SignIn ("alice");
 		var crew = NewTeam ("crew", "bob");
-		NIMSDK.FriendService.AddFriend (Vm.Peer<AddFriendData> (Vm.New ("com/zenvalor/nimlib/sdk/friend/model/AddFriendData", Vm.Str ("bob"), Vm.Of (VerifyType.DirectAdd))));
+		NIMSDK.FriendService.AddFriend (new AddFriendData ("bob", VerifyType.DirectAdd, null));
 		var impl = new NimUIKitImpl ();
 		string ready = null;
 		EventHandler onReady = (s, e) => ready = string.Join (",", TeamDataCache.Instance.AllTeams.Select (t => t.Name));
@@ -204,6 +208,31 @@ public class KitState
 		NimUserInfoCache.Instance.GetUserInfoFromRemote ("zed", zed);
 		Assert.Equal (("True:crew:200", "False::803"), (found.Got, missing.Got));
 		Assert.Equal ((200, "bob", 404), (bob.Code, bob.Result.JavaCast<INimUserInfo> ().Account, zed.Code));
+	}
+
+	static string Shown (Java.Lang.Object item) => item is MsgItem m ? m.Contact.DisplayName + ": " + m.Record.Text : ((ContactItem) item).Contact.DisplayName;
+
+	[Fact]
+	public void UI10_the_kits_own_provider_lists_friends_teams_and_messages_the_query_hits ()
+	{
+		SignIn ("bob");
+		Rename ("Robert");
+		SignIn ("carol");
+		SignIn ("alice");
+		foreach (var friend in new [] { "bob", "carol" })
+			NIMSDK.FriendService.AddFriend (new AddFriendData (friend, VerifyType.DirectAdd, null));
+		NewTeam ("Bobcats");
+		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("carol", SessionTypeEnum.P2p, "see Bobcats at 5"), false);
+		NimUIKit.Init (Application.Context);
+
+		var adapter = new ContactDataAdapter (Application.Context, new ContactGroupStrategy (), new ContactDataProvider (ItemTypes.Friend, ItemTypes.Team, ItemTypes.Msg));
+		adapter.Load (false);
+		Assert.Equal (new [] { "Bobcats", "carol", "Robert" }, Enumerable.Range (0, adapter.Count).Select (i => Shown (adapter.GetItem (i))));
+		adapter.InvokeQuery ("bob");
+		Assert.Equal (new [] { "Bobcats", "Robert", "carol: see Bobcats at 5" }, Enumerable.Range (0, adapter.Count).Select (i => Shown (adapter.GetItem (i))));
+		var hit = ContactSearch.HitInfoFriend (((ContactItem) adapter.GetItem (1)).Contact, new TextQuery ("BO"));
+		Assert.Equal ("bob [0, 2]", $"{hit.Text} [{string.Join (", ", hit.Range)}]");
+		Assert.Empty (TeamDataProvider.Provide (null, ItemTypesTEAMS.NormalTeam));
 	}
 
 	class Names : Java.Lang.Object, IUserInfoProvider
@@ -281,6 +310,7 @@ public class KitState
 		Assert.Equal ("2023-11-15", TimeUtil.GetDateTimeString (1700049600000L, "yyyy-MM-dd"));
 		Assert.Equal (("0AFF10", "0000BEEF"), (HexDump.ToHex (new byte [] { 10, 255, 16 }), HexDump.ToHex (0xBEEF)));
 		Assert.Equal (new byte [] { 10, 255 }, HexDump.RestoreBytes ("0aff"));
+		Assert.Equal ("> 0A FF\n> 10\n", HexDump.Tablify (new byte [] { 10, 255, 16 }, 2, "> "));
 		Assert.Equal ((true, false), (CommonUtil.IsEmpty (new List<string> ()), CommonUtil.IsEmpty (new List<string> { "a" })));
 
 		var root = Path.Combine (Path.GetTempPath (), "kit-" + Guid.NewGuid ().ToString ("N"));
@@ -292,6 +322,23 @@ public class KitState
 		Assert.Equal ((root + "/image/", root + "/image/a.jpg"), (storage.GetDirectoryByDirType (StorageType.TypeImage), path));
 		Assert.Equal (("", path), (before, storage.GetReadPath ("a.jpg", StorageType.TypeImage)));
 		Directory.Delete (root, true);
+	}
+
+	static long Ms (DateTime local) => new DateTimeOffset (local).ToUnixTimeMilliseconds ();
+
+	[Fact]
+	public void UI28_times_are_shown_against_the_local_clock ()
+	{
+		var (today, yesterday, old) = (DateTime.Today.AddHours (9.5), DateTime.Today.AddDays (-1).AddHours (21), new DateTime (2023, 11, 15, 14, 5, 0, DateTimeKind.Local));
+		Assert.Equal (("09:30", "Yesterday", "Yesterday 21:00"), (TimeUtil.GetTimeShowString (Ms (today), false), TimeUtil.GetTimeShowString (Ms (yesterday), true), TimeUtil.GetTimeShowString (Ms (yesterday), false)));
+		Assert.Equal (("2023-11-15", "2023-11-15 14:05"), (TimeUtil.GetTimeShowString (Ms (old), true), TimeUtil.GetTimeShowString (Ms (old), false)));
+		Assert.Equal (("14:05", "2023-11-15"), (TimeUtil.GetTimeString (Ms (old)), TimeUtil.GetDateString (Ms (old))));
+		var wednesday = new Java.Util.Date (Ms (old));
+		Assert.Equal (("Afternoon 2:05", "Wednesday"), (TimeUtil.GetTodayTimeBucket (wednesday), TimeUtil.GetWeekOfDate (wednesday)));
+		Assert.Equal ((true, false), (TimeUtil.IsSameDay (Ms (today), Ms (today.AddHours (14))), TimeUtil.IsSameDay (Ms (today), Ms (yesterday))));
+		Assert.True (TimeUtil.IsSameDay (wednesday, new Java.Util.Date (Ms (old.Date))));
+		var (sunday, monday) = (new Java.Util.Date (Ms (old.AddDays (4))), new Java.Util.Date (Ms (old.AddDays (5))));
+		Assert.Equal ((true, false), (TimeUtil.IsSameWeekDates (wednesday, sunday), TimeUtil.IsSameWeekDates (sunday, monday)));
 	}
 
 	// ---- the rules the jobs rest on ----

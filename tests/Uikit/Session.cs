@@ -8,6 +8,7 @@ using Android.Views;
 using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Recent;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
+using Com.Zenvalor.Nim.Uikit.Api.Wrapper;
 using Com.Zenvalor.Nim.Uikit.Business.Ait;
 using Com.Zenvalor.Nim.Uikit.Business.Ait.Selector.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Recent;
@@ -117,6 +118,13 @@ public class Session
 		Assert.True (KitScreens.Forward (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "lunch"), "carol"));
 		Assert.False (KitScreens.Forward (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "secret plan"), "carol"));
 		Assert.Equal (new [] { "carol: lunch" }, NIMSDK.MsgService.QueryRecentContactsBlock ().Select (r => r.ContactId + ": " + r.Content));
+
+		NimUIKit.LoginSuccess ("alice");
+		var sent = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "oops");
+		NIMSDK.MsgService.SendMessage (sent, false);
+		Assert.Equal (("You revoked a message", "bob revoked a message of alice"), (MessageRevokeTip.GetRevokeTipContent (sent, null), MessageRevokeTip.GetRevokeTipContent (sent, "bob")));
+		Assert.Equal (("The other party revoked a message", "bob revoked a message"),
+			(MessageRevokeTip.GetRevokeTipOfOther ("bob", SessionTypeEnum.P2p, "bob"), MessageRevokeTip.GetRevokeTipOfOther ("t1", SessionTypeEnum.Team, "bob")));
 	}
 
 	[Fact]

@@ -8,7 +8,7 @@
 //   kit reports it is ready. loginSuccess builds the caches again, logout clears them. The provider
 //   getters and setters keep what they are given.
 // - DataCacheManager builds, clears and registers the caches that UIKitOptions' build*Cache flags
-//   (on for a new UIKitOptions) ask for: NimUserInfoCache (profiles), FriendDataCache (friend accounts),
+//   (on for a new UIKitOptions; off, with independentChatRoom on, for buildForIndependentChatRoom) ask for: NimUserInfoCache (profiles), FriendDataCache (friend accounts),
 //   TeamDataCache (the account's teams and their members). Each answers from what it holds, asks the
 //   SDK for what it lacks, and the fetch* calls ask the SDK and answer the SimpleCallback
 //   (ok, result, code) or RequestCallback. An SDK user-info or team change updates the cache and
@@ -125,6 +125,12 @@ namespace JavaSide.Uikit
 				foreach (var (flag, _) in caches)
 					s [flag] = true;
 				return null;
+			}).Method ("buildForIndependentChatRoom", (s, a) => {
+				var options = Vm.New ("com/zenvalor/nim/uikit/api/UIKitOptions");
+				foreach (var (flag, _) in caches)
+					options [flag] = false;
+				options ["independentChatRoom"] = true;
+				return options;
 			});
 			Vm.Define (Manager)
 				.Method ("buildDataCache", (s, a) => { EachCache ("buildCache", "()V"); return null; })

@@ -1,9 +1,11 @@
 // STAND-IN for the UI kit's screens and views whose callbacks reach the app (com.zenvalor.nim.uikit), written
 // from their callers. Nothing is drawn: the host performs the user's action (KitScreens.*) and the kit calls
 // the app back through the VM, as Android would.
-// - NimUIKit/NimUIKitImpl keep the contact event listener, the forward filter, the recent customization and
-//   the common P2P/team session customizations they are given (get/set).
+// - NimUIKit/NimUIKitImpl keep the contact and session event listeners, the forward filter, the recent
+//   customization and the common P2P/team session customizations they are given (get/set).
 // - The contact list: ClickContact(account) tells the contact event listener onItemClick(kit context, account).
+// - An open chat screen (Devices.Screens): ClickAvatar(screen, message[, long]) and ClickAck(screen, message)
+//   tell the session event listener onAvatarClicked / onAvatarLongClicked / onAckMsgClicked(screen's activity, message).
 // - The message list: Forward(message, sessionId, type) asks the forward filter shouldIgnore(message); unless
 //   it says yes, the kit sends MessageBuilder.createForwardMessage(message, sessionId, type) through MsgService.
 // - Container(activity, account, sessionType, proxy[, proxySend]) keeps its fields. InputPanel(container, view,
@@ -26,6 +28,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
+using JavaSide.Api;
 using StandIn;
 using static JavaSide.Api.Facade;
 
@@ -64,6 +67,19 @@ namespace JavaSide.Uikit
 		{
 			if (UikitKit.Get ("contactEventListener") is JObject listener)
 				Vm.Call (listener, "onItemClick", "(Landroid/content/Context;Ljava/lang/String;)V", UikitKit.Get ("context"), Vm.Str (account));
+		}
+
+		/// <summary>The user clicks (or long-clicks) the avatar of a message in an open chat screen.</summary>
+		public static void ClickAvatar (ChatScreen screen, IJavaObject message, bool longClick = false) =>
+			Session (screen, longClick ? "onAvatarLongClicked" : "onAvatarClicked", message);
+
+		/// <summary>The user clicks the read receipt (ack) of a message in an open chat screen.</summary>
+		public static void ClickAck (ChatScreen screen, IJavaObject message) => Session (screen, "onAckMsgClicked", message);
+
+		static void Session (ChatScreen screen, string callback, IJavaObject message)
+		{
+			if (screen.IsOpen && UikitKit.Get ("sessionListener") is JObject listener)
+				Vm.Call (listener, callback, "(Landroid/content/Context;" + IMMessage + ")V", screen.Activity, Vm.Of (message));
 		}
 
 		/// <summary>The user forwards a message of the list to a session ("P2P" or "Team"); false if the forward filter keeps it back.</summary>
@@ -133,7 +149,7 @@ namespace JavaSide.Uikit
 		internal static void Install ()
 		{
 			foreach (var c in new [] { Vm.Class (Kit), Vm.Class (Impl) })
-				foreach (var p in new [] { "ContactEventListener", "MsgForwardFilter", "RecentCustomization", "CommonP2PSessionCustomization", "CommonTeamSessionCustomization" }) {
+				foreach (var p in new [] { "ContactEventListener", "SessionListener", "MsgForwardFilter", "RecentCustomization", "CommonP2PSessionCustomization", "CommonTeamSessionCustomization" }) {
 					var field = char.ToLowerInvariant (p [0]) + p.Substring (1);
 					c.Method ("get" + p, (s, a) => UikitKit.Get (field))
 						.Method ("set" + p, (s, a) => UikitKit.Set (field, a [0]));

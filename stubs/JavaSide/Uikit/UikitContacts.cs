@@ -27,7 +27,7 @@ namespace JavaSide.Uikit
 		const string Query = Core + "query/TextQuery";
 		const string Item = Core + "item/ContactItem";
 		const string Select = Widgets.Kit + "business/contact/selector/adapter/ContactSelectAdapter";
-		const string Contact = "standin/uikit/Contact";
+		internal const string Contact = "standin/uikit/Contact";
 		const string Keys = "22233344455566677778889999";
 
 		internal static void Install ()

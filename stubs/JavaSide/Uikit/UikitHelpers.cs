@@ -7,6 +7,10 @@
 //   getFirstAitRobot: the robot mentioned first; findAitSegmentByEndPos: the segment ending there.
 //   TeamMemberAitHelper.isAitMessage: a team message whose MemberPushOption forces the push to the
 //   kit's account (or, with no list, to everyone); getAitAlertString: "[Someone @ you] " + content.
+// - Revoke tips (api.wrapper.MessageRevokeTip): getRevokeTipOfOther(sessionId, type, account) "<name> revoked a
+//   message" in a team (the user's display name, UserInfoHelper), "The other party revoked a message" in P2P;
+//   getRevokeTipContent(message, revoker): "You revoked a message" when the kit's account revoked its own, the
+//   other's tip when the sender did (or no revoker is given), else "<revoker, or You> revoked a message of <sender>".
 // - Team announcements (business.team.helper.AnnouncementHelper): a team's announcement text is a JSON
 //   array of {id, creator, title, content, time (ms)}; makeAnnounceJson appends one by the kit's
 //   account (to a new array when the text is not one); getAnnouncements gives the newest first, up to
@@ -78,6 +82,19 @@ namespace JavaSide.Uikit
 				})
 				.Method ("getAitAlertString", (s, a) => "[Someone @ you] " + J.S (a [0]));
 
+			const string tip = Widgets.Kit + "api/wrapper/MessageRevokeTip";
+			Vm.Define (tip)
+				.Method ("getRevokeTipOfOther", (s, a) => J.Name (a [1]) == "Team" ? Name (a [2]) + " revoked a message" : "The other party revoked a message")
+				.Method ("getRevokeTipContent", (s, a) => {
+					var m = (JObject) a [0];
+					var from = J.S (Vm.Call (m, "getFromAccount", "()Ljava/lang/String;"));
+					var by = string.IsNullOrEmpty (J.S (a [1])) ? from : J.S (a [1]);
+					if (by == from)
+						return by == Me ? "You revoked a message" : Vm.CallStatic (tip, "getRevokeTipOfOther", "(Ljava/lang/String;L" + J.SessionType + ";Ljava/lang/String;)Ljava/lang/String;",
+							Vm.Call (m, "getSessionId", "()Ljava/lang/String;"), Vm.Call (m, "getSessionType", "()L" + J.SessionType + ";"), Vm.Str (by));
+					return (by == Me ? "You" : Name (by)) + " revoked a message of " + Name (from);
+				});
+
 			Vm.Define (Announcement, "java/lang/Object")
 				.Method ("<init>", (s, a) => {
 					foreach (var (f, i) in new [] { ("id", 0), ("teamId", 1), ("creator", 2), ("title", 3), ("time", 4), ("content", 5) })
@@ -96,6 +113,9 @@ namespace JavaSide.Uikit
 				.Method ("getAnnouncements", (s, a) => Vm.NewList (Announcements (a [0], J.S (a [1]), J.I (a [2]))))
 				.Method ("getLastAnnouncement", (s, a) => Announcements (a [0], J.S (a [1]), 1).FirstOrDefault ());
 		}
+
+		static string Name (object account) =>
+			J.S (Vm.CallStatic (Widgets.Kit + "business/uinfo/UserInfoHelper", "getUserDisplayName", "(Ljava/lang/String;)Ljava/lang/String;", Vm.Str (J.S (account))));
 
 		static List<JObject> Segments (JObject block) => ((JObject) block ["segments"]).List;
 

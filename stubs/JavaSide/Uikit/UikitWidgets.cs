@@ -70,6 +70,7 @@ namespace JavaSide.Uikit
 		{
 			UikitHelpers.Install ();
 			UikitContacts.Install ();
+			KitProviders.Install ();
 			UikitAudio.Install ();
 			UikitRobot.Install ();
 			Vm.Define ("android/app/Dialog", "java/lang/Object")
