@@ -21,6 +21,7 @@ using Com.Zenvalor.Nim.Uikit.Business.Session.Activity;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Emoji;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module.Input;
+using Com.Zenvalor.Nim.Uikit.Common;
 using Com.Zenvalor.Nimlib.Sdk;
 using Com.Zenvalor.Nimlib.Sdk.Msg;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
@@ -103,6 +104,26 @@ public class Session
 		Assert.True (TeamMemberAitHelper.IsAitMessage (Mentioning ("alice")));
 		Assert.False (TeamMemberAitHelper.IsAitMessage (Mentioning ("bob")));
 		Assert.Equal ("[Someone @ you] hi", TeamMemberAitHelper.GetAitAlertString ("hi"));
+	}
+
+	[Fact]
+	public void UI6_a_recent_contact_mentioning_me_stays_marked_until_cleared ()
+	{
+		Login ("bob");
+		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "see you"), false);
+		Login ("alice");
+		NimUIKit.LoginSuccess ("alice");
+		var mention = Mentioning ("alice");
+		Assert.False (TeamMemberAitHelper.HasAitExtension (NIMSDK.MsgService.QueryRecentContactsBlock () [0]));
+		TeamMemberAitHelper.SetRecentContactAited (NIMSDK.MsgService.QueryRecentContactsBlock () [0], new List<IMMessage> { mention });
+		var marked = NIMSDK.MsgService.QueryRecentContactsBlock () [0];
+		Assert.True (TeamMemberAitHelper.HasAitExtension (marked));
+		TeamMemberAitHelper.ClearRecentContactAited (marked);
+		Assert.False (TeamMemberAitHelper.HasAitExtension (NIMSDK.MsgService.QueryRecentContactsBlock () [0]));
+
+		var extension = new Android.Runtime.JavaDictionary<string, Java.Lang.Object> ();
+		TeamMemberAitHelper.BuildAitExtensionByMessage (extension, mention);
+		Assert.Equal (mention.Uuid, Assert.Single (((System.Collections.IEnumerable) extension ["ait"]).Cast<object> ()).ToString ());
 	}
 
 	class NoForwardOfSecrets : Java.Lang.Object, IMsgForwardFilter
@@ -192,6 +213,13 @@ public class Session
 
 		Assert.Equal ("2 loaded 1 ", callback.Got);
 		Assert.Equal (new [] { ("carol", "tip from carol"), ("bob", "bob said lunch?") }, list.Items);
+
+		var bob = NIMSDK.MsgService.QueryRecentContactsBlock () [1];
+		CommonUtil.AddTag (bob, 1 | 4);
+		CommonUtil.RemoveTag (bob, 4);
+		NIMSDK.MsgService.UpdateRecent (bob);
+		bob = NIMSDK.MsgService.QueryRecentContactsBlock () [1];
+		Assert.Equal ((true, false), (CommonUtil.IsTagSet (bob, 1), CommonUtil.IsTagSet (bob, 4)));
 	}
 
 	class Picked : Java.Lang.Object, IEmoticonSelectedListener

@@ -11,7 +11,8 @@
 //   upper case; restoreBytes(hex) back to bytes (null for text that is not hex); tablify(hex, row, pre, post)
 //   the hex's bytes row bytes to a line, space-separated, each line pre + bytes + post; of bytes: row 16 and
 //   pre "" by default, post a line break.
-// - CommonUtil.isEmpty(collection): null or no elements.
+// - CommonUtil.isEmpty(collection): null or no elements; addTag/removeTag(recent, tag) set / clear the tag's
+//   bits in the recent contact's tag, isTagSet(recent, tag) tells whether they are all set.
 // - ExternalStorage: init(context, root) keeps the root; getDirectoryByDirType(type) is
 //   root/<type's storage path>, made on first use; getWritePath(name, type) the file there (null for no
 //   name); getReadPath the same path when that file exists, else "". A StorageType's storage path is its
@@ -50,6 +51,8 @@ namespace JavaSide.Uikit
 
 		static string File (JObject storage, object name, object type) =>
 			string.IsNullOrEmpty (J.S (name)) || Dir (storage, type) is not string dir ? null : dir + J.S (name);
+
+		static long Tag (object recent) => J.L (Vm.Call ((JObject) recent, "getTag", "()J"));
 
 		static DateTime Local (object ms) => DateTimeOffset.FromUnixTimeMilliseconds (J.L (ms)).LocalDateTime;
 
@@ -117,7 +120,10 @@ namespace JavaSide.Uikit
 				});
 
 			Vm.Class ("com/zenvalor/nim/uikit/common/CommonUtil")
-				.Method ("isEmpty", (s, a) => !((a [0] as JObject)?.Value is System.Collections.IEnumerable e) || !e.Cast<object> ().Any ());
+				.Method ("isEmpty", (s, a) => !((a [0] as JObject)?.Value is System.Collections.IEnumerable e) || !e.Cast<object> ().Any ())
+				.Method ("addTag", (s, a) => Vm.Call ((JObject) a [0], "setTag", "(J)V", Tag (a [0]) | J.L (a [1])))
+				.Method ("removeTag", (s, a) => Vm.Call ((JObject) a [0], "setTag", "(J)V", Tag (a [0]) & ~J.L (a [1])))
+				.Method ("isTagSet", (s, a) => (Tag (a [0]) & J.L (a [1])) == J.L (a [1]));
 
 			Vm.Class (Util + "storage/StorageType").Method ("getStoragePath", (s, a) =>
 				(s.EnumName ?? "").Replace ("TYPE_", "").ToLowerInvariant ().Replace ('_', '/') + "/");

@@ -7,6 +7,10 @@
 //   getFirstAitRobot: the robot mentioned first; findAitSegmentByEndPos: the segment ending there.
 //   TeamMemberAitHelper.isAitMessage: a team message whose MemberPushOption forces the push to the
 //   kit's account (or, with no list, to everyone); getAitAlertString: "[Someone @ you] " + content.
+//   A recent contact's mention is kept in its extension: buildAitExtensionByMessage adds the message's uuid
+//   to the map's "ait" list; setRecentContactAited(recent, messages) does so for each message, and
+//   clearRecentContactAited drops the list, each saving the extension through MsgService.updateRecent;
+//   hasAitExtension: the extension's "ait" list has a message.
 // - Revoke tips (api.wrapper.MessageRevokeTip): getRevokeTipOfOther(sessionId, type, account) "<name> revoked a
 //   message" in a team (the user's display name, UserInfoHelper), "The other party revoked a message" in P2P;
 //   getRevokeTipContent(message, revoker): "You revoked a message" when the kit's account revoked its own, the
@@ -31,6 +35,8 @@ namespace JavaSide.Uikit
 		const string Segment = Ait + "AitBlock$AitSegment";
 		const string Announcement = Widgets.Kit + "business/team/model/Announcement";
 		const int Robot = 1, TeamMember = 2;
+		const string AitHelper = Widgets.Kit + "business/recent/TeamMemberAitHelper", AitKey = "ait";
+		const string IMMessage = "Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;", Recent = "Lcom/zenvalor/nimlib/sdk/msg/model/RecentContact;";
 
 		internal static string Me => J.S (Vm.CallStatic (Widgets.Kit + "api/NimUIKit", "getAccount", "()Ljava/lang/String;"));
 
@@ -71,7 +77,7 @@ namespace JavaSide.Uikit
 				.Method ("getFirstAitRobot", (s, a) => Mentioned (s, Robot).FirstOrDefault ())
 				.Method ("reset", (s, a) => { Blocks (s).Clear (); return null; });
 
-			Vm.Define (Widgets.Kit + "business/recent/TeamMemberAitHelper")
+			Vm.Define (AitHelper)
 				.Method ("isAitMessage", (s, a) => {
 					if (!(a [0] is JObject m) || J.Name (Vm.Call (m, "getSessionType", "()L" + J.SessionType + ";")) != "Team")
 						return false;
@@ -80,7 +86,23 @@ namespace JavaSide.Uikit
 					var accounts = Vm.Call (push, "getForcePushList", "()Ljava/util/List;");
 					return accounts == null || J.Items (accounts).Any (x => x.Str == Me);
 				})
-				.Method ("getAitAlertString", (s, a) => "[Someone @ you] " + J.S (a [0]));
+				.Method ("getAitAlertString", (s, a) => "[Someone @ you] " + J.S (a [0]))
+				.Method ("buildAitExtensionByMessage", (s, a) => {
+					var map = ((JObject) a [0]).Map;
+					if (!map.TryGetValue (Vm.Str (AitKey), out var list) || list?.List == null)
+						map [Vm.Str (AitKey)] = list = Vm.NewList ();
+					var uuid = J.S (Vm.Call ((JObject) a [1], "getUuid", "()Ljava/lang/String;"));
+					if (!list.List.Any (x => x.Str == uuid))
+						list.List.Add (Vm.Str (uuid));
+					return null;
+				})
+				.Method ("setRecentContactAited", (s, a) => SaveAit ((JObject) a [0], map => {
+					foreach (var m in ((JObject) a [1]).Value as IEnumerable<JObject>)
+						Vm.CallStatic (AitHelper, "buildAitExtensionByMessage", "(Ljava/util/Map;" + IMMessage + ")V", map, m);
+				}))
+				.Method ("clearRecentContactAited", (s, a) => SaveAit ((JObject) a [0], map => map.Map.Remove (Vm.Str (AitKey))))
+				.Method ("hasAitExtension", (s, a) => Extension ((JObject) a [0])?.Map is Dictionary<JObject, JObject> map
+					&& map.TryGetValue (Vm.Str (AitKey), out var list) && list?.List?.Count > 0);
 
 			const string tip = Widgets.Kit + "api/wrapper/MessageRevokeTip";
 			Vm.Define (tip)
@@ -112,6 +134,18 @@ namespace JavaSide.Uikit
 				})
 				.Method ("getAnnouncements", (s, a) => Vm.NewList (Announcements (a [0], J.S (a [1]), J.I (a [2]))))
 				.Method ("getLastAnnouncement", (s, a) => Announcements (a [0], J.S (a [1]), 1).FirstOrDefault ());
+		}
+
+		static JObject Extension (JObject recent) => Vm.Call (recent, "getExtension", "()Ljava/util/Map;") as JObject;
+
+		// The recent contact's extension (a new map if none) changed, then saved through MsgService.
+		static object SaveAit (JObject recent, Action<JObject> change)
+		{
+			var map = Extension (recent) ?? Vm.NewMap ();
+			change (map);
+			Vm.Call (recent, "setExtension", "(Ljava/util/Map;)V", map);
+			Api.Facade.Sdk ("msg/MsgService", "updateRecent", "(" + Recent + ")V", recent);
+			return null;
 		}
 
 		static string Name (object account) =>
