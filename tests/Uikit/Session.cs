@@ -8,6 +8,7 @@ using Android.Views;
 using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Recent;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
+using Com.Zenvalor.Nim.Uikit.Api.Wrapper;
 using Com.Zenvalor.Nim.Uikit.Business.Ait;
 using Com.Zenvalor.Nim.Uikit.Business.Ait.Selector.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Recent;
@@ -20,6 +21,7 @@ using Com.Zenvalor.Nim.Uikit.Business.Session.Activity;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Emoji;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Module.Input;
+using Com.Zenvalor.Nim.Uikit.Common;
 using Com.Zenvalor.Nimlib.Sdk;
 using Com.Zenvalor.Nimlib.Sdk.Msg;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Attachment;
@@ -104,6 +106,26 @@ public class Session
 		Assert.Equal ("[Someone @ you] hi", TeamMemberAitHelper.GetAitAlertString ("hi"));
 	}
 
+	[Fact]
+	public void UI6_a_recent_contact_mentioning_me_stays_marked_until_cleared ()
+	{
+		Login ("bob");
+		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "see you"), false);
+		Login ("alice");
+		NimUIKit.LoginSuccess ("alice");
+		var mention = Mentioning ("alice");
+		Assert.False (TeamMemberAitHelper.HasAitExtension (NIMSDK.MsgService.QueryRecentContactsBlock () [0]));
+		TeamMemberAitHelper.SetRecentContactAited (NIMSDK.MsgService.QueryRecentContactsBlock () [0], new List<IMMessage> { mention });
+		var marked = NIMSDK.MsgService.QueryRecentContactsBlock () [0];
+		Assert.True (TeamMemberAitHelper.HasAitExtension (marked));
+		TeamMemberAitHelper.ClearRecentContactAited (marked);
+		Assert.False (TeamMemberAitHelper.HasAitExtension (NIMSDK.MsgService.QueryRecentContactsBlock () [0]));
+
+		var extension = new Android.Runtime.JavaDictionary<string, Java.Lang.Object> ();
+		TeamMemberAitHelper.BuildAitExtensionByMessage (extension, mention);
+		Assert.Equal (mention.Uuid, Assert.Single (((System.Collections.IEnumerable) extension ["ait"]).Cast<object> ()).ToString ());
+	}
+
 	class NoForwardOfSecrets : Java.Lang.Object, IMsgForwardFilter
 	{
 		public bool ShouldIgnore (IMMessage p0) => p0.Content.StartsWith ("secret");
@@ -117,6 +139,13 @@ public class Session
 		Assert.True (KitScreens.Forward (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "lunch"), "carol"));
 		Assert.False (KitScreens.Forward (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "secret plan"), "carol"));
 		Assert.Equal (new [] { "carol: lunch" }, NIMSDK.MsgService.QueryRecentContactsBlock ().Select (r => r.ContactId + ": " + r.Content));
+
+		NimUIKit.LoginSuccess ("alice");
+		var sent = MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "oops");
+		NIMSDK.MsgService.SendMessage (sent, false);
+		Assert.Equal (("You revoked a message", "bob revoked a message of alice"), (MessageRevokeTip.GetRevokeTipContent (sent, null), MessageRevokeTip.GetRevokeTipContent (sent, "bob")));
+		Assert.Equal (("The other party revoked a message", "bob revoked a message"),
+			(MessageRevokeTip.GetRevokeTipOfOther ("bob", SessionTypeEnum.P2p, "bob"), MessageRevokeTip.GetRevokeTipOfOther ("t1", SessionTypeEnum.Team, "bob")));
 	}
 
 	[Fact]
@@ -184,6 +213,13 @@ public class Session
 
 		Assert.Equal ("2 loaded 1 ", callback.Got);
 		Assert.Equal (new [] { ("carol", "tip from carol"), ("bob", "bob said lunch?") }, list.Items);
+
+		var bob = NIMSDK.MsgService.QueryRecentContactsBlock () [1];
+		CommonUtil.AddTag (bob, 1 | 4);
+		CommonUtil.RemoveTag (bob, 4);
+		NIMSDK.MsgService.UpdateRecent (bob);
+		bob = NIMSDK.MsgService.QueryRecentContactsBlock () [1];
+		Assert.Equal ((true, false), (CommonUtil.IsTagSet (bob, 1), CommonUtil.IsTagSet (bob, 4)));
 	}
 
 	class Picked : Java.Lang.Object, IEmoticonSelectedListener
