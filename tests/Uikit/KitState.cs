@@ -307,7 +307,7 @@ public class KitState
 	public void UI28_time_hex_collection_and_storage_helpers_compute_from_their_input ()
 	{
 		Assert.Equal (("01:05", "01:02:05"), (TimeUtil.SecToTime (65), TimeUtil.SecToTime (3725)));
-		Assert.Equal ("2023-11-15", TimeUtil.GetDateTimeString (1700049600000L, "yyyy-MM-dd"));
+		Assert.Equal ("2023-11-15", TimeUtil.GetDateTimeString (Ms (new DateTime (2023, 11, 15, 12, 0, 0, DateTimeKind.Local)), "yyyy-MM-dd"));
 		Assert.Equal (("0AFF10", "0000BEEF"), (HexDump.ToHex (new byte [] { 10, 255, 16 }), HexDump.ToHex (0xBEEF)));
 		Assert.Equal (new byte [] { 10, 255 }, HexDump.RestoreBytes ("0aff"));
 		Assert.Equal ("> 0A FF\n> 10\n", HexDump.Tablify (new byte [] { 10, 255, 16 }, 2, "> "));

@@ -8,7 +8,7 @@
 // - TeamDataProvider.provide(query, itemType): the teams of TeamDataCache (all, or only the advanced or normal
 //   ones) as team contacts (id, name) that hitInfoTeamContact hits, as ContactItem(contact, itemType).
 // - MsgDataProvider.provide(query): one MsgItem(contact, record, false) per session whose local messages hold
-//   the query's text (the SDK's full-text search, LuceneService.searchAllSessionBlock); none without text.
+//   the query's text (the SDK's full-text search, MsgService.searchAllSessionBlock); none without text.
 //   ContactHelper.makeContactFromMsgIndexRecord: the record's session as a Msg contact, shown by the team's
 //   name or the user's display name (UserInfoHelper). MsgItem keeps its contact, record and querySession.
 // - ContactSearch: hitInfoContact / hitInfoTeamContact(contact, query): where the query's text stands in the
@@ -61,7 +61,7 @@ namespace JavaSide.Uikit
 		}
 
 		static JObject Messages (object query) => string.IsNullOrEmpty (Text (query)) ? J.List (new JObject [0]) :
-			J.List (J.Items (Sdk ("lucene/LuceneService", "searchAllSessionBlock", "(" + S + "I)Ljava/util/List;", Vm.Str (Text (query)), 0))
+			J.List (J.Items (Sdk ("msg/MsgService", "searchAllSessionBlock", "(" + S + "I)Ljava/util/List;", Vm.Str (Text (query)), 0))
 				.Select (r => Vm.New (Core + "item/MsgItem",
 					Vm.CallStatic (Core + "util/ContactHelper", "makeContactFromMsgIndexRecord", "(Lcom/zenvalor/nimlib/sdk/search/model/MsgIndexRecord;)" + Contact, r), r, false)));
 
