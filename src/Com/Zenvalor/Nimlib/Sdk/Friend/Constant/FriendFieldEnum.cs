@@ -9,6 +9,14 @@ namespace Com.Zenvalor.Nimlib.Sdk.Friend.Constant {
 	public sealed class FriendFieldEnum : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenvalor/nimlib/sdk/friend/constant/FriendFieldEnum", typeof (FriendFieldEnum));
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.friend.constant']/class[@name='FriendFieldEnum']/field[@name='ALIAS']"
+		[Register ("ALIAS")]
+		public static FriendFieldEnum Alias {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Zenvalor.Nimlib.Sdk.Friend.Constant.FriendFieldEnum> (_members.StaticFields.GetObjectValue ("ALIAS.Lcom/zenvalor/nimlib/sdk/friend/constant/FriendFieldEnum;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
