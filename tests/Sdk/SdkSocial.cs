@@ -1,4 +1,4 @@
-// One test per social IM SDK job (jobs.md section B: SDK-11, 12, 14, 15, 16, 18, 19, 21) and the UI kit's
+// One test per social IM SDK job (jobs.md section B: SDK-10 team receipts, 11, 12, 14, 15, 16, 18, 19, 21) and the UI kit's
 // chat-room panels fed with chat-room messages (UI-14), each run as an app does on the stand-in host; then
 // the rules they rest on.
 using System.Collections.Generic;
@@ -24,6 +24,7 @@ using Com.Zenvalor.Nimlib.Sdk.Settings;
 using Com.Zenvalor.Nimlib.Sdk.Superteam;
 using Com.Zenvalor.Nimlib.Sdk.Team.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Team.Model;
+using Com.Zenvalor.Nimlib.Sdk.Util;
 using Java.Interop;
 using Xunit;
 using static Tests.Sdk.Host;
@@ -41,6 +42,16 @@ namespace Tests.Sdk
 
 		static string NewTeam (TeamFieldEnum field, Java.IO.ISerializable value, params string [] members) =>
 			Assert.IsType<CreateTeamResult> (Answer (NIMSDK.TeamService.CreateTeam (Fields (field, value), TeamTypeEnum.Advanced, "", members)).Result).Team.Id;
+
+		static IList<IMMessage> Received (string teamId) => Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList (teamId, SessionTypeEnum.Team, 0, 10)).Result);
+
+		static void EnterAs (IChatRoomService rooms, string account)
+		{
+			Login (account);
+			Answer (rooms.EnterChatRoom (new EnterChatRoomData ("room-7")));
+		}
+
+		static Java.Lang.String Str (string s) => new Java.Lang.String (s);
 
 		sealed class Links : Java.Lang.Object, IChatRoomIndependentCallback
 		{
@@ -100,6 +111,52 @@ namespace Tests.Sdk
 				members.Select (m => (m.Account, m.Type.Name (), m.TeamNick, m.IsMute)));
 		}
 
+		[Fact] // SDK-12, SDK-10: team receipts
+		public void TeamMessageReceipts ()
+		{
+			Login ("alice");
+			var id = NewTeam (TeamFieldEnum.Name, Str ("crew"), "bob", "carol");
+			var receipts = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveTeamMessageReceipt (receipts, true);
+			var sent = MessageBuilder.CreateTextMessage (id, SessionTypeEnum.Team, "read me");
+			sent.SetMsgAck ();
+			NIMSDK.MsgService.SendMessage (sent, false);
+			Login ("bob");
+			var acked = Answer (NIMSDK.TeamService.SendTeamMessageReceipt (Received (id).Single ()));
+			Login ("alice");
+			var detail = Assert.IsType<TeamMsgAckInfo> (Answer (NIMSDK.TeamService.FetchTeamMessageReceiptDetail (sent)).Result);
+
+			var receipt = Items<TeamMessageReceipt> (receipts.Events.Single ()).Single ();
+			Assert.Equal ((200, sent.Uuid, 1, 1), (acked.Code, receipt.MsgId, receipt.AckCount, receipt.UnAckCount));
+			Assert.Equal (new [] { "bob" }, detail.AckAccountList);
+			Assert.Equal (new [] { "carol" }, detail.UnAckAccountList);
+		}
+
+		[Fact] // SDK-12: search, my notify type of a team, teams by type, who invited a member, my member extension
+		public void TeamSearchMuteAndMembers ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.TeamService;
+			var id = NewTeam (TeamFieldEnum.Name, Str ("crew"), "bob");
+			Login ("bob");
+			svc.AddMembers (id, new [] { "carol" });
+			svc.MuteTeam (id, TeamMessageNotifyTypeEnum.Mute);
+			svc.UpdateMyMemberExtension (id, new Dictionary<string, Java.Lang.Object> { ["seat"] = Str ("front") });
+			var invitors = Android.Runtime.JavaDictionary<string, string>.FromJniHandle (Answer (svc.GetMemberInvitor (id, new [] { "bob", "carol" })).Result.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var bob = svc.QueryTeamMemberBlock (id, "bob");
+			var bobsView = svc.QueryTeamBlock (id).MessageNotifyType;
+			Login ("dave");
+			var found = Answer (svc.SearchTeam (id)).Result.JavaCast<ITeam> ();
+
+			Assert.Equal (("alice", "bob"), (invitors ["bob"], invitors ["carol"]));
+			Assert.Equal (("alice", "front"), (bob.InvitorAccid, bob.Extension ["seat"].ToString ()));
+			Assert.Equal ((TeamMessageNotifyTypeEnum.Mute, TeamMessageNotifyTypeEnum.All), (bobsView, found.MessageNotifyType));
+			Assert.Equal ("crew", found.Name);
+			Login ("bob");
+			Assert.Equal (new [] { id }, svc.QueryTeamListByTypeBlock (TeamTypeEnum.Advanced).Select (t => t.Id));
+			Assert.Empty (svc.QueryTeamListByTypeBlock (TeamTypeEnum.Normal));
+		}
+
 		[Fact] // SDK-14
 		public void SuperTeams ()
 		{
@@ -123,6 +180,28 @@ namespace Tests.Sdk
 			Assert.Equal (("alice", "hello all"), (inbox.Single ().FromAccount, inbox.Single ().Content));
 			Assert.Equal (200, quit.Code);
 			Assert.Empty (svc.QueryTeamListBlock ());
+		}
+
+		[Fact] // SDK-14: a super team's notify type, members by page, revoke
+		public void SuperTeamMutePagesAndRevoke ()
+		{
+			var id = JavaSide.Nim.Teams.CreateSuperTeam ("all hands", "alice", "bob", "carol", "dan");
+			Login ("alice");
+			var svc = NIMSuperTeamSDK.SuperTeamService;
+			var revokes = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveRevokeMessage (revokes, true);
+			svc.MuteTeam (id, TeamMessageNotifyTypeEnum.Manager);
+			var page = Items<ISuperTeamMember> (Answer (svc.QueryMemberListByPage (id, 1, 2)).Result);
+			var msg = MessageBuilder.CreateTextMessage (id, SessionTypeEnum.SuperTeam, "oops");
+			svc.SendMessage (msg, false);
+			var revoked = Answer (svc.RevokeMessage (msg));
+			var notify = svc.QueryTeamBlock (id).MessageNotifyType;
+			Login ("bob");
+
+			Assert.Equal (new [] { "bob", "carol" }, page.Select (m => m.Account));
+			Assert.Equal ((200, TeamMessageNotifyTypeEnum.Manager), (revoked.Code, notify));
+			Assert.Empty (Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList (id, SessionTypeEnum.SuperTeam, 0, 10)).Result));
+			Assert.Single (revokes.Events);
 		}
 
 		[Fact] // SDK-15
@@ -150,6 +229,57 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "gina" }, guests.Select (m => m.Account));
 			Assert.Equal (1, info.OnlineUserCount);
 			Assert.Equal (414, Answer (rooms.PullMessageHistory ("", 0, 10)).Code);
+		}
+
+		[Fact] // SDK-15: managers, muted list, temp mute, blacklist, my role, room info, kick
+		public void ChatRoomRoles ()
+		{
+			Rooms.Open ("room-7", "Lobby", "alice");
+			var rooms = Service<IChatRoomService> ();
+			foreach (var who in new [] { "bob", "carol", "dan", "alice" })
+				EnterAs (rooms, who);
+			var kicked = new Observer ();
+			Service<IChatRoomServiceObserver> ().ObserveKickOutEvent (kicked, true);
+			var manager = Assert.IsType<ChatRoomMember> (Answer (rooms.MarkChatRoomManager (true, new MemberOption ("room-7", "bob"))).Result);
+			rooms.MarkChatRoomMutedList (true, new MemberOption ("room-7", "carol"));
+			rooms.MarkChatRoomTempMute (false, 600, new MemberOption ("room-7", "carol"));
+			rooms.MarkChatRoomBlackList (true, new MemberOption ("room-7", "carol"));
+			rooms.UpdateMyRoomRole ("room-7", new ChatRoomMemberUpdate { Nick = "Boss" }, false, null);
+			rooms.UpdateRoomInfo ("room-7", new ChatRoomUpdateInfo { Name = "Main hall" }, false, null);
+			var kick = Answer (rooms.KickMember ("room-7", "dan", null));
+			var members = Items<ChatRoomMember> (Answer (rooms.FetchRoomMembersByIds ("room-7", new [] { "alice", "carol", "dan" })).Result);
+			var info = (ChatRoomInfo) Answer (rooms.FetchRoomInfo ("room-7")).Result;
+			Login ("dan");
+
+			Assert.Equal (("bob", MemberType.Admin), (manager.Account, manager.MemberType));
+			Assert.Equal (new [] { "alice", "carol" }, members.Select (m => m.Account));
+			Assert.Equal ("Boss", members [0].Nick);
+			Assert.Equal ((true, true, 600L, true), (members [1].Muted, members [1].TempMuted, members [1].TempMuteDuration, members [1].InBlackList));
+			Assert.Equal ((200, "Main hall", 3), (kick.Code, info.Name, info.OnlineUserCount));
+			Assert.Single (kicked.Events);
+		}
+
+		[Fact] // SDK-15: a queue a room
+		public void ChatRoomQueue ()
+		{
+			Rooms.Open ("room-7", "Lobby", "alice");
+			var rooms = Service<IChatRoomService> ();
+			EnterAs (rooms, "alice");
+			rooms.UpdateQueue ("room-7", "mic1", "bob");
+			rooms.UpdateQueue ("room-7", "mic2", "carol");
+			rooms.UpdateQueue ("room-7", "mic1", "dan");
+			var missing = Items<string> (Answer (rooms.BatchUpdateQueue ("room-7", new [] { new Entry (Str ("mic2"), Str ("erin")), new Entry (Str ("mic9"), Str ("x")) }, false, null)).Result);
+			var queue = Items<Entry> (Answer (rooms.FetchQueue ("room-7")).Result).Select (e => (e.Key.ToString (), e.Value.ToString ())).ToList ();
+			var polled = Assert.IsType<Entry> (Answer (rooms.PollQueue ("room-7", "mic2")).Result);
+			var head = Assert.IsType<Entry> (Answer (rooms.PollQueue ("room-7", "")).Result);
+			rooms.UpdateQueue ("room-7", "mic3", "fay");
+			rooms.DropQueue ("room-7");
+
+			Assert.Equal (new [] { "mic9" }, missing);
+			Assert.Equal (new [] { ("mic1", "dan"), ("mic2", "erin") }, queue);
+			Assert.Equal (("mic2", "erin", "mic1", "dan"), (polled.Key.ToString (), polled.Value.ToString (), head.Key.ToString (), head.Value.ToString ()));
+			Assert.Empty (Items<Entry> (Answer (rooms.FetchQueue ("room-7")).Result));
+			Assert.Equal (404, Answer (rooms.PollQueue ("room-7", "")).Code);
 		}
 
 		[Fact] // UI-14
@@ -198,6 +328,32 @@ namespace Tests.Sdk
 			Assert.Equal (2, friends.Events.Count);
 			Assert.Equal (new [] { "mallory" }, svc.BlackList);
 			Assert.Single (blacklist.Events);
+		}
+
+		[Fact] // SDK-16: muted friends, each account its own set; friend fields
+		public void MutedFriendsAndFriendFields ()
+		{
+			Login ("bob");
+			Login ("alice");
+			var svc = NIMSDK.FriendService;
+			svc.AddFriend (new AddFriendData ("bob", VerifyType.DirectAdd, null));
+			var mutes = new Observer ();
+			var friends = new Observer ();
+			NIMSDK.FriendServiceObserve.ObserveMuteListChangedNotify (mutes, true);
+			NIMSDK.FriendServiceObserve.ObserveFriendChangedNotify (friends, true);
+			svc.SetMessageNotify ("bob", false);
+			svc.SetMessageNotify ("carol", false);
+			svc.SetMessageNotify ("carol", true);
+			var renamed = Answer (svc.UpdateFriendFields ("bob", new Dictionary<FriendFieldEnum, Java.Lang.Object> { [FriendFieldEnum.Alias] = Str ("Bobby") }));
+
+			Assert.Equal (new [] { "bob" }, svc.MuteList);
+			Assert.Equal ((false, true), (svc.IsNeedMessageNotify ("bob"), svc.IsNeedMessageNotify ("carol")));
+			Assert.Equal (3, mutes.Events.Count);
+			Assert.Equal ((200, "Bobby"), (renamed.Code, svc.GetFriendByAccount ("bob").Alias));
+			Assert.Single (friends.Events);
+			Login ("bob");
+			Assert.Empty (svc.MuteList);
+			Assert.True (svc.IsNeedMessageNotify ("alice"));
 		}
 
 		[Fact] // SDK-18
@@ -301,6 +457,55 @@ namespace Tests.Sdk
 			codes.Add (Answer (svc.QueryTeam ("404")).Code);
 
 			Assert.Equal (new int? [] { 802, 802, 802, 803 }, codes);
+		}
+
+		[Fact] // team receipts: only for team messages sent with setMsgAck and not by their sender; a reader counts once; refresh tells the counts
+		public void TeamReceiptRules ()
+		{
+			Login ("alice");
+			var id = NewTeam (TeamFieldEnum.Name, Str ("crew"), "bob", "carol");
+			var receipts = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveTeamMessageReceipt (receipts, true);
+			var svc = NIMSDK.TeamService;
+			var plain = MessageBuilder.CreateTextMessage (id, SessionTypeEnum.Team, "no receipts");
+			var asking = MessageBuilder.CreateTextMessage (id, SessionTypeEnum.Team, "receipts");
+			asking.SetMsgAck ();
+			NIMSDK.MsgService.SendMessage (plain, false);
+			NIMSDK.MsgService.SendMessage (asking, false);
+			var codes = new List<int?> { Answer (svc.SendTeamMessageReceipt (asking)).Code, Answer (svc.SendTeamMessageReceipt (plain)).Code };
+			foreach (var who in new [] { "bob", "bob", "carol" }) {
+				Login (who);
+				codes.Add (Answer (svc.SendTeamMessageReceipt (Received (id).Single (m => m.NeedMsgAck ()))).Code);
+			}
+			Login ("alice");
+			int told = receipts.Events.Count;
+			svc.RefreshTeamMessageReceipt (new [] { asking, plain });
+
+			Assert.Equal (new int? [] { 414, 414, 200, 200, 200 }, codes);
+			Assert.Equal (2, told);
+			var refreshed = Items<TeamMessageReceipt> (receipts.Events.Last ()).Single ();
+			Assert.Equal ((asking.Uuid, 2, 0), (refreshed.MsgId, refreshed.AckCount, refreshed.UnAckCount));
+		}
+
+		[Fact] // chat-room roles: managers mark and kick, only the creator appoints managers, the creator is no target, a target is in the room
+		public void ChatRoomRoleRights ()
+		{
+			Rooms.Open ("room-7", "Lobby", "alice");
+			var rooms = Service<IChatRoomService> ();
+			foreach (var who in new [] { "carol", "bob", "alice" })
+				EnterAs (rooms, who);
+			var codes = new List<int?> {
+				Answer (rooms.MarkChatRoomManager (true, new MemberOption ("room-7", "bob"))).Code,
+				Answer (rooms.KickMember ("room-7", "zed", null)).Code,
+			};
+			EnterAs (rooms, "bob");
+			codes.Add (Answer (rooms.MarkChatRoomManager (true, new MemberOption ("room-7", "carol"))).Code);
+			codes.Add (Answer (rooms.MarkChatRoomMutedList (true, new MemberOption ("room-7", "alice"))).Code);
+			codes.Add (Answer (rooms.MarkChatRoomMutedList (true, new MemberOption ("room-7", "carol"))).Code);
+			EnterAs (rooms, "carol");
+			codes.Add (Answer (rooms.KickMember ("room-7", "bob", null)).Code);
+
+			Assert.Equal (new int? [] { 200, 404, 403, 403, 200, 403 }, codes);
 		}
 
 		[Fact] // chat rooms: entering needs a login (or links in independent mode), a known room and an id; sending needs an entry

@@ -3,8 +3,9 @@
 // calls Open (room id, name, creator). enterChatRoom(Ex) enters as the logged-in account (403 if none) or,
 // in independent mode (EnterChatRoomData.setIndependentMode), as the account given after asking the app's
 // ChatRoomIndependentCallback for the room's link addresses (none: RES_ECONNECTION 415); the room keeps
-// its members (the creator CREATOR, the others GUEST; nick and avatar from the entry data) until they
-// exit, and this client keeps one entry per room. The answer is an EnterChatRoomResultData (roomId,
+// its members (the creator CREATOR, the others GUEST; nick and avatar from the entry data; entering again
+// while in the room keeps one's role and flags) until they exit, and this client keeps one entry per room.
+// The answer is an EnterChatRoomResultData (roomId,
 // roomInfo, member). ChatRoomMessageBuilder makes text and custom messages (class standin/nim/ChatRoomMessage,
 // a message of session type ChatRoom). sendMessage, from the account this client entered the room as,
 // keeps the message in the room's history and gives a copy to each other member through the
@@ -13,6 +14,16 @@
 // than the time given, newest first; or newer, oldest first), fetchRoomInfo the room (online count: its
 // members), fetchRoomMembers the guests or the others by enter time (newest first), fetchRoomMembersByIds
 // those asked. An empty room id answers 414, an unknown room 404, a sender not in the room 403.
+// Roles, by the account this client entered the room as (403 unless it is in the room): the creator marks
+// managers (markChatRoomManager: ADMIN, or back to NORMAL); the creator or a manager marks the muted list
+// (muted), the blacklist (inBlackList) and temp mutes (tempMuted, tempMuteDuration), kicks a member out (it
+// leaves the room; its kick-out observers get a ChatRoomKickOutEvent with the room id, at its next login if
+// it is not on this client) and updates the room (updateRoomInfo: the ChatRoomUpdateInfo's fields, read back
+// by fetchRoomInfo). The target must be in the room (404) and not its creator (403); a mark answers the
+// member changed. updateMyRoomRole changes my nick, avatar and extension in the room. Each room has one queue
+// of (key, value) in order: updateQueue(Ex) sets a key's value (a new key goes last), batchUpdateQueue sets
+// those of keys there and answers the keys missing, fetchQueue lists it as Entry objects, pollQueue takes out
+// the key's entry (an empty key: the first one; none: 404), dropQueue empties it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +40,8 @@ namespace JavaSide.Nim
 			public string Id, Name, Creator;
 			public readonly Dictionary<string, JObject> Members = new Dictionary<string, JObject> ();
 			public readonly List<JObject> Messages = new List<JObject> ();
+			public readonly Dictionary<string, object> Fields = new Dictionary<string, object> ();
+			public readonly List<(string key, JObject value)> Queue = new List<(string, JObject)> ();
 		}
 
 		static readonly Dictionary<string, Room> rooms = new Dictionary<string, Room> ();
@@ -59,8 +72,19 @@ namespace JavaSide.Nim
 			Vm.Define (J.Sdk + "chatroom/ChatRoomMessageBuilder")
 				.Method ("createChatRoomTextMessage", (s, a) => New (a [0], "text", J.S (a [1]), null))
 				.Method ("createChatRoomCustomMessage", (s, a) => New (a [0], "custom", null, a [1] as JObject));
+			Vm.Define (Model + "MemberOption", "java/lang/Object", "java/io/Serializable").Method ("<init>", (s, a) => {
+				s ["roomId"] = a [0];
+				s ["account"] = a [1];
+				return null;
+			});
+			Vm.Define (J.Sdk + "util/Entry", "java/lang/Object").Method ("<init>", (s, a) => {
+				s ["key"] = a [0];
+				s ["value"] = a [1];
+				return null;
+			});
 			Services.Extend (J.Sdk + "chatroom/ChatRoomService", Service);
-			Services.Extend (J.Sdk + "chatroom/ChatRoomServiceObserver", s => s.Observer ("observeReceiveMessage", "chatRoomReceive").Observer ("observeMsgStatus", "chatRoomMsgStatus"));
+			Services.Extend (J.Sdk + "chatroom/ChatRoomServiceObserver", s => s.Observer ("observeReceiveMessage", "chatRoomReceive").Observer ("observeMsgStatus", "chatRoomMsgStatus")
+				.Observer ("observeKickOutEvent", "chatRoomKickOut"));
 		}
 
 		static JObject New (object roomId, string type, string content, JObject attachment)
@@ -72,8 +96,14 @@ namespace JavaSide.Nim
 			return c;
 		}
 
-		static JObject Info (Room r) => J.Obj (Model + "ChatRoomInfo", ("roomId", Vm.Str (r.Id)), ("name", Vm.Str (r.Name)), ("creator", Vm.Str (r.Creator)),
-			("onlineUserCount", r.Members.Count), ("valid", true));
+		static JObject Info (Room r)
+		{
+			var info = J.Obj (Model + "ChatRoomInfo", ("roomId", Vm.Str (r.Id)), ("name", Vm.Str (r.Name)), ("creator", Vm.Str (r.Creator)),
+				("onlineUserCount", r.Members.Count), ("valid", true));
+			foreach (var f in r.Fields)
+				info [f.Key] = f.Value;
+			return info;
+		}
 
 		/// <summary>A call on a room: 414 for an empty id, 404 for an unknown room.</summary>
 		static JObject OnRoom (object roomId, Func<Room, JObject> body) =>
@@ -95,6 +125,9 @@ namespace JavaSide.Nim
 				var member = J.Obj (Model + "ChatRoomMember", ("roomId", Vm.Str (r.Id)), ("account", Vm.Str (account)), ("nick", data ["nick"]),
 					("avatar", data ["avatar"]), ("enterTime", ImService.Now ()), ("online", true), ("valid", true),
 					("memberType", J.Enum (J.Sdk + "chatroom/constant/MemberType", account == r.Creator ? "CREATOR" : "GUEST")));
+				if (r.Members.TryGetValue (account, out var was))
+					foreach (var f in new [] { "memberType", "muted", "tempMuted", "tempMuteDuration", "inBlackList" })
+						member [f] = was [f];
 				r.Members [account] = member;
 				entered [r.Id] = (account, independent);
 				return Futures.Ok (J.Obj (Model + "EnterChatRoomResultData", ("roomId", Vm.Str (r.Id)), ("account", Vm.Str (account)),
@@ -134,7 +167,91 @@ namespace JavaSide.Nim
 			return Futures.Ok (J.List (q.Take (limit <= 0 ? int.MaxValue : limit)));
 		});
 
+		// ---- roles and queue ----
+		static bool Manages (JObject member) => J.Name (member ["memberType"]) is "CREATOR" or "ADMIN";
+
+		/// <summary>A call of the account this client entered the room as (403 unless it is in the room, or a manager if asked).</summary>
+		static JObject AsMember (object roomId, bool manager, Func<Room, JObject, JObject> body) => OnRoom (roomId, r =>
+			entered.TryGetValue (r.Id, out var me) && r.Members.TryGetValue (me.account, out var member) && (!manager || Manages (member))
+				? body (r, member) : Futures.Failed (ImService.Forbidden));
+
+		/// <summary>A manager's change of another member of the room (the creator's only, if asked); answers the member.</summary>
+		static JObject Mark (object option, bool creator, Action<JObject> change) => !(option is JObject o) ? Futures.Thrown ("option is null")
+			: AsMember (o ["roomId"], true, (r, me) => {
+				if (!r.Members.TryGetValue (J.S (o ["account"]) ?? "", out var m))
+					return Futures.Failed (ImService.NotFound);
+				if (J.S (m ["account"]) == r.Creator || (creator && J.S (me ["account"]) != r.Creator))
+					return Futures.Failed (ImService.Forbidden);
+				change (m);
+				return Futures.Ok (m);
+			});
+
+		static JObject MemberType (string name) => J.Enum (J.Sdk + "chatroom/constant/MemberType", name);
+
+		static JObject Entry ((string key, JObject value) e) => J.Obj (J.Sdk + "util/Entry", ("key", Vm.Str (e.key)), ("value", e.value));
+
+		static JObject SetQueue (object roomId, object key, object value) => AsMember (roomId, false, (r, me) => {
+			var i = r.Queue.FindIndex (e => e.key == J.S (key));
+			if (i < 0)
+				r.Queue.Add ((J.S (key), value as JObject));
+			else
+				r.Queue [i] = (J.S (key), value as JObject);
+			return Futures.Ok ();
+		});
+
 		static void Service (Services.Svc s) => s
+			.M ("markChatRoomManager", a => Mark (a [1], true, m => m ["memberType"] = MemberType (J.B (a [0]) ? "ADMIN" : "NORMAL")))
+			.M ("markChatRoomMutedList", a => Mark (a [1], false, m => m ["muted"] = J.B (a [0])))
+			.M ("markChatRoomBlackList", a => Mark (a [1], false, m => m ["inBlackList"] = J.B (a [0])))
+			.M ("markChatRoomTempMute", a => Mark (a [2], false, m => {
+				m ["tempMuted"] = J.L (a [1]) > 0;
+				m ["tempMuteDuration"] = J.L (a [1]);
+			}))
+			.M ("kickMember", a => AsMember (a [0], true, (r, me) => {
+				if (!r.Members.ContainsKey (J.S (a [1]) ?? ""))
+					return Futures.Failed (ImService.NotFound);
+				if (J.S (a [1]) == r.Creator)
+					return Futures.Failed (ImService.Forbidden);
+				r.Members.Remove (J.S (a [1]));
+				ImService.Deliver (J.S (a [1]), "chatRoomKickOut", J.Obj (Model + "ChatRoomKickOutEvent", ("roomId", Vm.Str (r.Id)), ("extension", a [2])));
+				return Futures.Ok ();
+			}))
+			.M ("updateMyRoomRole", a => AsMember (a [0], false, (r, me) => {
+				foreach (var f in new [] { "nick", "avatar", "extension" }.Where (f => (a [1] as JObject)? [f] != null))
+					me [f] = ((JObject) a [1]) [f];
+				return Futures.Ok ();
+			}))
+			.M ("updateRoomInfo", a => AsMember (a [0], true, (r, me) => {
+				foreach (var f in (a [1] as JObject)?.Fields.Where (f => !f.Key.StartsWith ("$")) ?? Enumerable.Empty<KeyValuePair<string, object>> ())
+					r.Fields [f.Key] = f.Value;
+				return Futures.Ok ();
+			}))
+			.M ("updateQueue", a => SetQueue (a [0], a [1], a [2]))
+			.M ("updateQueueEx", a => SetQueue (a [0], a [1], a [2]))
+			.M ("batchUpdateQueue", a => AsMember (a [0], false, (r, me) => {
+				var missing = new List<JObject> ();
+				foreach (var e in J.Items (a [1])) {
+					var i = r.Queue.FindIndex (q => q.key == J.S (e ["key"]));
+					if (i < 0)
+						missing.Add (e ["key"] as JObject);
+					else
+						r.Queue [i] = (r.Queue [i].key, e ["value"] as JObject);
+				}
+				return Futures.Ok (J.List (missing));
+			}))
+			.M ("fetchQueue", a => AsMember (a [0], false, (r, me) => Futures.Ok (J.List (r.Queue.Select (Entry)))))
+			.M ("pollQueue", a => AsMember (a [0], false, (r, me) => {
+				var i = string.IsNullOrEmpty (J.S (a [1])) ? (r.Queue.Count > 0 ? 0 : -1) : r.Queue.FindIndex (e => e.key == J.S (a [1]));
+				if (i < 0)
+					return Futures.Failed (ImService.NotFound);
+				var polled = r.Queue [i];
+				r.Queue.RemoveAt (i);
+				return Futures.Ok (Entry (polled));
+			}))
+			.M ("dropQueue", a => AsMember (a [0], false, (r, me) => {
+				r.Queue.Clear ();
+				return Futures.Ok ();
+			}))
 			.M ("enterChatRoom", a => Enter (a [0] as JObject))
 			.M ("enterChatRoomEx", a => Enter (a [0] as JObject))
 			.M ("exitChatRoom", a => {

@@ -146,7 +146,7 @@ namespace JavaSide.Nim
 		{
 			var o = J.Obj ("standin/nim/Team", ("id", Vm.Str (t.Id)), ("name", Vm.Str (t.Name)), ("creator", Vm.Str (t.Creator)),
 				("type", J.Enum (J.Sdk + "team/constant/TeamTypeEnum", t.Type ?? "Normal")), ("memberCount", t.Members.Count),
-				("createTime", t.Created), ("myTeam", t.Members.Contains (ImService.Current)));
+				("createTime", t.Created), ("myTeam", t.Members.Contains (ImService.Current)), ("messageNotifyType", Teams.NotifyType (t)));
 			foreach (var f in t.Fields)
 				o [f.Key] = f.Value;
 			return o;
@@ -156,8 +156,15 @@ namespace JavaSide.Nim
 			J.Obj ("standin/nim/TeamMember", ("tid", Vm.Str (t.Id)), ("account", Vm.Str (account)), ("inTeam", t.Members.Contains (account)),
 				("type", J.Enum (J.Sdk + "team/constant/TeamMemberType", account == t.Creator ? "Owner" : t.Managers.Contains (account) ? "Manager" : "Normal")),
 				("joinTime", t.Joined.TryGetValue (account, out var j) ? j : 0L), ("mute", t.Muted.Contains (account)),
-				("teamNick", Vm.Str (t.Nicks.TryGetValue (account, out var nick) ? nick : null)));
+				("teamNick", Vm.Str (t.Nicks.TryGetValue (account, out var nick) ? nick : null)),
+				("invitorAccid", Vm.Str (Teams.InvitorOf (t, account))), ("extension", Teams.ExtensionOf (t, account)));
 
-		internal static JObject Friend (string account) => J.Obj ("standin/nim/Friend", ("account", Vm.Str (account)));
+		internal static JObject Friend (string account)
+		{
+			var f = J.Obj ("standin/nim/Friend", ("account", Vm.Str (account)));
+			foreach (var e in Social.FriendFields (account))
+				f [e.Key] = e.Value;
+			return f;
+		}
 	}
 }

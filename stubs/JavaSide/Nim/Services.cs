@@ -290,6 +290,7 @@ namespace JavaSide.Nim
 				var fields = (a [0] as JObject)?.Map ?? new Dictionary<JObject, JObject> ();
 				var name = fields.FirstOrDefault (e => e.Key?.EnumName == "Name").Value;
 				var t = ImService.CreateTeam (J.S (name), J.Name (a [1]), J.Items (a [3]).Select (J.S));
+				Teams.Invitor (t, t.Members, t.Creator);
 				foreach (var e in fields.Where (e => e.Key?.EnumName != null && e.Key.EnumName != "Name"))
 					t.Fields [teamFields.TryGetValue (e.Key.EnumName, out var f) ? f : e.Key.EnumName] = e.Value;
 				return Futures.Ok (J.Obj (J.Sdk + "team/model/CreateTeamResult", ("team", Models.TeamObject (t)), ("failedInviteAccounts", Vm.NewList ())));

@@ -4,6 +4,10 @@
 //   a VERIFY_REQUEST becomes an AddFriend system message of the account asked; each change of a friend
 //   list goes to that account's friend observers as a FriendChangedNotify (addedOrUpdatedFriends,
 //   deletedFriends), a blacklist change as a BlackListChangedNotify (addedAccounts, removedAccounts);
+//   updateFriendFields sets fields of one of my friends (FriendFieldEnum ALIAS: its alias), told as an
+//   update; setMessageNotify(account, false) puts an account in my muted set (true takes it out), which
+//   isNeedMessageNotify and getMuteList read, each change told to the mute-list observers as a
+//   MuteListChangedNotify (account, mute);
 // - SystemMessageService / SystemMessageObserver: each account's system messages (friend requests, team
 //   applications, invitations and their refusals), newest first, each unread until read or reset; the
 //   observers are told of each new one and of each change of the unread count;
@@ -29,12 +33,16 @@ namespace JavaSide.Nim
 		static readonly Dictionary<string, List<JObject>> systemMessages = new Dictionary<string, List<JObject>> ();
 		static readonly Dictionary<(string subscriber, int type, string publisher), long> subscriptions = new Dictionary<(string, int, string), long> ();
 		static readonly Dictionary<string, byte []> stored = new Dictionary<string, byte []> ();
+		static readonly Dictionary<string, HashSet<string>> muted = new Dictionary<string, HashSet<string>> ();
+		static readonly Dictionary<(string, string), Dictionary<string, object>> friendFields = new Dictionary<(string, string), Dictionary<string, object>> ();
 
 		internal static void Reset ()
 		{
 			systemMessages.Clear ();
 			subscriptions.Clear ();
 			stored.Clear ();
+			muted.Clear ();
+			friendFields.Clear ();
 			Teams.Reset ();
 			ChatRooms.Reset ();
 		}
@@ -47,7 +55,9 @@ namespace JavaSide.Nim
 				s ["msg"] = a.ElementAtOrDefault (2);
 				return null;
 			});
-			Services.Extend (J.Sdk + "friend/FriendServiceObserve", s => s.Observer ("observeFriendChangedNotify", "friend").Observer ("observeBlackListChangedNotify", "blackList"));
+			Services.Extend (J.Sdk + "friend/FriendServiceObserve", s => s.Observer ("observeFriendChangedNotify", "friend").Observer ("observeBlackListChangedNotify", "blackList")
+				.Observer ("observeMuteListChangedNotify", "muteList"));
+			Services.Extend (J.Sdk + "friend/FriendService", Friends);
 			Services.Extend (J.Sdk + "msg/SystemMessageService", SystemMessageService);
 			Services.Extend (J.Sdk + "msg/SystemMessageObserver", s => s.Observer ("observeReceiveSystemMsg", "systemMessage").Observer ("observeUnreadCountChange", "systemUnread"));
 			Services.Extend (J.Sdk + "event/EventSubscribeService", Events);
@@ -64,6 +74,35 @@ namespace JavaSide.Nim
 
 		internal static JObject FriendChange (string friend, bool added) => J.Obj (J.Sdk + "friend/model/FriendChangedNotify",
 			("addedOrUpdatedFriends", J.List (added ? new [] { Models.Friend (friend) } : new JObject [0])), ("deletedFriends", J.List (added ? new JObject [0] : new [] { Vm.Str (friend) })));
+
+		/// <summary>The fields I set on that friend (updateFriendFields).</summary>
+		internal static Dictionary<string, object> FriendFields (string friend) =>
+			friendFields.TryGetValue ((ImService.Current, friend), out var f) ? f : new Dictionary<string, object> ();
+
+		static HashSet<string> Muted () => ImService.Current == null ? new HashSet<string> ()
+			: muted.TryGetValue (ImService.Current, out var m) ? m : muted [ImService.Current] = new HashSet<string> ();
+
+		static void Friends (Services.Svc s) => s
+			.M ("updateFriendFields", a => {
+				var friend = J.S (a [0]);
+				if (ImService.Me?.Friends.Contains (friend) != true)
+					return Futures.Failed (ImService.Me == null ? ImService.Forbidden : ImService.NotFound);
+				if (!friendFields.ContainsKey ((ImService.Current, friend)))
+					friendFields [(ImService.Current, friend)] = new Dictionary<string, object> ();
+				foreach (var e in (a [1] as JObject)?.Map?.Where (e => e.Key?.EnumName != null) ?? Enumerable.Empty<KeyValuePair<JObject, JObject>> ())
+					friendFields [(ImService.Current, friend)] [e.Key.EnumName.ToLowerInvariant ()] = e.Value;
+				ImService.Fire ("friend", FriendChange (friend, true));
+				return Futures.Ok ();
+			})
+			.M ("setMessageNotify", a => {
+				if (ImService.Current == null || string.IsNullOrEmpty (J.S (a [0])))
+					return Futures.Failed (ImService.Current == null ? ImService.Forbidden : ImService.BadParam);
+				if (J.B (a [1]) ? Muted ().Remove (J.S (a [0])) : Muted ().Add (J.S (a [0])))
+					ImService.Fire ("muteList", J.Obj (J.Sdk + "friend/model/MuteListChangedNotify", ("account", a [0]), ("mute", !J.B (a [1]))));
+				return Futures.Ok ();
+			})
+			.M ("isNeedMessageNotify", a => !Muted ().Contains (J.S (a [0])))
+			.M ("getMuteList", a => J.List (Muted ().Select (Vm.Str)));
 
 		internal static JObject BlackListChange (string account, bool added) => J.Obj (J.Sdk + "friend/model/BlackListChangedNotify",
 			("addedAccounts", J.List (added ? new [] { Vm.Str (account) } : new JObject [0])), ("removedAccounts", J.List (added ? new JObject [0] : new [] { Vm.Str (account) })));

@@ -10,11 +10,23 @@
 //   whose VerifyType is Free, is refused by a Private one (802), else sends the owner and managers an
 //   ApplyJoinTeam system message and answers RES_TEAM_APPLY_SUCCESS (808); passApply adds the applicant,
 //   rejectApply sends it a RejectTeamApply. Each change goes to the team observers (teamUpdate with the
-//   team, memberUpdate with the members changed).
+//   team, memberUpdate with the members changed). A member's invitor is whoever added it (the creator
+//   for those it created the team with, the inviter for an invitation accepted; none for an applicant):
+//   getMemberInvitor maps the members asked to theirs. queryTeamListByType(Block) lists my teams of that
+//   type.
+// - Team receipts: a team message sent with setMsgAck keeps who has read it; sendTeamMessageReceipt by a
+//   member other than the sender adds the reader and gives the sender's team-receipt observers a list of
+//   one TeamMessageReceipt (msgId, ackCount, unAckCount: the other members who have read it, or not);
+//   fetchTeamMessageReceiptDetail answers a TeamMsgAckInfo (teamId, msgId, both account lists and counts);
+//   refreshTeamMessageReceipt tells the observers the receipts of the messages given. A message not sent
+//   with setMsgAck, or one's own, answers 414.
+// - Both kinds of team: searchTeam finds any team by id (803 if none); muteTeam sets my
+//   messageNotifyType of the team (All until set); updateMyMemberExtension sets my member's extension.
 // - Super teams are made by the server: the host calls CreateSuperTeam. SuperTeamService queries them,
 //   adds members (any member), removes them (owner or manager; not the owner), lets a member other than
 //   the owner quit, updates fields and nicks as above and sends messages to a SUPER_TEAM session (its
-//   members get them as team messages); SuperTeamServiceObserver is told as the team observers are.
+//   members get them as team messages), revokes them (revokeMessage, as MsgService's) and pages its
+//   members (queryMemberListByPage: offset, limit); SuperTeamServiceObserver is told as the team observers are.
 // Errors: not logged in 403, no such team 803, not a member or not allowed 802, account not a member 804,
 // no such application or invitation 404, applying to a team one is in 809.
 using System;
@@ -30,15 +42,39 @@ namespace JavaSide.Nim
 		const int MemberNotFound = 804, ApplySent = 808, AlreadyIn = 809, InviteSent = 810;
 
 		static readonly Dictionary<string, ImService.Team> superTeams = new Dictionary<string, ImService.Team> ();
+		/// <summary>Who has read each team message that asked for receipts (by uuid).</summary>
+		static readonly Dictionary<string, HashSet<string>> readers = new Dictionary<string, HashSet<string>> ();
+		/// <summary>Per (team, member): its invitor, its extension, the team's notify type it chose.</summary>
+		static readonly Dictionary<(string, string), string> invitors = new Dictionary<(string, string), string> ();
+		static readonly Dictionary<(string, string), object> extensions = new Dictionary<(string, string), object> ();
+		static readonly Dictionary<(string, string), JObject> notifyTypes = new Dictionary<(string, string), JObject> ();
 
-		internal static void Reset () => superTeams.Clear ();
+		internal static void Reset ()
+		{
+			superTeams.Clear ();
+			readers.Clear ();
+			invitors.Clear ();
+			extensions.Clear ();
+			notifyTypes.Clear ();
+		}
+
+		internal static void Invitor (ImService.Team t, IEnumerable<string> accounts, string by)
+		{
+			foreach (var m in accounts.Where (m => by != null && m != by))
+				invitors [(t.Id, m)] = by;
+		}
+
+		internal static string InvitorOf (ImService.Team t, string account) => invitors.TryGetValue ((t.Id, account), out var by) ? by : null;
+		internal static object ExtensionOf (ImService.Team t, string account) => extensions.TryGetValue ((t.Id, account), out var e) ? e : null;
+		internal static JObject NotifyType (ImService.Team t) =>
+			notifyTypes.TryGetValue ((t.Id, ImService.Current), out var n) ? n : J.Enum (J.Sdk + "team/constant/TeamMessageNotifyTypeEnum", "All");
 
 		/// <summary>The server makes a super team (the host's hook): its id.</summary>
 		public static string CreateSuperTeam (string name, string owner, params string [] members)
 		{
 			var t = new ImService.Team { Id = (200000 + ImService.Serial ()).ToString (), Name = name, Type = "Advanced", Creator = owner, Created = ImService.Now () };
 			superTeams [t.Id] = t;
-			Join (t, new [] { owner }.Concat (members), true);
+			Join (t, new [] { owner }.Concat (members), true, owner);
 			return t.Id;
 		}
 
@@ -49,6 +85,7 @@ namespace JavaSide.Nim
 			Vm.Define (SuperTeamClass, "java/lang/Object", J.Sdk + "superteam/SuperTeam", "java/io/Serializable");
 			Vm.Define (SuperMemberClass, "java/lang/Object", J.Sdk + "superteam/SuperTeamMember", "java/io/Serializable");
 			Services.Extend (J.Sdk + "team/TeamService", Manage);
+			Services.Extend (J.Sdk + "msg/MsgServiceObserve", s => s.Observer ("observeTeamMessageReceipt", "teamReceipt"));
 			Services.Extend (J.Sdk + "superteam/SuperTeamService", SuperTeamService);
 			Services.Extend (J.Sdk + "superteam/SuperTeamServiceObserver", s => s.Observer ("observeTeamUpdate", "superTeamUpdate")
 				.Observer ("observeTeamRemove", "superTeamRemove").Observer ("observeMemberUpdate", "superMemberUpdate").Observer ("observeMemberRemove", "superMemberRemove"));
@@ -74,8 +111,9 @@ namespace JavaSide.Nim
 
 		static void MembersUpdated (ImService.Team t, IEnumerable<string> accounts, bool super) => ImService.Fire (Kind ("memberUpdate", super), Members (t, accounts, super));
 
-		static List<string> Join (ImService.Team t, IEnumerable<string> accounts, bool super)
+		static List<string> Join (ImService.Team t, IEnumerable<string> accounts, bool super, string invitor)
 		{
+			Invitor (t, accounts.Where (m => !t.Members.Contains (m)), invitor);
 			if (!super)
 				return ImService.AddMembers (t, accounts);
 			var added = accounts.Where (m => !string.IsNullOrEmpty (m) && !t.Members.Contains (m)).Distinct ().ToList ();
@@ -151,6 +189,18 @@ namespace JavaSide.Nim
 		});
 
 		static Services.Svc Common (Services.Svc s, bool super) => s
+			.M ("searchTeam", a => ImService.Current == null ? Futures.Failed (ImService.Forbidden)
+				: (super ? Super (J.S (a [0])) : ImService.TeamOf (J.S (a [0]))) is ImService.Team t ? Futures.Ok (TeamObj (t, super)) : Futures.Failed (ImService.TeamNotFound))
+			.M ("muteTeam", a => On (a [0], super, null, t => {
+				notifyTypes [(t.Id, ImService.Current)] = a [1] as JObject;
+				Updated (t, super);
+				return Futures.Ok ();
+			}))
+			.M ("updateMyMemberExtension", a => On (a [0], super, null, t => {
+				extensions [(t.Id, ImService.Current)] = a [1];
+				MembersUpdated (t, new [] { ImService.Current }, super);
+				return Futures.Ok ();
+			}))
 			.M ("updateTeam", a => On (a [0], super, MayUpdate, t => Update (t, new [] { new KeyValuePair<JObject, JObject> (a [1] as JObject, a [2] as JObject) }, super)))
 			.M ("updateTeamFields", a => On (a [0], super, MayUpdate, t => Update (t, (a [1] as JObject)?.Map ?? new Dictionary<JObject, JObject> (), super)))
 			.M ("updateMyTeamNick", a => On (a [0], super, null, t => {
@@ -163,7 +213,7 @@ namespace JavaSide.Nim
 		static JObject Invite (object id, object accounts, string postscript) => On (id, false, null, t => {
 			var list = J.Items (accounts).Select (J.S).Where (m => !string.IsNullOrEmpty (m) && !t.Members.Contains (m)).Distinct ().ToList ();
 			if (J.Name (Field (t, "teamBeInviteMode")) != "NeedAuth")
-				return Futures.Ok (J.List (Join (t, list, false).Select (Vm.Str)));
+				return Futures.Ok (J.List (Join (t, list, false, ImService.Current).Select (Vm.Str)));
 			foreach (var m in list) {
 				t.Invited [m] = ImService.Current;
 				Social.SystemMessage (m, "TeamInvite", ImService.Current, t.Id, postscript);
@@ -193,7 +243,7 @@ namespace JavaSide.Nim
 				return Futures.Failed (AlreadyIn);
 			switch (J.Name (Field (t, "verifyType"))) {
 			case "Free":
-				Join (t, new [] { ImService.Current }, false);
+				Join (t, new [] { ImService.Current }, false, null);
 				return Futures.Ok (Models.TeamObject (t));
 			case "Private":
 				return Futures.Failed (ImService.TeamNoAccess);
@@ -225,10 +275,10 @@ namespace JavaSide.Nim
 		static void Manage (Services.Svc s) => Common (s, false)
 			.M ("addMembers", a => Invite (a [0], a [1], null))
 			.M ("addMembersEx", a => Invite (a [0], a [1], J.S (a [2])))
-			.M ("acceptInvite", a => Invited (a [0], a [1], t => Join (t, new [] { ImService.Current }, false)))
+			.M ("acceptInvite", a => Invited (a [0], a [1], t => Join (t, new [] { ImService.Current }, false, J.S (a [1]))))
 			.M ("declineInvite", a => Invited (a [0], a [1], t => Social.SystemMessage (J.S (a [1]), "DeclineTeamInvite", ImService.Current, t.Id, J.S (a [2]))))
 			.M ("applyJoinTeam", a => Apply (a [0], J.S (a [1])))
-			.M ("passApply", a => On (a [0], false, Manages, t => Applicant (t, J.S (a [1]), () => Join (t, new [] { J.S (a [1]) }, false))))
+			.M ("passApply", a => On (a [0], false, Manages, t => Applicant (t, J.S (a [1]), () => Join (t, new [] { J.S (a [1]) }, false, null))))
 			.M ("rejectApply", a => On (a [0], false, Manages, t => Applicant (t, J.S (a [1]),
 				() => Social.SystemMessage (J.S (a [1]), "RejectTeamApply", ImService.Current, t.Id, J.S (a [2])))))
 			.M ("addManagers", a => Managers (a [0], a [1], true))
@@ -266,7 +316,66 @@ namespace JavaSide.Nim
 				MembersUpdated (t, l, false);
 				return Futures.Ok ();
 			})))
-			.M ("queryMutedTeamMembers", a => ImService.TeamOf (J.S (a [0])) is ImService.Team t ? Members (t, t.Members.Where (t.Muted.Contains), false) : J.List (new JObject [0]));
+			.M ("queryMutedTeamMembers", a => ImService.TeamOf (J.S (a [0])) is ImService.Team t ? Members (t, t.Members.Where (t.Muted.Contains), false) : J.List (new JObject [0]))
+			.M ("queryTeamListByType", a => Futures.Ok (J.List (OfType (a [0]).Select (Models.TeamObject))))
+			.M ("queryTeamListByTypeBlock", a => J.List (OfType (a [0]).Select (Models.TeamObject)))
+			.M ("getMemberInvitor", a => On (a [0], false, null, t => {
+				var map = Vm.NewMap ();
+				foreach (var m in J.Items (a [1]).Select (J.S).Where (m => InvitorOf (t, m) != null))
+					map.Map [Vm.Str (m)] = Vm.Str (InvitorOf (t, m));
+				return Futures.Ok (map);
+			}))
+			.M ("sendTeamMessageReceipt", a => Receipted (a [0], (t, msg) => {
+				if (J.S (msg ["fromAccount"]) == ImService.Current)
+					return Futures.Failed (ImService.BadParam);
+				if (Readers (msg).Add (ImService.Current))
+					ImService.Deliver (J.S (msg ["fromAccount"]), "teamReceipt", J.List (new [] { Receipt (t, msg) }));
+				return Futures.Ok ();
+			}))
+			.M ("fetchTeamMessageReceiptDetail", a => Receipted (a [0], (t, msg) => {
+				var (read, unread) = Acks (t, msg);
+				return Futures.Ok (J.Obj (J.Sdk + "msg/model/TeamMsgAckInfo", ("teamId", Vm.Str (t.Id)), ("msgId", msg ["uuid"]),
+					("ackAccountList", J.List (read.Select (Vm.Str))), ("unAckAccountList", J.List (unread.Select (Vm.Str))), ("ackCount", read.Count), ("unAckCount", unread.Count)));
+			}))
+			.M ("refreshTeamMessageReceipt", a => {
+				var receipts = J.Items (a [0]).Where (m => J.B (m ["needMsgAck"]) && ImService.TeamOf (J.S (m ["sessionId"]))?.Members.Contains (ImService.Current) == true)
+					.Select (m => Receipt (ImService.TeamOf (J.S (m ["sessionId"])), m)).ToList ();
+				if (receipts.Count > 0)
+					ImService.Fire ("teamReceipt", J.List (receipts));
+				return null;
+			});
+
+		static IEnumerable<ImService.Team> OfType (object type) =>
+			ImService.Teams.Where (t => t.Members.Contains (ImService.Current) && (t.Type ?? "Normal") == J.Name (type));
+
+		// ---- team receipts ----
+		static HashSet<string> Readers (JObject msg)
+		{
+			var uuid = J.S (msg ["uuid"]);
+			if (!readers.TryGetValue (uuid, out var r))
+				readers [uuid] = r = new HashSet<string> ();
+			return r;
+		}
+
+		/// <summary>The members other than the sender who have read the message, and those who have not.</summary>
+		static (List<string> read, List<string> unread) Acks (ImService.Team t, JObject msg)
+		{
+			var others = t.Members.Where (m => m != J.S (msg ["fromAccount"])).ToList ();
+			var read = Readers (msg);
+			return (others.Where (read.Contains).ToList (), others.Where (m => !read.Contains (m)).ToList ());
+		}
+
+		static JObject Receipt (ImService.Team t, JObject msg)
+		{
+			var (read, unread) = Acks (t, msg);
+			return J.Obj (J.Sdk + "msg/model/TeamMessageReceipt", ("msgId", msg ["uuid"]), ("ackCount", read.Count), ("unAckCount", unread.Count));
+		}
+
+		/// <summary>A receipt call on a team message that asked for receipts (else 414), by a member of its team.</summary>
+		static JObject Receipted (object message, Func<ImService.Team, JObject, JObject> body) =>
+			!(message is JObject msg) ? Futures.Thrown ("message is null")
+			: !J.B (msg ["needMsgAck"]) || J.Name (msg ["sessionType"]) != "Team" ? Futures.Failed (ImService.BadParam)
+			: On (msg ["sessionId"], false, null, t => body (t, msg));
 
 		// ---- super teams ----
 		static IEnumerable<ImService.Team> MySuperTeams () => superTeams.Values.Where (t => t.Members.Contains (ImService.Current));
@@ -285,13 +394,15 @@ namespace JavaSide.Nim
 			.M ("queryMemberList", a => On (a [0], true, null, t => Futures.Ok (Members (t, t.Members, true))))
 			.M ("queryTeamMember", a => On (a [0], true, null, t => Others (t, new [] { J.S (a [1]) }, l => Futures.Ok (Members (t, l, true).List [0]))))
 			.M ("queryTeamMemberBlock", a => Super (J.S (a [0])) is ImService.Team t && t.Members.Contains (J.S (a [1])) ? Members (t, new [] { J.S (a [1]) }, true).List [0] : null)
-			.M ("addMembers", a => On (a [0], true, null, t => Futures.Ok (J.List (Join (t, J.Items (a [1]).Select (J.S), true).Select (Vm.Str)))))
+			.M ("addMembers", a => On (a [0], true, null, t => Futures.Ok (J.List (Join (t, J.Items (a [1]).Select (J.S), true, ImService.Current).Select (Vm.Str)))))
 			.M ("removeMember", a => On (a [0], true, Manages, t => Remove (t, new [] { J.S (a [1]) }, true)))
 			.M ("removeMembers", a => On (a [0], true, Manages, t => Remove (t, J.Items (a [1]).Select (J.S), true)))
 			.M ("quitTeam", a => On (a [0], true, t => !Owns (t), t => {
 				Leave (t, ImService.Current, true);
 				return Futures.Ok ();
 			}))
+			.M ("queryMemberListByPage", a => On (a [0], true, null, t => Futures.Ok (Members (t, t.Members.Skip (J.I (a [1])).Take (J.I (a [2]) <= 0 ? int.MaxValue : J.I (a [2])), true))))
+			.M ("revokeMessage", a => a [0] is JObject m ? Futures.Done (ImService.Revoke (m, J.S (a.ElementAtOrDefault (1)))) : Futures.Thrown ("message is null"))
 			.M ("sendMessage", a => a [0] is JObject m ? Futures.Done (ImService.Send (m), m) : Futures.Thrown ("message is null"));
 	}
 }
