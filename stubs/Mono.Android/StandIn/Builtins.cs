@@ -13,7 +13,7 @@ namespace StandIn
 		internal static void Install ()
 		{
 			Vm.Define ("java/lang/Object")
-				.Method ("toString", (s, a) => Vm.JavaToString (s))
+				.Method ("toString.()Ljava/lang/String;", (s, a) => Vm.JavaToString (s))
 				.Method ("equals", (s, a) => Vm.JavaEquals (s, a [0] as JObject))
 				.Method ("hashCode", (s, a) => JavaEquality.Instance.GetHashCode (s))
 				.Method ("getClass", (s, a) => Vm.ClassObject (s.Class));
