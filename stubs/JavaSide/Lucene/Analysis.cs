@@ -1,6 +1,7 @@
 // STAND-IN for the fork's analysis classes, over Lucene.Net: an Analyzer (an app's subclass) gets its components
-// from its Java createComponents, called virtually; their CharTokenizer source (an app's subclass) runs as a
-// Lucene.Net CharTokenizer that asks the Java isTokenChar, virtually, of each character. A TokenStream's
+// from its Java createComponents and its reader from its Java initReader (an app's CharFilter, read through its
+// Java read), called virtually; their CharTokenizer source (an app's subclass) runs as a Lucene.Net CharTokenizer
+// that asks the Java isTokenChar and normalize, virtually, of each character. A TokenStream's
 // reset/incrementToken/end/close and AttributeSource's addAttribute/getAttribute (CharTermAttribute, whose Java
 // object is a PackedTokenAttributeImpl as in Lucene 5, and NumericTokenStream's NumericTermAttribute) hand on to
 // the Lucene.Net stream; NumericTokenStream is Lucene.Net's.
@@ -31,6 +32,18 @@ namespace JavaSide.Lucene
 			internal Chars (JObject java, TextReader input) : base (LuceneVersion.LUCENE_48, input) { Java = java; }
 
 			protected override bool IsTokenChar (int c) => (bool) Vm.Call (Java, "isTokenChar", "(I)Z", c);
+
+			protected override int Normalize (int c) => (int) Vm.Call (Java, "normalize", "(I)I", c);
+		}
+
+		/// <summary>A Java Reader (an app's CharFilter) as a TextReader: its read, called virtually.</summary>
+		sealed class JavaReader : TextReader
+		{
+			readonly JObject java;
+
+			internal JavaReader (JObject java) { this.java = java; }
+
+			public override int Read (char [] buffer, int index, int count) => Math.Max (0, (int) Vm.Call (java, "read", "([CII)I", Vm.NewArray ("C", buffer), index, count));
 		}
 
 		/// <summary>The Lucene.Net analyzer of a Java one: the components come from its createComponents, called virtually.</summary>
@@ -39,6 +52,9 @@ namespace JavaSide.Lucene
 			var source = (JObject) components ["source"];
 			source ["$ln"] = new Chars (source, input);
 			return new TokenStreamComponents ((Tokenizer) source ["$ln"]);
+		}, (field, input) => {
+			var reader = (JObject) Vm.Call (analyzer, "initReader", "(Ljava/lang/String;Ljava/io/Reader;)Ljava/io/Reader;", Vm.Str (field), J.Obj (Lu.P + "analysis/ReusableStringReader", ("$ln", input)));
+			return reader ["$ln"] as TextReader ?? new JavaReader (reader);
 		}));
 
 		static TokenStream Ts (JObject stream) => Lu.Ln<TokenStream> (stream);
@@ -46,7 +62,12 @@ namespace JavaSide.Lucene
 		internal static void Install ()
 		{
 			Lu.Def ("analysis/Analyzer")
-				.On ("tokenStream.(Ljava/lang/String;Ljava/lang/String;)Lorg/apache/lucene/analysis/TokenStream;", (s, a) => ((Chars) Of (s).GetTokenStream (J.S (a [0]), J.S (a [1]))).Java);
+				.On ("tokenStream.(Ljava/lang/String;Ljava/lang/String;)Lorg/apache/lucene/analysis/TokenStream;", (s, a) => ((Chars) Of (s).GetTokenStream (J.S (a [0]), J.S (a [1]))).Java)
+				.On ("initReader", (s, a) => a [1]);
+			Vm.Define (Lu.P + "analysis/ReusableStringReader", "java/io/Reader")
+				.Method ("read.([CII)I", (s, a) => ((TextReader) s ["$ln"]).Read ((char []) ((JObject) a [0]).Value, J.I (a [1]), J.I (a [2])) is int n && n > 0 ? n : -1);
+			Lu.Def ("analysis/CharFilter").On ("<init>", (s, a) => s ["input"] = a [0]);
+			Lu.Def ("analysis/util/CharTokenizer").On ("normalize", (s, a) => a [0]);
 			Lu.Def ("analysis/Analyzer$TokenStreamComponents").On ("<init>", (s, a) => s ["source"] = s ["sink"] = a [0]);
 			Lu.Def ("analysis/TokenStream")
 				.On ("reset", Lu.Do ((s, a) => Ts (s).Reset ()))
@@ -61,6 +82,7 @@ namespace JavaSide.Lucene
 			Lu.Def ("analysis/NumericTokenStream")
 				.On ("<init>.()V", (s, a) => Lu.Set (s, new NumericTokenStream ()))
 				.On ("<init>.(I)V", (s, a) => Lu.Set (s, new NumericTokenStream (J.I (a [0]))))
+				.On ("getPrecisionStep", (s, a) => Lu.Ln<NumericTokenStream> (s).PrecisionStep)
 				.On ("setIntValue", (s, a) => {
 					Lu.Ln<NumericTokenStream> (s).SetInt32Value (J.I (a [0]));
 					return s;

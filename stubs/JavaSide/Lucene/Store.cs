@@ -1,7 +1,8 @@
 // STAND-IN for the fork's store I/O and portable paths. DataOutput/DataInput encode and decode through Lucene.Net
 // over the Java object's own writeByte/writeBytes/readByte/readBytes, called virtually (so an app's subclass is
-// reached); the zig-zag ints, which 4.8 lacks, are translated in plain code. RAMOutputStream and
-// ByteArrayDataInput hold Lucene.Net's. Paths/Path are plain code: Unix paths as Java normalizes them.
+// reached); the zig-zag ints and Lucene 5's sets of strings (a vInt count), which 4.8 lacks, are translated in
+// plain code. RAMOutputStream and ByteArrayDataInput hold Lucene.Net's. Paths/Path are plain code: Unix paths as
+// Java normalizes them.
 using System;
 using System.Linq;
 using Lucene.Net.Store;
@@ -42,6 +43,12 @@ namespace JavaSide.Lucene
 				.On ("writeVInt", Lu.Do ((s, a) => O (s).WriteVInt32 (J.I (a [0]))))
 				.On ("writeZInt", Lu.Do ((s, a) => O (s).WriteVInt32 ((J.I (a [0]) << 1) ^ (J.I (a [0]) >> 31))))
 				.On ("writeLong", Lu.Do ((s, a) => O (s).WriteInt64 (J.L (a [0]))))
+				.On ("writeVLong", Lu.Do ((s, a) => O (s).WriteVInt64 (J.L (a [0]))))
+				.On ("writeSetOfStrings", Lu.Do ((s, a) => {
+					O (s).WriteVInt32 (((JObject) a [0]).Set.Count);
+					foreach (var value in ((JObject) a [0]).Set)
+						O (s).WriteString (value.Str);
+				}))
 				.On ("writeString", Lu.Do ((s, a) => O (s).WriteString (J.S (a [0]))));
 			Lu.Def ("store/DataInput")
 				.On ("readByte", (s, a) => (sbyte) Lu.Ln<DataInput> (s).ReadByte ())
@@ -53,6 +60,8 @@ namespace JavaSide.Lucene
 					return (int) ((uint) n >> 1) ^ -(n & 1);
 				})
 				.On ("readLong", (s, a) => I (s).ReadInt64 ())
+				.On ("readVLong", (s, a) => I (s).ReadVInt64 ())
+				.On ("readSetOfStrings", (s, a) => Vm.NewSet (Enumerable.Range (0, I (s).ReadVInt32 ()).Select (_ => Vm.Str (I (s).ReadString ())).ToList ()))
 				.On ("readString", (s, a) => I (s).ReadString ());
 			Lu.Def ("store/RAMOutputStream")
 				.On ("<init>.()V", (s, a) => Lu.Set (s, new RAMOutputStream ()))
@@ -66,6 +75,10 @@ namespace JavaSide.Lucene
 					string own = J.S (s ["path"]), other = J.S (a [0]);
 					return other.StartsWith ("/") || own == "" ? Path (other) : other == "" ? s : Path (own + "/" + other);
 				})
+				.On ("getFileName", (s, a) => J.S (s ["path"]) is string p && p != "/" ? Path (p.Substring (p.LastIndexOf ('/') + 1)) : null)
+				.On ("getParent", (s, a) => J.S (s ["path"]) is string p && p.LastIndexOf ('/') is int i && i >= 0 && p != "/" ? Path (i == 0 ? "/" : p.Substring (0, i)) : null)
+				.On ("isAbsolute", (s, a) => J.S (s ["path"]).StartsWith ("/"))
+				.On ("toFile", (s, a) => J.Obj ("java/io/File", ("path", s ["path"])))
 				.On ("toString", (s, a) => s ["path"]);
 		}
 

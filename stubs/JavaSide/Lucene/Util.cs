@@ -1,10 +1,17 @@
 // STAND-IN for the fork's utilities. Version is plain code, as Lucene.Net 4.8 has no Lucene 5 versions: its
 // constants are static fields (not an enum) parsed from their names, ordered and printed as Lucene 5 does.
-// PackedInts.bitsRequired, Bits$MatchAllBits/MatchNoBits, TimSorter and PriorityQueue hand on to Lucene.Net, the
-// last two calling the Java compare/swap/copy/save/restore/compareSaved and lessThan virtually (an app's
-// overrides). LevenshteinAutomata builds Lucene.Net's automaton, with the prefix before it as Lucene 5 does, and
-// gives it as Lucene 5's Automaton of numbered states (step, isAccept, getNumStates).
+// PackedInts, Bits$MatchAllBits/MatchNoBits, TimSorter and PriorityQueue hand on to Lucene.Net, the last two
+// calling the Java compare/swap/copy/save/restore/compareSaved and lessThan virtually (an app's overrides);
+// unsignedBitsRequired, which 4.8 lacks, is plain code. Lucene 5's Automaton (and its Builder) is a list of
+// Lucene.Net states numbered by their place, state 0 the initial one, built by an app or by LevenshteinAutomata
+// (Lucene.Net's automaton, with the prefix before it as Lucene 5 does); Operations and CompiledAutomaton hand on
+// to Lucene.Net's operations on it, Lucene 5's emptiness (no accept state reachable), determinism (no two
+// transitions of a state overlapping) and compiled types (4.8's PREFIX is Lucene 5's NORMAL; a sink state only
+// for binary automata, so none here) in plain code.
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Numerics;
 using Lucene.Net.Util;
 using Lucene.Net.Util.Automaton;
 using Lucene.Net.Util.Packed;
@@ -37,6 +44,22 @@ namespace JavaSide.Lucene
 			protected override bool LessThan (JObject a, JObject b) => (bool) Vm.Call (java, "lessThan", "(Ljava/lang/Object;Ljava/lang/Object;)Z", a, b);
 		}
 
+		static List<State> States (object automaton) => Lu.Ln<List<State>> (automaton);
+
+		static JObject Automaton (Automaton automaton) => Lu.New ("util/automaton/Automaton", automaton.GetNumberedStates ().ToList ());
+
+		/// <summary>Lucene 5's determinism: no state has two transitions whose ranges overlap.</summary>
+		static bool Deterministic (List<State> states) => states.All (state => {
+			var ranges = state.GetTransitions ().OrderBy (t => t.Min).ToList ();
+			return ranges.Zip (ranges.Skip (1), (t, next) => t.Max < next.Min).All (x => x);
+		});
+
+		/// <summary>Lucene.Net's automaton of a Java one, on copies of its states.</summary>
+		static Automaton Ln (object automaton) => States (automaton).Count == 0 ? BasicAutomata.MakeEmpty ()
+			: (Automaton) new Automaton (States (automaton) [0]) { IsDeterministic = Deterministic (States (automaton)) }.Clone ();
+
+		static bool IsEmpty (object automaton) => Ln (automaton).GetAcceptStates ().Count == 0;
+
 		static int Encoded (object v) => J.I (((JObject) v) ["major"]) << 18 | J.I (((JObject) v) ["minor"]) << 10 | J.I (((JObject) v) ["bugfix"]) << 2 | J.I (((JObject) v) ["prerelease"]);
 
 		internal static void Install ()
@@ -53,8 +76,12 @@ namespace JavaSide.Lucene
 				Vm.SetStaticField (version, "LUCENE_4_" + minor, version.StaticFields [minor == 0 ? "LUCENE_4_0_0_ALPHA" : $"LUCENE_4_{minor}_0"]);
 			Vm.SetStaticField (version, "LATEST", version.StaticFields ["LUCENE_5_3_0"]);
 			Vm.SetStaticField (version, "LUCENE_CURRENT", version.StaticFields ["LATEST"]);
+			version.On ("fromBits", (s, a) => J.Obj (version.Name, ("major", a [0]), ("minor", a [1]), ("bugfix", a [2]), ("prerelease", 0)));
 
-			Lu.Def ("util/packed/PackedInts").On ("bitsRequired", (s, a) => PackedInt32s.BitsRequired (J.L (a [0])));
+			Lu.Def ("util/packed/PackedInts")
+				.On ("bitsRequired", (s, a) => PackedInt32s.BitsRequired (J.L (a [0])))
+				.On ("unsignedBitsRequired", (s, a) => Math.Max (1, 64 - BitOperations.LeadingZeroCount ((ulong) J.L (a [0]))))
+				.On ("maxValue", (s, a) => PackedInt32s.MaxValue (J.I (a [0])));
 			foreach (var (cls, all) in new [] { ("util/Bits$MatchAllBits", true), ("util/Bits$MatchNoBits", false) })
 				Lu.Def (cls)
 					.On ("<init>", (s, a) => Lu.Set (s, all ? (IBits) new Bits.MatchAllBits (J.I (a [0])) : new Bits.MatchNoBits (J.I (a [0]))))
@@ -66,6 +93,7 @@ namespace JavaSide.Lucene
 			Lu.Def ("util/PriorityQueue")
 				.On ("<init>", (s, a) => Lu.Set (s, new Queue (s, J.I (a [0]))))
 				.On ("add", (s, a) => Lu.Ln<Queue> (s).Add ((JObject) a [0]))
+				.On ("insertWithOverflow", (s, a) => Lu.Ln<Queue> (s).InsertWithOverflow ((JObject) a [0]))
 				.On ("top", (s, a) => Lu.Ln<Queue> (s).Top)
 				.On ("pop", (s, a) => Lu.Ln<Queue> (s).Pop ())
 				.On ("size", (s, a) => Lu.Ln<Queue> (s).Count);
@@ -78,12 +106,46 @@ namespace JavaSide.Lucene
 						return null;
 					automaton = BasicOperations.Concatenate (BasicAutomata.MakeString (J.S (a [1]) ?? ""), automaton);
 					automaton.Determinize ();
-					return Lu.New ("util/automaton/Automaton", automaton.GetNumberedStates ());
+					return Automaton (automaton);
 				});
+			foreach (var cls in new [] { "util/automaton/Automaton", "util/automaton/Automaton$Builder" })
+				Lu.Def (cls)
+					.On ("<init>", (s, a) => Lu.Set (s, new List<State> ()))
+					.On ("createState", (s, a) => {
+						States (s).Add (new State ());
+						return States (s).Count - 1;
+					})
+					.On ("setAccept", Lu.Do ((s, a) => States (s) [J.I (a [0])].Accept = J.B (a [1])))
+					.On ("addTransition.(III)V", Lu.Do ((s, a) => States (s) [J.I (a [0])].AddTransition (new Transition (J.I (a [2]), States (s) [J.I (a [1])]))))
+					.On ("addTransition.(IIII)V", Lu.Do ((s, a) => States (s) [J.I (a [0])].AddTransition (new Transition (J.I (a [2]), J.I (a [3]), States (s) [J.I (a [1])]))))
+					.On ("getNumStates", (s, a) => States (s).Count)
+					.On ("isAccept", (s, a) => States (s) [J.I (a [0])].Accept);
+			Lu.Def ("util/automaton/Automaton$Builder").On ("finish", (s, a) => Lu.New ("util/automaton/Automaton", States (s)));
 			Lu.Def ("util/automaton/Automaton")
-				.On ("getNumStates", (s, a) => Lu.Ln<State []> (s).Length)
-				.On ("isAccept", (s, a) => Lu.Ln<State []> (s) [J.I (a [0])].Accept)
-				.On ("step", (s, a) => Lu.Ln<State []> (s) [J.I (a [0])].Step (J.I (a [1]))?.Number ?? -1);
+				.On ("step", (s, a) => States (s).IndexOf (States (s) [J.I (a [0])].Step (J.I (a [1]))))
+				.On ("getNumTransitions.()I", (s, a) => States (s).Sum (state => state.NumTransitions))
+				.On ("isDeterministic", (s, a) => Deterministic (States (s)));
+			Lu.Def ("util/automaton/Operations")
+				.On ("isEmpty", (s, a) => IsEmpty (a [0]))
+				.On ("isFinite", (s, a) => SpecialOperations.IsFinite (Ln (a [0])))
+				.On ("reverse", (s, a) => {
+					var reversed = Ln (a [0]);
+					SpecialOperations.Reverse (reversed);
+					return Automaton (reversed);
+				});
+			Lu.Def ("util/automaton/CompiledAutomaton").On ("<init>.(Lorg/apache/lucene/util/automaton/Automaton;Ljava/lang/Boolean;Z)V", (s, a) => {
+				var compiled = new CompiledAutomaton (Ln (a [0]), ((JObject) a [1])?.Value as bool?, J.B (a [2]));
+				var type = J.B (a [2]) && IsEmpty (a [0]) ? "NONE" : compiled.Type == CompiledAutomaton.AUTOMATON_TYPE.PREFIX ? "NORMAL" : compiled.Type.ToString ();
+				s ["type"] = J.Enum (Lu.P + "util/automaton/CompiledAutomaton$AUTOMATON_TYPE", type);
+				s ["sinkState"] = -1;
+				if (type == "NORMAL") {
+					var binary = new UTF32ToUTF8 ().Convert (Ln (a [0]));
+					binary.Determinize ();
+					s ["automaton"] = Automaton (binary);
+					s ["finite"] = Vm.Box (compiled.Finite ?? false);
+				}
+				return null;
+			});
 		}
 	}
 }

@@ -44,7 +44,29 @@ namespace Java.IO
 	{
 		protected Reader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract void Close ();
+
+		static Delegate cb_read_arrayCII;
+		static Delegate GetRead_arrayCIIHandler () =>
+			cb_read_arrayCII ??= JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, int, int, int> (n_Read_arrayCII));
+		static int n_Read_arrayCII (IntPtr jnienv, IntPtr native__this, IntPtr native_cbuf, int off, int len)
+		{
+			var cbuf = JNIEnv.GetArray<char> (native_cbuf);
+			int read = GetObject<Reader> (native__this, JniHandleOwnership.DoNotTransfer).Read (cbuf, off, len);
+			JNIEnv.CopyArray (cbuf, native_cbuf);
+			return read;
+		}
+
+		/// <summary>Java's reads of a managed reader (an app's CharFilter) reach an override of this through its connector.</summary>
+		[Register ("read", "([CII)I", "GetRead_arrayCIIHandler")]
 		public abstract int Read (char [] cbuf, int off, int len);
+	}
+
+	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
+	internal sealed class ReaderInvoker : Reader
+	{
+		public ReaderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override void Close () => Vm.Call (Vm.Deref (Handle), "close", "()V");
+		public override int Read (char [] cbuf, int off, int len) => (int) Vm.Call (Vm.Deref (Handle), "read", "([CII)I", Vm.NewArray ("C", cbuf), off, len);
 	}
 
 	[Register ("java/io/Writer", DoNotGenerateAcw = true)]

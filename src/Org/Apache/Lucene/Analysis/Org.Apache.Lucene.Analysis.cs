@@ -509,6 +509,24 @@ public abstract class CharFilter : global::Java.IO.Reader {
 
 	protected CharFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.lucene.analysis']/class[@name='CharFilter']/constructor[@name='CharFilter' and count(parameter)=1 and parameter[1][@type='java.io.Reader']]"
+	[global::Android.Runtime.Register (".ctor", "(Ljava/io/Reader;)V", "")]
+	public unsafe CharFilter (global::Java.IO.Reader? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		try {
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/io/Reader;)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Ljava/io/Reader;)V", this, __args);
+		} finally {
+			GC.KeepAlive (p0);
+		}
+	}
+
 	static Delegate? cb_correct_I;
 #pragma warning disable 0169
 	static Delegate GetCorrect_IHandler ()

@@ -9,6 +9,17 @@ namespace Org.Apache.Lucene.Index {
 	public sealed class FieldInfo : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/lucene/index/FieldInfo", typeof (FieldInfo));
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.lucene.index']/class[@name='FieldInfo']/field[@name='name']"
+		[Register ("name")]
+		public string Name {
+			get {
+				const string __id = "name.Ljava/lang/String;";
+
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

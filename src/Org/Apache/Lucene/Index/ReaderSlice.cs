@@ -30,5 +30,21 @@ namespace Org.Apache.Lucene.Index {
 		internal ReaderSlice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.lucene.index']/class[@name='ReaderSlice']/constructor[@name='ReaderSlice' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+		[Register (".ctor", "(III)V", "")]
+		public unsafe ReaderSlice (int p0, int p1, int p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(III)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(III)V", this, __args);
+		}
 	}
 }
