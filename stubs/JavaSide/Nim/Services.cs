@@ -190,18 +190,21 @@ namespace JavaSide.Nim
 			return null;
 		}
 
-		/// <summary>updateRecent(AndNotify): the contact's tag and extension kept for its session.</summary>
-		static object KeepRecent (JObject contact, bool notify)
+		/// <summary>updateRecent(AndNotify) / updateRecentByMessage: what is kept of a session's recent contact changed (its tag
+		/// and extension, or its message), the recent-contact observers told if asked.</summary>
+		static object KeepRecent (string key, Func<(long Tag, JObject Extension, JObject Message), (long, JObject, JObject)> change, bool notify)
 		{
-			if (Me == null || contact == null)
+			if (Me == null)
 				return null;
-			var key = Key (contact ["contactId"], contact ["sessionType"]);
 			Me.Recents.TryGetValue (key, out var kept);
-			Me.Recents [key] = (J.L (contact ["tag"]), contact ["extension"] as JObject, kept.Message);
+			Me.Recents [key] = change (kept);
 			if (notify)
 				ImService.Fire ("recent", J.List (new [] { Models.Recent (Me, key) }));
 			return null;
 		}
+
+		static object KeepRecent (JObject contact, bool notify) => contact == null ? null
+			: KeepRecent (Key (contact ["contactId"], contact ["sessionType"]), kept => (J.L (contact ["tag"]), contact ["extension"] as JObject, kept.Message), notify);
 
 		static void Msg (Svc s)
 		{
@@ -244,15 +247,10 @@ namespace JavaSide.Nim
 				.M ("updateRecent", a => KeepRecent (a [0] as JObject, false))
 				.M ("updateRecentAndNotify", a => KeepRecent (a [0] as JObject, true))
 				.M ("updateRecentByMessage", a => {
-					if (Me != null && a [0] is JObject m) {
-						var key = ImService.KeyOf (m);
-						Me.Recents.TryGetValue (key, out var kept);
-						Me.Recents [key] = (kept.Tag, kept.Extension, m);
-						Me.Hidden.Remove (key);
-						if (J.B (a [1]))
-							ImService.Fire ("recent", J.List (new [] { Models.Recent (Me, key) }));
-					}
-					return null;
+					if (!(a [0] is JObject m))
+						return null;
+					Me?.Hidden.Remove (ImService.KeyOf (m));
+					return KeepRecent (ImService.KeyOf (m), kept => (kept.Tag, kept.Extension, m), J.B (a [1]));
 				})
 				.M ("sendCustomNotification", a => a [0] is JObject n ? Futures.Done (ImService.Notify (n)) : Futures.Thrown ("notification is null"))
 				.M ("registerIMMessageFilter", a => { ImService.Filter = a [0] as JObject; return null; })

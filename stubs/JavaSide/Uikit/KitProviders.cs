@@ -85,9 +85,9 @@ namespace JavaSide.Uikit
 					return null;
 				var id = Get (record, "getSessionId");
 				var name = J.Name (Vm.Call (record, "getSessionType", "()L" + J.SessionType + ";")) == "Team"
-					? (Vm.Call (KitData.Instance ("TeamDataCache"), "getTeamById", "(" + S + ")Lcom/zenvalor/nimlib/sdk/team/model/Team;", Vm.Str (id)) as JObject)? ["name"]
-					: Vm.CallStatic (Widgets.Kit + "business/uinfo/UserInfoHelper", "getUserDisplayName", "(" + S + ")" + S, Vm.Str (id));
-				return J.Obj (UikitContacts.Contact, ("contactId", Vm.Str (id)), ("contactType", Msg), ("displayName", Vm.Str (J.S (name))));
+					? J.S ((Vm.Call (KitData.Instance ("TeamDataCache"), "getTeamById", "(" + S + ")Lcom/zenvalor/nimlib/sdk/team/model/Team;", Vm.Str (id)) as JObject)? ["name"])
+					: UikitHelpers.Name (id);
+				return J.Obj (UikitContacts.Contact, ("contactId", Vm.Str (id)), ("contactType", Msg), ("displayName", Vm.Str (name)));
 			});
 			Vm.Class (Provider + "ContactSearch")
 				.Method ("hitInfoContact", (s, a) => Hit ("Name", Get ((JObject) a [0], "getDisplayName"), a [1]))
@@ -98,9 +98,7 @@ namespace JavaSide.Uikit
 				.Method ("hitTeamMember", (s, a) => {
 					var member = (JObject) a [0];
 					var account = Get (member, "getAccount");
-					return new [] { Get (member, "getTeamNick"), account,
-						J.S (Vm.CallStatic (Widgets.Kit + "business/uinfo/UserInfoHelper", "getUserDisplayName", "(" + S + ")" + S, Vm.Str (account))) }
-						.Any (t => Hit ("Name", t, a [1]) != null);
+					return new [] { Get (member, "getTeamNick"), account, UikitHelpers.Name (account) }.Any (t => Hit ("Name", t, a [1]) != null);
 				});
 			Vm.Class (HitInfo).Method ("<init>", (s, a) => { (s ["type"], s ["text"], s ["range"]) = (a [0], a [1], a [2]); return null; });
 		}

@@ -148,7 +148,8 @@ namespace JavaSide.Uikit
 			return null;
 		}
 
-		static string Name (object account) =>
+		/// <summary>The account's display name, as UserInfoHelper gives it.</summary>
+		internal static string Name (object account) =>
 			J.S (Vm.CallStatic (Widgets.Kit + "business/uinfo/UserInfoHelper", "getUserDisplayName", "(Ljava/lang/String;)Ljava/lang/String;", Vm.Str (J.S (account))));
 
 		static List<JObject> Segments (JObject block) => ((JObject) block ["segments"]).List;
