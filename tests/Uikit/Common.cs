@@ -3,8 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Com.Zenvalor.Nim.Uikit.Common.UI.Dialog;
+using Com.Zenvalor.Nim.Uikit.Common.UI.Drop;
 using Com.Zenvalor.Nim.Uikit.Common.UI.Imageview;
+using Com.Zenvalor.Nim.Uikit.Common.UI.Listview;
+using Com.Zenvalor.Nim.Uikit.Common.UI.Liv;
 using Com.Zenvalor.Nim.Uikit.Common.UI.Popupmenu;
+using Com.Zenvalor.Nim.Uikit.Common.UI.Ptr2;
 using JavaSide.Uikit;
 using StandIn;
 using Xunit;
@@ -93,5 +97,58 @@ public class Common
 		Assert.Equal ("press fling", got);
 		view.ZoomTo (2f);
 		Assert.Equal (2f, Vm.LastCall ("zoomTo").Args [0]);
+	}
+
+	[Fact]
+	public void UI27_auto_refresh_list_refreshes_from_the_ends_its_mode_allows ()
+	{
+		var list = new AutoRefreshListView (Application.Context);
+		var got = "";
+		list.RefreshFromStart += (s, e) => got += "start ";
+		list.RefreshFromEnd += (s, e) => got += "end ";
+		KitScreens.ScrollToEnd (list);
+		KitScreens.ScrollToStart (list);
+		list.SetMode (AutoRefreshListView.Mode.Both);
+		KitScreens.ScrollToEnd (list);
+		Assert.Equal ("start end ", got);
+	}
+
+	[Fact]
+	public void UI27_swipe_layout_refreshes_on_a_pull_and_loads_more_on_a_push ()
+	{
+		var layout = new SuperSwipeRefreshLayout (Application.Context);
+		var got = "";
+		layout.PullDistance += (s, e) => got += $"pull {e.P0} ";
+		layout.PullEnable += (s, e) => got += $"{e.P0} ";
+		layout.Refresh += (s, e) => got += "refresh ";
+		layout.PushDistance += (s, e) => got += $"push {e.P0} ";
+		layout.PushEnable += (s, e) => got += $"{e.P0} ";
+		layout.LoadMore += (s, e) => got += "more";
+		layout.SetDistanceToTriggerSync (50);
+		KitScreens.PullDown (layout, 30);
+		KitScreens.PullDown (layout, 80);
+		layout.SetPullDownEnable (false);
+		KitScreens.PullDown (layout, 80);
+		KitScreens.PushUp (layout, 60);
+		Assert.Equal ("pull 30 False pull 80 True refresh push 60 True more", got);
+	}
+
+	[Fact]
+	public void UI27_letter_index_and_drop_badge_raise_the_users_touches ()
+	{
+		var index = new LetterIndexView (Application.Context);
+		var drop = new DropFake (Application.Context, null);
+		var got = "";
+		index.Hit += (s, e) => got += e.P0 + " ";
+		index.Cancel += (s, e) => got += "cancel ";
+		drop.Down += (s, e) => got += "down ";
+		drop.Move += (s, e) => got += $"move {e.P0},{e.P1} ";
+		drop.Up += (s, e) => got += "up";
+		KitScreens.TouchLetter (index, "K");
+		KitScreens.ReleaseLetter (index);
+		KitScreens.PressDrop (drop);
+		KitScreens.DragDrop (drop, 3.5f, 7f);
+		KitScreens.ReleaseDrop (drop);
+		Assert.Equal ("K cancel down move 3.5,7 up", got);
 	}
 }

@@ -17,6 +17,11 @@
 //   onEmojiSelected(text) / onStickerSelected(category, name) — stickers only when setWithSticker(true).
 // - BaseZoomableImageView keeps its ImageGestureListener; LongPress/FlingDown tell it
 //   onImageGestureLongPress/onImageGestureFlingDown.
+// - The list widgets tell the listener set on them: AutoRefreshListView ScrollToStart/End onRefreshFromStart/End
+//   when its mode (START until set) is that end or BOTH; SuperSwipeRefreshLayout PullDown/PushUp(distance), unless
+//   setPullDownEnable/setPullUpEnable(false): onPull/PushDistance(distance), onPull/PushEnable(distance reaches
+//   setDistanceToTriggerSync, 64 until set), then onRefresh/onLoadMore if it does; LetterIndexView
+//   TouchLetter(letter)/ReleaseLetter onHit(letter)/onCancel; DropFake PressDrop/DragDrop(x, y)/ReleaseDrop onDown/onMove/onUp.
 // - GLVideoModel(uri, duration) keeps its observers; each state set (setPlayerPlay/Paused/Stop/Loading/
 //   Complete/Error, or the user's userPlay/userPause/userStop: no player runs) notifyModelChanged()s them
 //   (onModelChanged(model)); isPlayerX reads the state.
@@ -124,14 +129,57 @@ namespace JavaSide.Uikit
 			return true;
 		}
 
-		public static void LongPress (IJavaObject image) => Gesture (image, "onImageGestureLongPress");
+		public static void LongPress (IJavaObject image) => Gesture (image, "mImageGestureListener", "onImageGestureLongPress");
 
-		public static void FlingDown (IJavaObject image) => Gesture (image, "onImageGestureFlingDown");
+		public static void FlingDown (IJavaObject image) => Gesture (image, "mImageGestureListener", "onImageGestureFlingDown");
 
-		static void Gesture (IJavaObject image, string callback)
+		/// <summary>The user scrolls an AutoRefreshListView to its start (or end): a refresh from there, if its mode allows.</summary>
+		public static void ScrollToStart (IJavaObject list) => Scroll (list, "START", "onRefreshFromStart");
+
+		public static void ScrollToEnd (IJavaObject list) => Scroll (list, "END", "onRefreshFromEnd");
+
+		static void Scroll (IJavaObject list, string from, string callback)
 		{
-			if (Vm.Of (image) ["mImageGestureListener"] is JObject listener)
-				Vm.Call (listener, callback, "()V");
+			var mode = J.Name (Vm.Of (list) ["mode"]) ?? "START";
+			if (mode == from || mode == "BOTH")
+				Gesture (list, "onRefreshListener", callback);
+		}
+
+		/// <summary>The user pulls a SuperSwipeRefreshLayout down (or pushes it up) by distance and lets go.</summary>
+		public static void PullDown (IJavaObject layout, int distance) => Swipe (layout, distance, "pullDownEnable", "onPullRefreshListener", "Pull", "onRefresh");
+
+		public static void PushUp (IJavaObject layout, int distance) => Swipe (layout, distance, "pullUpEnable", "onPushLoadMoreListener", "Push", "onLoadMore");
+
+		static void Swipe (IJavaObject layout, int distance, string enable, string listener, string on, string done)
+		{
+			var v = Vm.Of (layout);
+			if (v [enable] is object e && !J.B (e))
+				return;
+			var past = distance >= (v ["distanceToTriggerSync"] is object t ? J.I (t) : 64);
+			Gesture (layout, listener, "on" + on + "Distance", "(I)V", distance);
+			Gesture (layout, listener, "on" + on + "Enable", "(Z)V", past);
+			if (past)
+				Gesture (layout, listener, done);
+		}
+
+		/// <summary>The user touches a letter of a LetterIndexView, or lifts the finger off it.</summary>
+		public static void TouchLetter (IJavaObject index, string letter) =>
+			Gesture (index, "onTouchingLetterChangedListener", "onHit", "(Ljava/lang/String;)V", Vm.Str (letter));
+
+		public static void ReleaseLetter (IJavaObject index) => Gesture (index, "onTouchingLetterChangedListener", "onCancel");
+
+		/// <summary>The user presses a DropFake badge, drags it to (x, y), lets it go.</summary>
+		public static void PressDrop (IJavaObject drop) => Gesture (drop, "touchListener", "onDown");
+
+		public static void DragDrop (IJavaObject drop, float x, float y) => Gesture (drop, "touchListener", "onMove", "(FF)V", x, y);
+
+		public static void ReleaseDrop (IJavaObject drop) => Gesture (drop, "touchListener", "onUp");
+
+		/// <summary>Tells the listener the view keeps in the field, if any.</summary>
+		static void Gesture (IJavaObject view, string field, string callback, string sig = "()V", params object [] args)
+		{
+			if (Vm.Of (view) [field] is JObject listener)
+				Vm.Call (listener, callback, sig, args);
 		}
 
 		/// <summary>The app shows the kit's recent contacts list with its callback.</summary>
