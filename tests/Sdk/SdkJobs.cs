@@ -15,6 +15,7 @@ using Com.Zenvalor.Nimlib.Sdk.Event.Model;
 using Com.Zenvalor.Nimlib.Sdk.Friend.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Friend.Model;
 using Com.Zenvalor.Nimlib.Sdk.Media.Record;
+using Com.Zenvalor.Nimlib.Sdk.Media.Util;
 using Com.Zenvalor.Nimlib.Sdk.Test;
 using Com.Zenvalor.Nimlib.Sdk.Chatroom;
 using Com.Zenvalor.Nimlib.Sdk.Chatroom.Model;
@@ -540,6 +541,37 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "lunch moved", "Lunch at noon?" }, inBob.Select (r => r.Text));
 			Assert.Equal (new [] { ("carol", 1), ("bob", 2) }, all.Select (r => (r.SessionId, r.Count)));
 			Assert.Equal ((2, "Lunch at noon?", "P2P"), (count, second.Single ().Text, second.Single ().SessionType.Name ()));
+		}
+
+		[Fact] // SDK-24: pages after an anchor, page futures and counts, the search's cache
+		public void SearchPagesAndCache ()
+		{
+			Login ("alice");
+			foreach (var text in new [] { "tea one", "tea two", "tea three", "café" })
+				NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, text), false);
+			var lucene = NIMLuceneSDK.LuceneService;
+			var first = lucene.SearchSessionPageBlock ("tea", SessionTypeEnum.P2p, "bob", 0, 1).Single ();
+			var next = lucene.SearchSessionNextPageBlock ("tea", SessionTypeEnum.P2p, "bob", first, 5);
+			var later = Answer (lucene.SearchSessionNextPage ("tea", SessionTypeEnum.P2p, "bob", first, 1));
+			var page = Answer (lucene.SearchSessionPage ("tea", SessionTypeEnum.P2p, "bob", 1, 2));
+			var sizes = new List<long> { lucene.CacheSize };
+			lucene.ClearCache ();
+			sizes.Add (lucene.CacheSize);
+
+			Assert.Equal (new [] { "tea two", "tea one" }, next.Select (r => r.Text));
+			Assert.Equal (("tea two", "tea one"), (Items<MsgIndexRecord> (later.Result).Single ().Text, Items<MsgIndexRecord> (page.Result).Single ().Text));
+			Assert.Equal (2, lucene.SearchSessionPageCount ("tea", SessionTypeEnum.P2p, "bob", 2));
+			Assert.Equal (new [] { 28L, 0L, 28L }, sizes.Append (lucene.CacheSize));
+		}
+
+		[Fact] // SDK-25: an ADTS file's header read
+		public void AdtsFiles ()
+		{
+			var (adts, other) = (System.IO.Path.GetTempFileName (), System.IO.Path.GetTempFileName ());
+			System.IO.File.WriteAllBytes (adts, new byte [] { 0xFF, 0xF1, 0x50, 0x80, 0x01, 0x7F, 0xFC, 0x21 });
+			System.IO.File.WriteAllBytes (other, System.Text.Encoding.ASCII.GetBytes ("RIFF\0\0\0\0WAVE"));
+
+			Assert.Equal ((true, 44100, false), (MediaUtil.IsADTSFile (adts), MediaUtil.GetAacSampleRate (adts), MediaUtil.IsADTSFile (other)));
 		}
 
 		[Fact] // NIM's broadcasts of a delivered message and custom notification reach the app's receiver

@@ -11,8 +11,13 @@
 // - LuceneService: full-text search over the current account's local messages (content containing the
 //   query, case-insensitive): searchSession(Block) one MsgIndexRecord per message, searchAllSession(Block)
 //   one per session with its count; searchSessionMatchCount counts searchSession's records,
-//   searchSessionPageBlock(…, pageIndex, pageSize) gives page pageIndex (from 0) of them. MsgService's
-//   searchSession(Block) and searchAllSession(Block) answer the same;
+//   searchSessionPage(Block)(…, pageIndex, pageSize) gives page pageIndex (from 0) of them,
+//   searchSessionPageCount(…, pageSize) their number of pages, searchSessionNextPage(Block)(…, anchor, limit)
+//   up to limit of them after (older than) the anchor record (null: from the first). Each search indexes
+//   the account's message texts: getCacheSize is their UTF-8 bytes, clearCache drops them till the next
+//   search. MsgService's searchSession(Block) and searchAllSession(Block) answer the same;
+// - MediaUtil: isADTSFile(path) is whether the file starts with an ADTS header (sync word 0xFFF, layer 0),
+//   getAacSampleRate(path) the rate of that header's sampling-frequency index (else 0);
 // - other devices of an account: the host's OtherClientLogsIn stands for one logging in (client type, OS,
 //   login time); observeOtherClients is told the account's online clients (OnlineClient) then and at its
 //   login here; kickOtherClient(client) takes one off and tells them again; a client not online: 404.
@@ -38,6 +43,7 @@ namespace JavaSide.Nim
 		static readonly Dictionary<string, JObject> pulledRobots = new Dictionary<string, JObject> ();
 		static readonly Dictionary<string, bool> multiportPush = new Dictionary<string, bool> ();
 		static readonly Dictionary<string, List<JObject>> otherClients = new Dictionary<string, List<JObject>> ();
+		static readonly Dictionary<string, long> searchCache = new Dictionary<string, long> ();
 
 		public static void Reset ()
 		{
@@ -46,6 +52,7 @@ namespace JavaSide.Nim
 			pulledRobots.Clear ();
 			multiportPush.Clear ();
 			otherClients.Clear ();
+			searchCache.Clear ();
 		}
 
 		/// <summary>Another device of that account logs in (the host's hook).</summary>
@@ -75,6 +82,10 @@ namespace JavaSide.Nim
 			Services.Extend (J.Sdk + "misc/MiscService", svc => svc.M ("getServerTime.(" + Future, a => Futures.Ok (ImService.Now ())));
 			Lucene ();
 			OtherClients ();
+			Vm.Define (J.Sdk + "media/util/MediaUtil", "java/lang/Object")
+				.Method ("isADTSFile", (s, a) => Adts (J.S (a [0])) != null)
+				.Method ("getAacSampleRate", (s, a) => Adts (J.S (a [0])) is byte [] h && (h [2] >> 2 & 15) < 13
+					? new [] { 96000, 88200, 64000, 48000, 44100, 32000, 24000, 22050, 16000, 12000, 11025, 8000, 7350 } [h [2] >> 2 & 15] : 0);
 		}
 
 		static void OtherClients ()
@@ -140,12 +151,29 @@ namespace JavaSide.Nim
 			Services.Extend (J.Sdk + "robot/RobotServiceObserve", svc => svc.Observer ("observeRobotChangedNotify", "robots"));
 		}
 
+		/// <summary>The first 7 bytes of the file when they are an ADTS header, else null.</summary>
+		static byte [] Adts (string path)
+		{
+			var h = new byte [7];
+			if (path == null || !System.IO.File.Exists (path))
+				return null;
+			using (var f = System.IO.File.OpenRead (path))
+				if (f.Read (h, 0, 7) < 7)
+					return null;
+			return h [0] == 0xFF && (h [1] & 0xF6) == 0xF0 ? h : null;
+		}
+
 		// ---- full-text search over the local messages ----
-		static IEnumerable<JObject> Matches (string query, string key) =>
-			string.IsNullOrEmpty (query) ? Enumerable.Empty<JObject> () :
-			(ImService.Me?.Store ?? new List<JObject> ()).Where (m => (key == null || ImService.KeyOf (m) == key)
+		static IEnumerable<JObject> Matches (string query, string key)
+		{
+			var store = ImService.Me?.Store ?? new List<JObject> ();
+			if (ImService.Current != null)
+				searchCache [ImService.Current] = store.Sum (m => (long) System.Text.Encoding.UTF8.GetByteCount (J.S (m ["content"]) ?? ""));
+			return string.IsNullOrEmpty (query) ? Enumerable.Empty<JObject> () :
+				store.Where (m => (key == null || ImService.KeyOf (m) == key)
 				&& (J.S (m ["content"]) ?? "").IndexOf (query, StringComparison.OrdinalIgnoreCase) >= 0)
 				.OrderByDescending (m => J.L (m ["time"]));
+		}
 
 		static JObject Record (JObject m, int count) =>
 			J.Obj (J.Sdk + "search/model/MsgIndexRecord", ("sessionId", m ["sessionId"]), ("sessionType", m ["sessionType"]), ("message", m),
@@ -169,7 +197,18 @@ namespace JavaSide.Nim
 					.M ("searchAllSession.(Ljava/lang/String;I" + Future, a => Futures.Ok (AllSessions (a))));
 			Services.Extend (J.Sdk + "lucene/LuceneService", svc => svc
 				.M ("searchSessionMatchCount", a => J.Items (InSession (a)).Count)
-				.M ("searchSessionPageBlock", a => J.List (J.Items (InSession (a)).Skip (J.I (a [3]) * J.I (a [4])).Take (J.I (a [4])))));
+				.M ("searchSessionPageCount", a => (J.Items (InSession (a)).Count + Math.Max (J.I (a [3]), 1) - 1) / Math.Max (J.I (a [3]), 1))
+				.M ("searchSessionPageBlock", a => Page (a))
+				.M ("searchSessionPage", a => Futures.Ok (Page (a)))
+				.M ("searchSessionNextPageBlock", a => NextPage (a))
+				.M ("searchSessionNextPage", a => Futures.Ok (NextPage (a)))
+				.M ("getCacheSize", a => searchCache.TryGetValue (ImService.Current ?? "", out var n) ? n : 0L)
+				.M ("clearCache", a => { searchCache.Remove (ImService.Current ?? ""); return null; }));
 		}
+
+		static JObject Page (object [] a) => J.List (J.Items (InSession (a)).Skip (J.I (a [3]) * J.I (a [4])).Take (J.I (a [4])));
+
+		static JObject NextPage (object [] a) =>
+			J.List (J.Items (InSession (a)).Where (r => !(a [3] is JObject anchor) || J.L (r ["time"]) < J.L (anchor ["time"])).Take (J.I (a [4])));
 	}
 }
