@@ -57,6 +57,21 @@ public class Kit
 	}
 
 	[Fact]
+	public void UI3_p2p_and_team_sessions_open_a_chat_screen_with_the_given_or_common_customization ()
+	{
+		var (common, own) = (new SessionCustomization (), new SessionCustomization ());
+		NimUIKit.SetCommonP2PSessionCustomization (common);
+		NimUIKit.StartP2PSession (Application.Context, "bob");
+		NimUIKit.StartChatting (Application.Context, "carol", SessionTypeEnum.P2p, null, null);
+		NimUIKit.StartTeamSession (Application.Context, "t1", own, null);
+		var screens = Devices.Screens.TakeLast (3).ToList ();
+		Assert.Equal (new [] { "P2P bob", "P2P carol", "Team t1" }, screens.Select (s => s.SessionType + " " + s.SessionId));
+		Assert.Equal (new [] { Vm.Of (common), Vm.Of (common), Vm.Of (own) }, screens.Select (s => s.Customization));
+		screens.ForEach (s => s.Close ());
+		Assert.DoesNotContain (screens, s => s.IsOpen);
+	}
+
+	[Fact]
 	public void UI4_clicks_on_a_contact_and_in_a_chat_screen_raise_the_kits_events ()
 	{
 		NimUIKit.Init (Application.Context);

@@ -12,6 +12,7 @@ using Com.Zenvalor.Nim.Uikit.Api.Model.Contact;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Main;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Team;
 using Com.Zenvalor.Nim.Uikit.Api.Model.User;
+using Com.Zenvalor.Nim.Uikit.Api.Wrapper;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Item;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Model;
 using Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Provider;
@@ -267,6 +268,16 @@ public class KitState
 		Assert.Same (names, NimUIKit.UserInfoProvider);
 		Assert.Same (aliases, NimUIKit.ContactProvider);
 		Assert.Equal (("Bobby", "CAROL", "CAROL"), (UserInfoHelper.GetUserDisplayName ("bob"), UserInfoHelper.GetUserName ("carol"), UserInfoHelper.GetUserDisplayName ("carol")));
+	}
+
+	[Fact]
+	public void UI24_the_kits_notifier_provider_gives_the_SDK_profile_and_the_kits_display_name ()
+	{
+		SignIn ("bob");
+		Rename ("Bob");
+		NimUIKit.Init (Application.Context, new Names (), new Aliases ());
+		var provider = new NimUserInfoProvider (Application.Context);
+		Assert.Equal (("Bob", "Bobby"), (provider.GetUserInfo ("bob").Name, provider.GetDisplayNameForMessageNotifier ("bob", "bob", SessionTypeEnum.P2p)));
 	}
 
 	class Changes : Java.Lang.Object, IUserInfoObserver, ITeamDataChangedObserver, IOnlineStateChangeObserver

@@ -4,6 +4,7 @@ using System.Linq;
 using Android.App;
 using Java.Interop;
 using Com.Zenvalor.Nim.Uikit.Business.Session.Audio;
+using Com.Zenvalor.Nim.Uikit.Business.Session.Helper;
 using Com.Zenvalor.Nim.Uikit.Common.Media.Audioplayer;
 using Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker;
 using Com.Zenvalor.Nim.Uikit.Common.Media.Imagepicker.Option;
@@ -12,6 +13,7 @@ using Com.Zenvalor.Nimlib.Sdk.Msg;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Constant;
 using Com.Zenvalor.Nimlib.Sdk.Msg.Model;
 using JavaSide.Api;
+using JavaSide.Uikit;
 using StandIn;
 using Xunit;
 
@@ -29,6 +31,26 @@ public class Media
 		Assert.Equal (new [] { true, false, true }, new [] { picker.VideoOnly (), picker.ImageOnly (), picker.VideoEnable () });
 		option.SetPickType (ImagePickerOption.PickType.Image);
 		Assert.Equal (new [] { false, true, false }, new [] { picker.VideoOnly (), picker.ImageOnly (), picker.VideoEnable () });
+	}
+
+	class Picked : Java.Lang.Object, VideoMessageHelper.IVideoMessageHelperListener
+	{
+		public string Got;
+		public void OnVideoPicked (Java.IO.File p0, string p1) => Got = p0.Path + " " + p1;
+	}
+
+	[Fact]
+	public void UI19_a_video_picked_from_the_offered_source_reaches_the_listener_with_its_md5 ()
+	{
+		var path = System.IO.Path.GetTempFileName ();
+		System.IO.File.WriteAllText (path, "abc");
+		var picked = new Picked ();
+		var helper = new VideoMessageHelper (new Activity (), picked);
+		Assert.False (KitScreens.PickVideo (helper, path));
+		helper.ShowVideoSource (1, 2);
+		Assert.True (KitScreens.PickVideo (helper, path));
+		Assert.Equal (path + " 900150983cd24fb0d6963f7d28e17f72", picked.Got);
+		System.IO.File.Delete (path);
 	}
 
 	class Changes : Java.Lang.Object, GLVideoModel.IModelObserver

@@ -148,6 +148,27 @@ public class Session
 			(MessageRevokeTip.GetRevokeTipOfOther ("bob", SessionTypeEnum.P2p, "bob"), MessageRevokeTip.GetRevokeTipOfOther ("t1", SessionTypeEnum.Team, "bob")));
 	}
 
+	class KeepPinned : Java.Lang.Object, IMsgRevokeFilter
+	{
+		public bool ShouldIgnore (IMMessage p0) => p0.Content.StartsWith ("pinned");
+	}
+
+	[Fact]
+	public void UI7_revoke_filter_is_asked_and_the_revoke_observer_leaves_a_tip_in_place ()
+	{
+		NIMSDK.MsgServiceObserve.ObserveRevokeMessage (new NimMessageRevokeObserver (), true);
+		Login ("bob");
+		NimUIKit.SetMsgRevokeFilter (new KeepPinned ());
+		var sent = new [] { "hi", "oops", "pinned" }.Select (t => MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, t)).ToList ();
+		sent.ForEach (m => NIMSDK.MsgService.SendMessage (m, false));
+		Assert.False (KitScreens.Revoke (sent [2]));
+		Assert.True (KitScreens.Revoke (sent [1]));
+		Login ("alice");
+		var history = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
+		Assert.Equal (new [] { "pinned", "The other party revoked a message", "hi" }, history.Select (m => m.Content));
+		Assert.Equal ((MsgTypeEnum.Tip, sent [1].Time), (history [1].MsgType, history [1].Time));
+	}
+
 	[Fact]
 	public void UI8_robot_replies_are_parsed_into_contents_and_template_elements ()
 	{

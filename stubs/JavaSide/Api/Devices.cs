@@ -14,8 +14,7 @@
 //   open its session is the one being read (no unread count). The host drives it as a user would
 //   (Devices.Screens, ChatScreen.Comment/Thumb/Share/Close), which calls the customization's
 //   onCommentCapture/onThumbMessage/onShareMessage/onSessionClosed — a C# override if there is one.
-//   The UI kit's NimUIKit.startChatting(context, id, SessionTypeEnum, customization[, backTo], anchor)
-//   opens such a screen with the app's own customization.
+//   The UI kit's NimUIKit.startChatting/startP2PSession/startTeamSession open such a screen (Uikit/KitScreens.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -116,8 +115,6 @@ namespace JavaSide.Api
 				.Method ("completeRecord", (s, a) => { StopRecording (J.B (a [0]), s); return null; })
 				.Method ("destroyAudioRecorder", (s, a) => { ReleaseRecorder (s); return null; })
 				.Method ("isRecording", (s, a) => recordCallback != null && recorder == s);
-			Vm.Class ("com/zenvalor/nim/uikit/api/NimUIKit")
-				.Method ("startChatting", (s, a) => { Open (a [0] as JObject, J.S (a [1]), J.Name (a [2]), a [3] as JObject); return null; });
 		}
 
 		internal static void StartRecording (JObject callback, string type, JObject owner)
@@ -204,7 +201,7 @@ namespace JavaSide.Api
 			return Open (activity, sessionId, type, customization);
 		}
 
-		static ChatScreen Open (JObject activity, string sessionId, string type, JObject customization)
+		internal static ChatScreen Open (JObject activity, string sessionId, string type, JObject customization)
 		{
 			asked.Add ("open " + type + " " + sessionId);
 			var screen = new ChatScreen { Activity = activity, SessionId = sessionId, SessionType = type, Customization = customization };

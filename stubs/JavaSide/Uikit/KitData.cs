@@ -16,6 +16,8 @@
 // - UserInfoHelper names a user through the kit's providers: the contact provider's alias, else the
 //   user-info provider's name, else the account; the Ex form gives its second argument for the kit's
 //   own account.
+// - NimUserInfoProvider (the kit's provider for the SDK's notifier): getUserInfo(account) is UserService's;
+//   getDisplayNameForMessageNotifier(account, sessionId, type) is UserInfoHelper's display name of the account.
 // Super-team, robot and chat-room data are not cached (their SDK side answers "unsupported").
 using System;
 using System.Collections.Generic;
@@ -298,6 +300,9 @@ namespace JavaSide.Uikit
 			Vm.Define (Prov + "DefaultUserInfoProvider", "java/lang/Object", Model + "user/IUserInfoProvider")
 				.Method ("getUserInfo.(" + S + ")Lcom/zenvalor/nimlib/sdk/uinfo/model/UserInfo;",
 					(s, a) => Vm.Call (Instance ("NimUserInfoCache"), "getUserInfo", "(" + S + ")Lcom/zenvalor/nimlib/sdk/uinfo/model/NimUserInfo;", a [0]));
+			Vm.Class ("com/zenvalor/nim/uikit/api/wrapper/NimUserInfoProvider")
+				.Method ("getUserInfo", (s, a) => Sdk ("uinfo/UserService", "getUserInfo", "(" + S + ")Lcom/zenvalor/nimlib/sdk/uinfo/model/NimUserInfo;", a [0]))
+				.Method ("getDisplayNameForMessageNotifier", (s, a) => UikitHelpers.Name (a [0]));
 			// The default team provider hands each call to TeamDataCache.
 			var team = Vm.Class (Prov + "DefaultTeamProvider");
 			foreach (var id in new [] { "getTeamById.(" + S + ")" + Team, "getAllTeams.()Ljava/util/List;", "getTeamMemberList.(" + S + ")Ljava/util/List;",

@@ -1,13 +1,19 @@
 // STAND-IN for the UI kit's screens and views whose callbacks reach the app (com.zenvalor.nim.uikit), written
 // from their callers. Nothing is drawn: the host performs the user's action (KitScreens.*) and the kit calls
 // the app back through the VM, as Android would.
-// - NimUIKit/NimUIKitImpl keep the contact and session event listeners, the forward filter, the recent
+// - NimUIKit/NimUIKitImpl keep the contact and session event listeners, the forward and revoke filters, the recent
 //   customization and the common P2P/team session customizations they are given (get/set).
+// - startChatting(context, id, type, customization[, backTo], anchor), startP2PSession(context, account[, anchor]) and
+//   startTeamSession(context, teamId[, customization][, anchor]) open a chat screen (Devices.Screens) with the
+//   customization given, else the common one of the session type, else a base SessionCustomization.
 // - The contact list: ClickContact(account) tells the contact event listener onItemClick(kit context, account).
 // - An open chat screen (Devices.Screens): ClickAvatar(screen, message[, long]) and ClickAck(screen, message)
 //   tell the session event listener onAvatarClicked / onAvatarLongClicked / onAckMsgClicked(screen's activity, message).
 // - The message list: Forward(message, sessionId, type) asks the forward filter shouldIgnore(message); unless
 //   it says yes, the kit sends MessageBuilder.createForwardMessage(message, sessionId, type) through MsgService.
+//   Revoke(message) asks the revoke filter shouldIgnore(message); unless it says yes, MsgService.revokeMessage(message).
+// - VideoMessageHelper(activity, listener): once showVideoSource(local, capture) has offered the sources,
+//   PickVideo(helper, path), the user picking a video file, tells the listener onVideoPicked(file, MD5 of its bytes, hex).
 // - Container(activity, account, sessionType, proxy[, proxySend]) keeps its fields. InputPanel(container, view,
 //   actions…) keeps them and its customization (setCustomization), else the kit's common one for the session
 //   type. Send(panel, text), the user typing and tapping send: createTextMessage(text) (by default a text
@@ -61,6 +67,7 @@ namespace JavaSide.Uikit
 		const string IMMessage = "Lcom/zenvalor/nimlib/sdk/msg/model/IMMessage;";
 		const string Model = Widgets.Kit + "common/media/imagepicker/video/GLVideoModel";
 		const string RecentObserver = "standin/uikit/RecentObserver";
+		const string Customization = Widgets.Kit + "api/model/session/SessionCustomization";
 
 		/// <summary>The user clicks a contact of the kit's contact list.</summary>
 		public static void ClickContact (string account)
@@ -86,11 +93,34 @@ namespace JavaSide.Uikit
 		public static bool Forward (IJavaObject message, string sessionId, string sessionType = "P2P")
 		{
 			var m = Vm.Of (message);
-			if (UikitKit.Get ("msgForwardFilter") is JObject filter && Vm.Call (filter, "shouldIgnore", "(" + IMMessage + ")Z", m) is true)
+			if (Ignored ("msgForwardFilter", m))
 				return false;
 			var copy = Vm.CallStatic (J.Sdk + "msg/MessageBuilder", "createForwardMessage", "(" + IMMessage + "Ljava/lang/String;L" + J.SessionType + ";)" + IMMessage,
 				m, Vm.Str (sessionId), J.Enum (J.SessionType, sessionType));
 			Sdk ("msg/MsgService", "sendMessage", "(" + IMMessage + "Z)Lcom/zenvalor/nimlib/sdk/InvocationFuture;", copy, false);
+			return true;
+		}
+
+		static bool Ignored (string filter, JObject m) => UikitKit.Get (filter) is JObject f && Vm.Call (f, "shouldIgnore", "(" + IMMessage + ")Z", m) is true;
+
+		/// <summary>The user revokes a message of the list; false if the revoke filter keeps it.</summary>
+		public static bool Revoke (IJavaObject message)
+		{
+			var m = Vm.Of (message);
+			if (Ignored ("msgRevokeFilter", m))
+				return false;
+			Sdk ("msg/MsgService", "revokeMessage", "(" + IMMessage + ")Lcom/zenvalor/nimlib/sdk/InvocationFuture;", m);
+			return true;
+		}
+
+		/// <summary>The user picks a video file from the source the helper's showVideoSource offered; false if none was offered.</summary>
+		public static bool PickVideo (IJavaObject videoHelper, string path)
+		{
+			var h = Vm.Of (videoHelper);
+			if (!J.B (h ["$offered"]) || !(h ["listener"] is JObject listener))
+				return false;
+			var md5 = System.Convert.ToHexStringLower (System.Security.Cryptography.MD5.HashData (System.IO.File.ReadAllBytes (path)));
+			Vm.Call (listener, "onVideoPicked", "(Ljava/io/File;Ljava/lang/String;)V", J.Obj ("java/io/File", ("path", Vm.Str (path))), Vm.Str (md5));
 			return true;
 		}
 
@@ -100,9 +130,8 @@ namespace JavaSide.Uikit
 			var panel = Vm.Of (inputPanel);
 			var container = (JObject) panel ["container"];
 			var message = Vm.Call (panel, "createTextMessage", "(Ljava/lang/String;)" + IMMessage, Vm.Str (text)) as JObject;
-			var custom = panel ["customization"] as JObject
-				?? UikitKit.Get (J.Name (container ["sessionType"]) == "Team" ? "commonTeamSessionCustomization" : "commonP2PSessionCustomization") as JObject;
-			if (message == null || (custom != null && !(Vm.Call (custom, "isAllowSendMessage", "(" + IMMessage + ")Z", message) is true)))
+			var custom = panel ["customization"] as JObject ?? Common (J.Name (container ["sessionType"]));
+			if (message == null || !(Vm.Call (custom, "isAllowSendMessage", "(" + IMMessage + ")Z", message) is true))
 				return false;
 			return Vm.Call ((JObject) container ["proxy"], "sendMessage", "(" + IMMessage + ")Z", message) is true;
 		}
@@ -146,14 +175,28 @@ namespace JavaSide.Uikit
 
 		static List<JObject> Observers (JObject model) => KitChanges.Observers (model, "$observers");
 
+		// The kit's common customization of the session type ("P2P" or "Team"), else a base one.
+		static JObject Common (string type) =>
+			UikitKit.Get (type == "Team" ? "commonTeamSessionCustomization" : "commonP2PSessionCustomization") as JObject ?? Vm.New (Customization);
+
+		static object Open (object [] a, string type, object customization)
+		{
+			Devices.Open (a [0] as JObject, J.S (a [1]), type, customization as JObject ?? Common (type));
+			return null;
+		}
+
 		internal static void Install ()
 		{
-			foreach (var c in new [] { Vm.Class (Kit), Vm.Class (Impl) })
-				foreach (var p in new [] { "ContactEventListener", "SessionListener", "MsgForwardFilter", "RecentCustomization", "CommonP2PSessionCustomization", "CommonTeamSessionCustomization" }) {
+			foreach (var c in new [] { Vm.Class (Kit), Vm.Class (Impl) }) {
+				foreach (var p in new [] { "ContactEventListener", "SessionListener", "MsgForwardFilter", "MsgRevokeFilter", "RecentCustomization", "CommonP2PSessionCustomization", "CommonTeamSessionCustomization" }) {
 					var field = char.ToLowerInvariant (p [0]) + p.Substring (1);
 					c.Method ("get" + p, (s, a) => UikitKit.Get (field))
 						.Method ("set" + p, (s, a) => UikitKit.Set (field, a [0]));
 				}
+				c.Method ("startChatting", (s, a) => Open (a, J.Name (a [2]), a [3]))
+					.Method ("startP2PSession", (s, a) => Open (a, "P2P", null))
+					.Method ("startTeamSession", (s, a) => Open (a, "Team", a.Length == 4 ? a [2] : null));
+			}
 			Vm.Class (Widgets.Kit + "business/session/module/Container").Method ("<init>", (s, a) => {
 				(s ["activity"], s ["account"], s ["sessionType"], s ["proxy"], s ["proxySend"]) = (a [0], a [1], a [2], a [3], a.Length > 4 && J.B (a [4]));
 				return null;
@@ -166,7 +209,10 @@ namespace JavaSide.Uikit
 					return Vm.CallStatic (J.Sdk + "msg/MessageBuilder", "createTextMessage", "(Ljava/lang/String;L" + J.SessionType + ";Ljava/lang/String;)" + IMMessage,
 						c ["account"], c ["sessionType"], a [0]);
 				});
-			Vm.Class (Widgets.Kit + "api/model/session/SessionCustomization").Method ("isAllowSendMessage", (s, a) => true);
+			Vm.Class (Customization).Method ("isAllowSendMessage", (s, a) => true);
+			Vm.Class (Widgets.Kit + "business/session/helper/VideoMessageHelper")
+				.Method ("<init>", (s, a) => { (s ["activity"], s ["listener"]) = (a [0], a [1]); return null; })
+				.Method ("showVideoSource", (s, a) => s ["$offered"] = true);
 			Vm.Class (Widgets.Kit + "business/session/emoji/EmoticonPickerView").Method ("show", (s, a) => s ["listener"] = a [0]);
 			Vm.Class (Widgets.Kit + "common/ui/imageview/BaseZoomableImageView").Method ("setImageGestureListener", (s, a) => s ["mImageGestureListener"] = a [0]);
 

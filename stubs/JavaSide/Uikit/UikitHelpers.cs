@@ -15,6 +15,8 @@
 //   message" in a team (the user's display name, UserInfoHelper), "The other party revoked a message" in P2P;
 //   getRevokeTipContent(message, revoker): "You revoked a message" when the kit's account revoked its own, the
 //   other's tip when the sender did (or no revoker is given), else "<revoker, or You> revoked a message of <sender>".
+//   NimMessageRevokeObserver.onEvent(notification) (also as Observer's onEvent(Object)): a tip with that text (of the revoked message and revoker) saved
+//   into the message's session at the message's time (MsgService.saveMessageToLocalEx), the recent contacts told.
 // - Team announcements (business.team.helper.AnnouncementHelper): a team's announcement text is a JSON
 //   array of {id, creator, title, content, time (ms)}; makeAnnounceJson appends one by the kit's
 //   account (to a new array when the text is not one); getAnnouncements gives the newest first, up to
@@ -116,6 +118,12 @@ namespace JavaSide.Uikit
 							Vm.Call (m, "getSessionId", "()Ljava/lang/String;"), Vm.Call (m, "getSessionType", "()L" + J.SessionType + ";"), Vm.Str (by));
 					return (by == Me ? "You" : Name (by)) + " revoked a message of " + Name (from);
 				});
+			Vm.Class (Widgets.Kit + "api/wrapper/NimMessageRevokeObserver").Method ("onEvent", (s, a) => {
+				var m = (JObject) ((JObject) a [0]) ["message"];
+				var tipMsg = (JObject) Vm.CallStatic (J.Sdk + "msg/MessageBuilder", "createTipMessage", "(Ljava/lang/String;L" + J.SessionType + ";)" + IMMessage, m ["sessionId"], m ["sessionType"]);
+				tipMsg ["content"] = Vm.Str (J.S (Vm.CallStatic (tip, "getRevokeTipContent", "(" + IMMessage + "Ljava/lang/String;)Ljava/lang/String;", m, ((JObject) a [0]) ["revokeAccount"])));
+				return Api.Facade.Sdk ("msg/MsgService", "saveMessageToLocalEx", "(" + IMMessage + "ZJ)Lcom/zenvalor/nimlib/sdk/InvocationFuture;", tipMsg, true, J.L (m ["time"]));
+			});
 
 			Vm.Define (Announcement, "java/lang/Object")
 				.Method ("<init>", (s, a) => {
