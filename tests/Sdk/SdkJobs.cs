@@ -52,6 +52,27 @@ namespace Tests.Sdk
 			Assert.Equal (("New: alice: hi", "HI"), Messages.Notifications.Single ());
 		}
 
+		[Fact] // SDK-1: the sender's name in the status bar from the options' UserInfoProvider, else the nick or account
+		public void NotifierNamesFromUserInfoProvider ()
+		{
+			NimApi.ConfigSDK (Android.App.Application.Context, new SDKOptions {
+				StatusBarNotificationConfig = new StatusBarNotificationConfig (), UserInfoProvider = new Names () }, false);
+			foreach (var from in new [] { "alice", "carol" }) {
+				Login (from);
+				NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, "hi"), false);
+			}
+			Login ("bob");
+
+			Assert.Equal (new [] { "Alice (P2P alice): hi", "carol: hi" }, Messages.Notifications.Select (n => n.Ticker));
+		}
+
+		sealed class Names : Java.Lang.Object, Com.Zenvalor.Nimlib.Sdk.Uinfo.IUserInfoProvider
+		{
+			public string GetDisplayNameForMessageNotifier (string p0, string p1, SessionTypeEnum p2) => p0 == "alice" ? $"Alice ({p2.Name ()} {p1})" : null;
+			public Android.Graphics.Bitmap GetAvatarForMessageNotifier (SessionTypeEnum p0, string p1) => null;
+			public IUserInfo GetUserInfo (string p0) => null;
+		}
+
 		sealed class Texts : MessageNotifierCustomizationCompat
 		{
 			public override Java.Lang.ICharSequence MakeTickerCharsFormatted (string p0, IMMessage p1) => new Java.Lang.String ("New: " + p0);
@@ -121,12 +142,16 @@ namespace Tests.Sdk
 		{
 			var status = new Observer ();
 			var sync = new Observer ();
+			var members = new Observer ();
 			NIMSDK.AuthServiceObserve.ObserveOnlineStatus (status, true);
 			NIMSDK.AuthServiceObserve.ObserveLoginSyncDataStatus (sync, true);
+			NIMSDK.AuthServiceObserve.ObserveLoginSyncTeamMembersCompleteResult (members, true);
+			NIMSDK.AuthServiceObserve.ObserveLoginSyncSuperTeamMembersCompleteResult (members, true);
 			Login ("alice");
 
 			Assert.Equal (new [] { "LOGGING_IN", "LOGGED_IN" }, status.Events.Select (e => Assert.IsType<StatusCode> (e).Name ()));
 			Assert.Equal (new [] { "BEGIN_SYNC", "SYNC_COMPLETED" }, sync.Events.Select (e => e.ToString ()));
+			Assert.Equal (new [] { true, true }, members.Events.Select (e => ((Java.Lang.Boolean) e).BooleanValue ()));
 		}
 
 		[Fact] // SDK-5
@@ -209,6 +234,28 @@ namespace Tests.Sdk
 			var receipt = Items<MessageReceipt> (receipts.Events.Single ()).Single ();
 			Assert.Equal (("bob", ping.Time), (receipt.SessionId, receipt.Time));
 			Assert.Equal (new [] { "saved here only", "ping" }, mine.Select (m => m.Content));
+		}
+
+		[Fact] // SDK-6: a received file fetched from NOS to its attachment's own path, told as its upload was; an unknown message 404
+		public void DownloadReceivedAttachment ()
+		{
+			var path = System.IO.Path.GetTempFileName ();
+			System.IO.File.WriteAllText (path, "minutes");
+			Login ("alice");
+			NIMSDK.MsgService.SendMessage (MessageBuilder.CreateFileMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File (path), "minutes.txt"), false);
+			Login ("bob");
+			var progress = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveAttachmentProgress (progress, true);
+			var got = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("alice", SessionTypeEnum.P2p, 0, 10)).Result).Single ();
+			var done = Answer (NIMSDK.MsgService.DownloadAttachment (got, false));
+			var unknown = Answer (NIMSDK.MsgService.DownloadAttachment (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "?"), false));
+
+			var file = Assert.IsAssignableFrom<FileAttachment> (got.Attachment);
+			Assert.Equal ((200, 404), (done.Code, unknown.Code));
+			Assert.NotEqual (path, file.Path);
+			Assert.Equal ("minutes", System.IO.File.ReadAllText (file.Path));
+			var told = Assert.IsType<AttachmentProgress> (progress.Events.Single ());
+			Assert.Equal ((got.Uuid, 7L), (told.Uuid, told.Total));
 		}
 
 		[Fact] // SDK-7
@@ -298,6 +345,39 @@ namespace Tests.Sdk
 
 			Assert.Equal ((1L, "me"), (notified.Tag, recents.Single (r => r.ContactId == "bob").Extension ["ait"].ToString ()));
 			Assert.Equal (new [] { ("bob", 1L, "ping"), ("carol", 0L, "welcome") }, recents.Select (r => (r.ContactId, r.Tag, r.Content)).OrderBy (r => r.ContactId));
+		}
+
+		[Fact] // SDK-8: the server's copy of a recent contact deleted, the local one kept; an unknown one 404
+		public void DeleteRoamingRecentContact ()
+		{
+			Login ("alice");
+			var svc = NIMSDK.MsgService;
+			foreach (var to in new [] { "bob", "carol" })
+				svc.SendMessage (MessageBuilder.CreateTextMessage (to, SessionTypeEnum.P2p, "ping"), false);
+			var deleted = Answer (svc.DeleteRoamingRecentContact ("bob", SessionTypeEnum.P2p));
+			var unknown = Answer (svc.DeleteRoamingRecentContact ("dave", SessionTypeEnum.P2p));
+			var server = Answer (svc.QueryMySessionList (0, null, null, null, null)).Result.JavaCast<IRecentSessionList> ();
+
+			Assert.Equal ((200, 404), (deleted.Code, unknown.Code));
+			Assert.Equal ("p2p|carol", server.SessionList.Single ().SessionId);
+			Assert.Equal (new [] { "bob", "carol" }, svc.QueryRecentContactsBlock ().Select (r => r.ContactId).OrderBy (c => c));
+		}
+
+		[Fact] // SDK-10: the server's broadcast, to the logged-in account now and to another at its next login
+		public void ObserveServerBroadcasts ()
+		{
+			Login ("bob");
+			Login ("alice");
+			var told = new Observer ();
+			NIMSDK.MsgServiceObserve.ObserveBroadcastMessage (told, true);
+			SdkExtras.ServerBroadcast ("admin", "maintenance at 2am");
+			int atOnce = told.Events.Count;
+			Login ("bob");
+
+			var b = Assert.IsType<BroadcastMessage> (told.Events.Last ());
+			Assert.Equal ((1, 2), (atOnce, told.Events.Count));
+			Assert.Equal (("admin", "maintenance at 2am"), (b.FromAccount, b.Content));
+			Assert.True (b.Id > 0 && b.Time > 0);
 		}
 
 		[Fact] // SDK-10: a file attachment's upload told to the attachment-progress observers

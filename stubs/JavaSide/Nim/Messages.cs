@@ -4,7 +4,9 @@
 // - file attachments (com/zenvalor/nimlib/sdk/msg/attachment/FileAttachment, the base of the image,
 //   video, file and audio ones): path, display name, size (the file's length on disk) and, once the
 //   message is sent, the URL its file was uploaded to (ImService.Upload), the upload told to
-//   observeAttachmentProgress (uuid, transferred, total: the size); toJson writes these fields
+//   observeAttachmentProgress (uuid, transferred, total: the size); a recipient's copy has its own path
+//   under the storage root, where downloadAttachment(message, thumb) copies the file kept under the URL
+//   (told the same way; a message not received here or with no such file: 404); toJson writes these fields
 //   (and duration, width, height when set). createRobotMessage: a message of type robot with a robot
 //   attachment (robot account, type, content, target, params), toJson writing them;
 // - sendMessageReceipt(sessionId, message): the peer gets a MessageReceipt (the reader, the message's
@@ -20,7 +22,9 @@
 //   the accounts given (none: anyone), older than the anchor or time given (0: any), newest first;
 // - "my sessions" in the cloud: one per session of the current account in the server's copy (id
 //   "p2p|bob", "team|<tid>"): last message's content, update time, the ext set by updateMySession (its
-//   observers told); deleteMySession leaves a session out until a newer message;
+//   observers told); deleteMySession leaves a session out until a newer message, as does
+//   deleteRoamingRecentContact(contactId, type) (the server's copy of a recent contact, what another device
+//   of the account gets; the local one stays; none: 404);
 // - clearMsgDatabase(clearRecent): the account's local messages and unread counts gone; its recents too if
 //   asked, else they keep their last message;
 // - createEmptyRecentContact: a recent contact with no message (not kept); deleteRangeHistory: the
@@ -35,7 +39,8 @@
 //   goes to the status bar (Notifications):
 //   ticker and content as the options' MessageNotifierCustomization makes them from the default text
 //   "sender: content" (MessageNotifierCustomizationCompat's makeTicker/makeNotifyContent ask its
-//   makeTickerChars/makeNotifyContentChars);
+//   makeTickerChars/makeNotifyContentChars); the sender is the options' UserInfoProvider's
+//   getDisplayNameForMessageNotifier(account, sessionId, sessionType), else the nick, else the account;
 // - NIM's broadcasts: a message or custom notification reaching the logged-in account is also sent, on the
 //   context the app configured the SDK with, as an Intent of action <package> + NimIntent's
 //   ACTION_RECEIVE_MSG / ACTION_RECEIVE_CUSTOM_NOTIFICATION with the messages (a list) / the notification
@@ -89,10 +94,9 @@ namespace JavaSide.Nim
 				} else if (kind == "notification")
 					Broadcast (".ACTION.RECEIVE_CUSTOM_NOTIFICATION", payload);
 				else if (kind == "msgStatus" && J.Name (((JObject) payload) ["status"]) == "success" && ((JObject) payload) ["attachment"] is JObject att
-						&& att.Class.IsAssignableTo (Vm.Class (Att + "FileAttachment")) && att ["url"] == null && J.S (att ["path"]) != null) {
+						&& IsFile (att) && att ["url"] == null && J.S (att ["path"]) != null) {
 					att ["url"] = Vm.Str (ImService.Upload (J.S (att ["path"])));
-					ImService.Fire ("attachmentProgress", J.Obj (J.Sdk + "msg/model/AttachmentProgress", ("uuid", ((JObject) payload) ["uuid"]),
-						("transferred", Size (att)), ("total", Size (att))));
+					Transferred ((JObject) payload, att);
 				}
 			};
 			Vm.Define (J.Sdk + "msg/MessageBuilder")
@@ -141,9 +145,11 @@ namespace JavaSide.Nim
 					if (Me == null)
 						return Futures.Failed (ImService.Forbidden);
 					foreach (var id in J.Items (a [0]).Select (J.S))
-						sessionDeleted [(Me.Id, id)] = ImService.Now ();
+						DropSession (id);
 					return Futures.Ok ();
 				})
+				.M ("deleteRoamingRecentContact.(Ljava/lang/String;Lcom/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum;" + Future,
+					a => OnSession (J.Name (a [1])?.ToLowerInvariant () + "|" + J.S (a [0]), r => DropSession (J.S (r ["sessionId"]))))
 				.M ("createEmptyRecentContact", a => J.Obj ("standin/nim/RecentContact", ("contactId", Vm.Str (J.S (a [0]))), ("sessionType", a [1]),
 					("tag", J.L (a [2])), ("time", J.L (a [3])), ("unreadCount", 0)))
 				.M ("clearServerHistory", a => {
@@ -151,6 +157,7 @@ namespace JavaSide.Nim
 						serverCleared [(Me.Id, ImService.Key (J.S (a [0]), J.Name (a [1])))] = ImService.Now ();
 					return null;
 				})
+				.M ("downloadAttachment.(" + IMMessage + "Z" + Abortable, a => Download (a [0] as JObject))
 				.M ("clearMsgDatabase", a => { ClearDatabase (J.B (a [0])); return null; })
 				.M ("deleteRangeHistory", a => {
 					var key = ImService.Key (J.S (a [0]), J.Name (a [1]));
@@ -174,6 +181,38 @@ namespace JavaSide.Nim
 			Vm.Define ("standin/nim/RobotAttachment", "java/lang/Object", Att + "MsgAttachment", "java/io/Serializable").Method ("toJson", (s, a) => Json (s));
 			Vm.Define (J.Sdk + "msg/MessageBuilder").Method ("createRobotMessage", (s, a) => Models.New (a [0], a [1], "robot", J.S (a [3]),
 				J.Obj ("standin/nim/RobotAttachment", ("robotAccount", a [2]), ("type", a [4]), ("content", a [5]), ("target", a [6]), ("params", a [7]))));
+		}
+
+		static bool IsFile (JObject att) => att.Class.IsAssignableTo (Vm.Class (Att + "FileAttachment"));
+
+		static void Transferred (JObject msg, JObject att) => ImService.Fire ("attachmentProgress",
+			J.Obj (J.Sdk + "msg/model/AttachmentProgress", ("uuid", msg ["uuid"]), ("transferred", Size (att)), ("total", Size (att))));
+
+		/// <summary>A recipient's copy of a sent file attachment: its own local path (under the storage root, by URL), the file's size.</summary>
+		internal static JObject Received (JObject att)
+		{
+			if (!IsFile (att) || !(J.S (att ["url"]) is string url))
+				return att;
+			var mine = Models.Copy (att);
+			mine ["size"] = Size (att);
+			mine ["path"] = Vm.Str (Path.Combine (new [] { Root (), "download" }.Concat (url.Split ('/').Skip (3)).ToArray ()));
+			return mine;
+		}
+
+		/// <summary>downloadAttachment(message, thumb): a received message's file, from the NOS store to its attachment's path
+		/// (no thumbnails here: thumb fetches the file too).</summary>
+		static JObject Download (JObject msg)
+		{
+			if (Me == null)
+				return Futures.Failed (ImService.Forbidden);
+			var mine = Me.Store.FirstOrDefault (m => J.S (m ["uuid"]) == J.S (msg? ["uuid"]) && J.Name (m ["direct"]) == "In");
+			if (!(mine? ["attachment"] is JObject att) || !IsFile (att) || !ImService.Files.TryGetValue (J.S (att ["url"]) ?? "", out var from) || !File.Exists (from))
+				return Futures.Failed (ImService.NotFound);
+			var to = J.S (att ["path"]);
+			Directory.CreateDirectory (Path.GetDirectoryName (to));
+			File.Copy (from, to, true);
+			Transferred (mine, att);
+			return Futures.Ok ();
 		}
 
 		static long Size (JObject att) => J.S (att ["path"]) is string p && File.Exists (p) ? new FileInfo (p).Length : J.L (att ["size"]);
@@ -275,6 +314,12 @@ namespace JavaSide.Nim
 		}).Where (r => !sessionDeleted.TryGetValue ((Me.Id, J.S (r ["sessionId"])), out var gone) || J.L (r ["updateTime"]) > gone)
 			.OrderByDescending (r => J.L (r ["updateTime"])).ToList ();
 
+		static object DropSession (string id)
+		{
+			sessionDeleted [(Me.Id, id)] = ImService.Now ();
+			return null;
+		}
+
 		static JObject OnSession (string id, Func<JObject, object> body)
 		{
 			if (Me == null)
@@ -367,8 +412,11 @@ namespace JavaSide.Nim
 			if (options? ["statusBarNotificationConfig"] == null)
 				return;
 			var custom = options ["messageNotifierCustomization"] as JObject;
+			var names = options ["userInfoProvider"] as JObject;
 			foreach (var m in J.Items (received)) {
-				var text = (J.S (m ["fromNick"]) ?? J.S (m ["fromAccount"])) + ": " + (J.S (m ["content"]) ?? "[" + J.Name (m ["msgType"]) + "]");
+				var name = names == null ? null : J.S (Vm.Call (names, "getDisplayNameForMessageNotifier",
+					"(Ljava/lang/String;Ljava/lang/String;Lcom/zenvalor/nimlib/sdk/msg/constant/SessionTypeEnum;)Ljava/lang/String;", m ["fromAccount"], m ["sessionId"], m ["sessionType"]));
+				var text = (name ?? J.S (m ["fromNick"]) ?? J.S (m ["fromAccount"])) + ": " + (J.S (m ["content"]) ?? "[" + J.Name (m ["msgType"]) + "]");
 				Notifications.Add ((Ask (custom, "makeTicker", text, m), Ask (custom, "makeNotifyContent", text, m)));
 			}
 		}

@@ -4,7 +4,9 @@
 //   (NimNosSceneKeyConstant keys) at NEVER_EXPIRE (0); appendCustomScene(scene, days) adds or sets one
 //   and returns the config, the two updateDefault…ExpireTime set the defaults; getNosTokenScene: the map;
 // - observeLoginSyncDataStatus: at each login the observers are told LoginSyncStatus BEGIN_SYNC, then
-//   SYNC_COMPLETED (constants of com/zenvalor/nimlib/sdk/auth/constant/LoginSyncStatus, no C# type);
+//   SYNC_COMPLETED (constants of com/zenvalor/nimlib/sdk/auth/constant/LoginSyncStatus, no C# type); then
+//   the observeLoginSync(Super)TeamMembersCompleteResult ones the result of syncing the members of the
+//   account's teams (super teams): Boolean true, as they are the service's own lists and cannot fail;
 // - MiscService: the cache is the files under the SDK storage root (Messages.Root()), one folder per
 //   DirCacheFileType (audio, image, log, other, thumb, video); getSizeOfDirCache / clearDirCache sum /
 //   delete those of the types given last written in [start, end] (end 0: no end); zipLogs zips the
@@ -35,11 +37,14 @@ namespace JavaSide.Nim
 				.Method ("getNosTokenScene", (s, a) => Scenes (s));
 
 			Vm.Define (Sync, "java/lang/Object");
-			Services.Extend (J.Sdk + "auth/AuthServiceObserver", o => o.Observer ("observeLoginSyncDataStatus", "loginSync"));
+			Services.Extend (J.Sdk + "auth/AuthServiceObserver", o => o.Observer ("observeLoginSyncDataStatus", "loginSync")
+				.Observer ("observeLoginSyncTeamMembersCompleteResult", "teamMembersSync").Observer ("observeLoginSyncSuperTeamMembersCompleteResult", "superTeamMembersSync"));
 			ImService.Listeners += (kind, payload) => {
 				if (kind == "status" && J.Name (payload) == "LOGGED_IN") {
 					ImService.Fire ("loginSync", J.Enum (Sync, "BEGIN_SYNC"));
 					ImService.Fire ("loginSync", J.Enum (Sync, "SYNC_COMPLETED"));
+					ImService.Fire ("teamMembersSync", Vm.Box (true));
+					ImService.Fire ("superTeamMembersSync", Vm.Box (true));
 				}
 			};
 

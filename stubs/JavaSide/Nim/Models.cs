@@ -103,7 +103,7 @@ namespace JavaSide.Nim
 			return c;
 		}
 
-		/// <summary>The copy of a sent message that a recipient gets.</summary>
+		/// <summary>The copy of a sent message that a recipient gets (a file attachment with the recipient's own path).</summary>
 		internal static JObject Incoming (JObject sent, string from)
 		{
 			var m = Copy (sent);
@@ -111,6 +111,8 @@ namespace JavaSide.Nim
 				m ["sessionId"] = Vm.Str (from);
 			m ["direct"] = J.Enum (J.Direction, "In");
 			m ["status"] = J.Enum (J.MsgStatus, "unread");
+			if (m ["attachment"] is JObject att)
+				m ["attachment"] = Messages.Received (att);
 			return m;
 		}
 

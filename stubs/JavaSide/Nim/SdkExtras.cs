@@ -15,7 +15,10 @@
 //   searchSession(Block) and searchAllSession(Block) answer the same;
 // - other devices of an account: the host's OtherClientLogsIn stands for one logging in (client type, OS,
 //   login time); observeOtherClients is told the account's online clients (OnlineClient) then and at its
-//   login here; kickOtherClient(client) takes one off and tells them again; a client not online: 404.
+//   login here; kickOtherClient(client) takes one off and tells them again; a client not online: 404;
+// - the server's broadcasts: the host's ServerBroadcast(fromAccount, content) reaches every account's
+//   observeBroadcastMessage observers as a BroadcastMessage (id, sender, time, content), now if logged in,
+//   else at its next login.
 // Reset() empties what these keep (tests).
 using System;
 using System.Collections.Generic;
@@ -56,6 +59,15 @@ namespace JavaSide.Nim
 				ImService.Fire ("otherClients", J.List (Clients (account)));
 		}
 
+		/// <summary>The server's broadcast (the host's hook): the logged-in account's observers told now, every other account's at its next login.</summary>
+		public static void ServerBroadcast (string fromAccount, string content)
+		{
+			var b = J.Obj (J.Sdk + "msg/model/BroadcastMessage", ("id", (long) ImService.Serial ()), ("fromAccount", Vm.Str (fromAccount)),
+				("time", ImService.Now ()), ("content", Vm.Str (content)));
+			foreach (var a in ImService.All.ToList ())
+				ImService.Deliver (a.Id, "broadcast", b);
+		}
+
 		static List<JObject> Clients (string account) => otherClients.TryGetValue (account, out var l) ? l : otherClients [account] = new List<JObject> ();
 
 		static void Install ()
@@ -73,6 +85,7 @@ namespace JavaSide.Nim
 				}));
 			Services.Extend (J.Sdk + "settings/SettingsServiceObserver", svc => svc.Observer ("observeMultiportPushConfigNotify", "multiportPush"));
 			Services.Extend (J.Sdk + "misc/MiscService", svc => svc.M ("getServerTime.(" + Future, a => Futures.Ok (ImService.Now ())));
+			Services.Extend (J.Sdk + "msg/MsgServiceObserve", svc => svc.Observer ("observeBroadcastMessage", "broadcast"));
 			Lucene ();
 			OtherClients ();
 		}
