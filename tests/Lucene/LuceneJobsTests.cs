@@ -8,6 +8,7 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Org.Apache.Lucene.Analysis;
+using Org.Apache.Lucene.Analysis.Tokenattributes;
 using Org.Apache.Lucene.Analysis.Util;
 using Org.Apache.Lucene.Document;
 using Org.Apache.Lucene.Index;
@@ -43,12 +44,17 @@ namespace Tests.Lucene
 			new JavaList<Field> { new TextField ("id", id, Field.Store.Yes), new TextField ("author", author, Field.Store.Yes),
 				new TextField ("body", title, Field.Store.No), new StoredField ("title", title), new LongField ("year", year, Field.Store.Yes) }.JavaCast<IIterable> ();
 
+		static IndexWriter Writer (JObject dir) => Vm.Peer<IndexWriter> (Vm.New (P + "index/IndexWriter", dir, Vm.New (P + "index/IndexWriterConfig", Vm.Of (new Words ()))));
+
+		static IndexReader Reader (JObject dir) =>
+			Vm.Peer<IndexReader> ((JObject) Vm.CallStatic (P + "index/DirectoryReader", "open", "(Lorg/apache/lucene/store/Directory;)Lorg/apache/lucene/index/DirectoryReader;", dir));
+
 		/// <summary>Three books written through the app's analyzer and a tracking writer, the ids given deleted, committed;
 		/// a fourth one rolled back before the writer closes; a reader on them.</summary>
 		static IndexReader Index (params string [] deleted)
 		{
 			var dir = Vm.New (P + "store/RAMDirectory");
-			var writer = Vm.Peer<IndexWriter> (Vm.New (P + "index/IndexWriter", dir, Vm.New (P + "index/IndexWriterConfig", Vm.Of (new Words ()))));
+			var writer = Writer (dir);
 			var tracking = new TrackingIndexWriter (writer);
 			foreach (var (id, author, title, year) in new [] { ("one", "ann", "Lucene in Action", 2004), ("two", "bob", "Lucene for mobile apps", 2015), ("three", "ann", "Lucene on Android", 2016) })
 				Assert.Equal (1, tracking.AddDocument (Book (id, author, title, year)));
@@ -57,7 +63,7 @@ namespace Tests.Lucene
 			writer.AddDocument (Book ("four", "cy", "Lucene rolled back", 2020));
 			writer.Rollback ();
 			writer.Close ();
-			return Vm.Peer<IndexReader> ((JObject) Vm.CallStatic (P + "index/DirectoryReader", "open", "(Lorg/apache/lucene/store/Directory;)Lorg/apache/lucene/index/DirectoryReader;", dir));
+			return Reader (dir);
 		}
 
 		[Fact]
@@ -65,6 +71,21 @@ namespace Tests.Lucene
 		{
 			var reader = Index ("two");
 			Assert.Equal ((2, 3), (reader.NumDocs (), reader.MaxDoc ()));
+		}
+
+		[Fact]
+		public void LU1_DeleteAllDropsTheDocumentsTheWritersRamHeld ()
+		{
+			var dir = Vm.New (P + "store/RAMDirectory");
+			var writer = Writer (dir);
+			writer.AddDocument (Book ("one", "ann", "Lunch at 12", 2024));
+			writer.AddDocument (Book ("two", "bob", "Dinner at 8", 2024));
+			Assert.True (writer.RamBytesUsed () > 0);
+			writer.DeleteAll ();
+			writer.AddDocument (Book ("three", "cy", "Tea at 5", 2025));
+			writer.Commit ();
+			var reader = Reader (dir);
+			Assert.Equal ((1, 1, "three"), (reader.NumDocs (), reader.MaxDoc (), reader.Document (0).Get ("id")));
 		}
 
 		[Fact]
@@ -149,6 +170,39 @@ namespace Tests.Lucene
 			for (numbers.Reset (); numbers.IncrementToken ();)
 				raw.Add (value.RawValue);
 			Assert.Equal (new long [] { 1000, 768, 0, 0 }, raw);
+		}
+
+		class Alnum : CharTokenizer
+		{
+			protected override bool IsTokenChar (int c) => char.IsLetterOrDigit ((char) c);
+		}
+
+		class Chat : Analyzer
+		{
+			protected override TokenStreamComponents CreateComponents (string field) => new TokenStreamComponents (new Alnum ());
+		}
+
+		[Fact]
+		public void LU4_ReadsEachTokensOffsetsAndIncrementAndTheAttributeImplsKeepWhatIsSet ()
+		{
+			var stream = new Chat ().TokenStream ("body", "Lunch at 12");
+			var offsets = (PackedTokenAttributeImpl) stream.AddAttribute (Class.ForName ("org.apache.lucene.analysis.tokenattributes.OffsetAttribute"));
+			var increments = (PackedTokenAttributeImpl) stream.AddAttribute (Class.ForName ("org.apache.lucene.analysis.tokenattributes.PositionIncrementAttribute"));
+			var tokens = new List<string> ();
+			for (stream.Reset (); stream.IncrementToken ();)
+				tokens.Add ($"{offsets} {offsets.StartOffset ()}-{offsets.EndOffset ()} +{increments.PositionIncrement}");
+			Assert.Equal (new [] { "Lunch 0-5 +1", "at 6-8 +1", "12 9-11 +1" }, tokens);
+
+			var offset = new OffsetAttributeImpl ();
+			offset.SetOffset (3, 9);
+			var kept = (offset.StartOffset (), offset.EndOffset ());
+			offset.Clear ();
+			Assert.Equal (((3, 9), (0, 0)), (kept, (offset.StartOffset (), offset.EndOffset ())));
+			Assert.Contains ("endOffset must be >= startOffset", Assert.ThrowsAny<RuntimeException> (() => offset.SetOffset (9, 3)).Message);
+			var token = new PackedTokenAttributeImpl ();
+			token.SetOffset (1, 4);
+			token.SetType ("<NUM>");
+			Assert.Equal ((1, 4, "<NUM>"), (token.StartOffset (), token.EndOffset (), token.Type ()));
 		}
 
 		static bool Accepts (Automaton automaton, string word) =>
@@ -249,6 +303,38 @@ namespace Tests.Lucene
 			var terms = new MultiTerms (new Terms [] { new Counted (3, 7, 9, false), new Counted (2, 4, -1, true) }, new [] { new ReaderSlice (0, 3, 0), new ReaderSlice (3, 2, 1) });
 			Assert.Equal ((5, 11L, -1L), (terms.DocCount, terms.SumDocFreq, terms.SumTotalTermFreq));
 			Assert.Equal ((false, false, true, true), (terms.HasFreqs, terms.HasOffsets, terms.HasPositions, terms.HasPayloads));
+		}
+
+		class Postings : PostingsEnum
+		{
+			public readonly int Flags;
+			public Postings (int flags) => Flags = flags;
+			public override int Freq () => 1;
+			public override int NextPosition () => 0;
+			public override int StartOffset () => -1;
+			public override int EndOffset () => -1;
+			public override int Advance (int target) => NoMoreDocs;
+			public override long Cost () => 1;
+			public override int DocID () => -1;
+			public override int NextDoc () => NoMoreDocs;
+		}
+
+		class OneTerm : TermsEnum
+		{
+			public override PostingsEnum Postings (PostingsEnum reuse, int flags) => new Postings (flags);
+			public override int DocFreq () => 1;
+			public override long Ord () => 0;
+			public override void SeekExact (long ord) { }
+			public override long TotalTermFreq () => 1;
+		}
+
+		[Fact]
+		public void LU6_PostingsAskTheAppsEnumForFreqsFlagsHoldFeaturesAndTheEmptiesAreEmpty ()
+		{
+			Assert.Equal (PostingsEnum.Freqs, ((Postings) new OneTerm ().Postings (null)).Flags);
+			Assert.Equal ((true, false), (PostingsEnum.FeatureRequested (PostingsEnum.Positions, PostingsEnum.Freqs), PostingsEnum.FeatureRequested (PostingsEnum.Freqs, PostingsEnum.Positions)));
+			Assert.Equal ("this method should never be called", Assert.ThrowsAny<RuntimeException> (() => TermsEnum.Empty.Ord ()).Message);
+			Assert.Empty (Terms.EmptyArray);
 		}
 
 		class Sink : DataOutput

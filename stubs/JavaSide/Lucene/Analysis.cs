@@ -2,9 +2,11 @@
 // from its Java createComponents and its reader from its Java initReader (an app's CharFilter, read through its
 // Java read), called virtually; their CharTokenizer source (an app's subclass) runs as a Lucene.Net CharTokenizer
 // that asks the Java isTokenChar and normalize, virtually, of each character. A TokenStream's
-// reset/incrementToken/end/close and AttributeSource's addAttribute/getAttribute (CharTermAttribute, whose Java
-// object is a PackedTokenAttributeImpl as in Lucene 5, and NumericTokenStream's NumericTermAttribute) hand on to
-// the Lucene.Net stream; NumericTokenStream is Lucene.Net's.
+// reset/incrementToken/end/close and AttributeSource's addAttribute/getAttribute (CharTermAttribute, OffsetAttribute
+// and PositionIncrementAttribute, one Lucene.Net Token whose Java object is a PackedTokenAttributeImpl as in Lucene 5,
+// and NumericTokenStream's NumericTermAttribute) hand on to the Lucene.Net stream; NumericTokenStream is Lucene.Net's,
+// and an app's new OffsetAttributeImpl, PositionIncrementAttributeImpl and PackedTokenAttributeImpl hold Lucene.Net's
+// OffsetAttribute, PositionIncrementAttribute and Token.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,8 +21,13 @@ namespace JavaSide.Lucene
 	{
 		const string Attr = "(Ljava/lang/Class;)Lorg/apache/lucene/util/Attribute;";
 
+		const string Packed = "analysis/tokenattributes/PackedTokenAttributeImpl";
+
+		/// <summary>An attribute interface: its Lucene.Net one and the Java class of its own impl (a Token's is Packed).</summary>
 		static readonly Dictionary<string, (Type ln, string java)> attributes = new Dictionary<string, (Type, string)> {
-			[Lu.P + "analysis/tokenattributes/CharTermAttribute"] = (typeof (ICharTermAttribute), "analysis/tokenattributes/PackedTokenAttributeImpl"),
+			[Lu.P + "analysis/tokenattributes/CharTermAttribute"] = (typeof (ICharTermAttribute), "analysis/tokenattributes/CharTermAttributeImpl"),
+			[Lu.P + "analysis/tokenattributes/OffsetAttribute"] = (typeof (IOffsetAttribute), "analysis/tokenattributes/OffsetAttributeImpl"),
+			[Lu.P + "analysis/tokenattributes/PositionIncrementAttribute"] = (typeof (IPositionIncrementAttribute), "analysis/tokenattributes/PositionIncrementAttributeImpl"),
 			[Lu.P + "analysis/NumericTokenStream$NumericTermAttribute"] = (typeof (NumericTokenStream.INumericTermAttribute), "analysis/NumericTokenStream$NumericTermAttributeImpl"),
 		};
 
@@ -29,7 +36,7 @@ namespace JavaSide.Lucene
 		{
 			internal readonly JObject Java;
 
-			internal Chars (JObject java, TextReader input) : base (LuceneVersion.LUCENE_48, input) { Java = java; }
+			internal Chars (JObject java, TextReader input) : base (LuceneVersion.LUCENE_48, Token.TOKEN_ATTRIBUTE_FACTORY, input) { Java = java; }
 
 			protected override bool IsTokenChar (int c) => (bool) Vm.Call (Java, "isTokenChar", "(I)Z", c);
 
@@ -78,6 +85,22 @@ namespace JavaSide.Lucene
 				.On ("addAttribute." + Attr, (s, a) => Attribute (s, (JObject) a [0], true))
 				.On ("getAttribute." + Attr, (s, a) => Attribute (s, (JObject) a [0], false));
 			Lu.Def ("analysis/tokenattributes/CharTermAttributeImpl").On ("toString", (s, a) => Lu.Ln<ICharTermAttribute> (s).ToString ());
+			Lu.Def ("util/AttributeImpl").On ("clear", Lu.Do ((s, a) => Lu.Ln<global::Lucene.Net.Util.Attribute> (s).Clear ()));
+			Lu.Def (Packed)
+				.On ("<init>", (s, a) => Lu.Set (s, new Token ()))
+				.On ("type", (s, a) => Lu.Ln<Token> (s).Type)
+				.On ("setType", Lu.Do ((s, a) => Lu.Ln<Token> (s).Type = J.S (a [0])));
+			foreach (var impl in new [] { "analysis/tokenattributes/OffsetAttributeImpl", Packed })
+				Lu.Def (impl)
+					.On ("startOffset", (s, a) => Lu.Ln<IOffsetAttribute> (s).StartOffset)
+					.On ("endOffset", (s, a) => Lu.Ln<IOffsetAttribute> (s).EndOffset)
+					.On ("setOffset", Lu.Do ((s, a) => Lu.Ln<IOffsetAttribute> (s).SetOffset (J.I (a [0]), J.I (a [1]))));
+			foreach (var impl in new [] { "analysis/tokenattributes/PositionIncrementAttributeImpl", Packed })
+				Lu.Def (impl)
+					.On ("getPositionIncrement", (s, a) => Lu.Ln<IPositionIncrementAttribute> (s).PositionIncrement)
+					.On ("setPositionIncrement", Lu.Do ((s, a) => Lu.Ln<IPositionIncrementAttribute> (s).PositionIncrement = J.I (a [0])));
+			Lu.Def ("analysis/tokenattributes/OffsetAttributeImpl").On ("<init>", (s, a) => Lu.Set (s, new OffsetAttribute ()));
+			Lu.Def ("analysis/tokenattributes/PositionIncrementAttributeImpl").On ("<init>", (s, a) => Lu.Set (s, new PositionIncrementAttribute ()));
 
 			Lu.Def ("analysis/NumericTokenStream")
 				.On ("<init>.()V", (s, a) => Lu.Set (s, new NumericTokenStream ()))
@@ -107,7 +130,7 @@ namespace JavaSide.Lucene
 			if (!add && !(bool) source.GetMethod ("HasAttribute").MakeGenericMethod (attribute.ln).Invoke (Ts (stream), null))
 				return null;
 			var ln = source.GetMethod ("AddAttribute").MakeGenericMethod (attribute.ln).Invoke (Ts (stream), null);
-			return (JObject) (stream ["$attribute " + name] ??= Lu.New (attribute.java, ln));
+			return (JObject) (stream ["$attribute " + ln.GetType ()] ??= Lu.New (ln is Token ? Packed : attribute.java, ln));
 		}
 	}
 }

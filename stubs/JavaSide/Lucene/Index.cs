@@ -1,12 +1,13 @@
 // STAND-IN for the fork's index and search classes, over Lucene.Net: a RAMDirectory, an IndexWriterConfig with
-// the app's analyzer, the IndexWriter (documents as Iterables of the bound fields, deletes by query, commit,
-// rollback) and a TrackingIndexWriter over it, a DirectoryReader (documents, also through a StoredFieldVisitor —
+// the app's analyzer, the IndexWriter (documents as Iterables of the bound fields, deletes by query or all, commit,
+// rollback, its RAM) and a TrackingIndexWriter over it, a DirectoryReader (documents, also through a StoredFieldVisitor —
 // an app's, called back virtually with the field's FieldInfo —, and its top-level context), Term, TermQuery,
 // BooleanClause and BooleanQuery.Builder (Lucene 5's FILTER clause as a MUST clause that doesn't score, as 4.8 has
 // none), a Query's toString(field), IndexSearcher's search, searchAfter and doc with TopDocs/ScoreDoc as Java
 // fields, GroupingSearch by field (search hands on to groupByFieldOrFunction virtually, so an app's override
-// answers), MultiTerms over an app's Terms (asked virtually), and SegmentInfos' file-name statics. TermContext's
-// statistics, which 4.8 keeps only with term states, are plain code.
+// answers), MultiTerms over an app's Terms (asked virtually), TermsEnum.EMPTY, and SegmentInfos' file-name statics.
+// TermContext's statistics, which 4.8 keeps only with term states, and Lucene 5's postings flags (postings(reuse)
+// asks an app's postings(reuse, FREQS) virtually; featureRequested), which 4.8 has not, are plain code.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,9 @@ namespace JavaSide.Lucene
 {
 	static class Index
 	{
+		const string Postings = "(Lorg/apache/lucene/index/PostingsEnum;I)Lorg/apache/lucene/index/PostingsEnum;";
+		const int Freqs = 8; // PostingsEnum.FREQS
+
 		const string Grouped = "(Lorg/apache/lucene/search/IndexSearcher;Lorg/apache/lucene/search/Query;II)Lorg/apache/lucene/search/grouping/TopGroups;";
 
 		static Query Q (object query) => Lu.Ln<Query> (query);
@@ -99,6 +103,8 @@ namespace JavaSide.Lucene
 				.On ("deleteDocuments", Lu.Do ((s, a) => Lu.Ln<IndexWriter> (s).DeleteDocuments (J.Items (a [0]).Select (Q).ToArray ())))
 				.On ("commit", Lu.Do ((s, a) => Lu.Ln<IndexWriter> (s).Commit ()))
 				.On ("rollback", Lu.Do ((s, a) => Lu.Ln<IndexWriter> (s).Rollback ()))
+				.On ("deleteAll", Lu.Do ((s, a) => Lu.Ln<IndexWriter> (s).DeleteAll ()))
+				.On ("ramBytesUsed", (s, a) => Lu.Ln<IndexWriter> (s).RamSizeInBytes ())
 				.On ("close", Lu.Do ((s, a) => Lu.Ln<IndexWriter> (s).Dispose ()));
 			Lu.Def ("index/TrackingIndexWriter")
 				.On ("<init>", (s, a) => Lu.Set (s, new TrackingIndexWriter (Lu.Ln<IndexWriter> (a [0]))))
@@ -129,6 +135,12 @@ namespace JavaSide.Lucene
 			Lu.Def ("index/ReaderSlice").On ("<init>", (s, a) => Lu.Set (s, new ReaderSlice (J.I (a [0]), J.I (a [1]), J.I (a [2]))));
 			var multi = Lu.Def ("index/MultiTerms")
 				.On ("<init>", (s, a) => Lu.Set (s, new MultiTerms (J.Items (a [0]).Select (t => (Terms) new AppTerms (t)).ToArray (), J.Items (a [1]).Select (Lu.Ln<ReaderSlice>).ToArray ())));
+			var terms = Lu.Def ("index/TermsEnum")
+				.On ("postings.(Lorg/apache/lucene/index/PostingsEnum;)Lorg/apache/lucene/index/PostingsEnum;", (s, a) => Vm.Call (s, "postings", Postings, a [0], Freqs))
+				.On ("ord", (s, a) => Lu.Ln<TermsEnum> (s).Ord);
+			Vm.SetStaticField (terms, "EMPTY", Lu.New ("index/TermsEnum", TermsEnum.EMPTY));
+			Vm.SetStaticField (Lu.Def ("index/Terms"), "EMPTY_ARRAY", Vm.NewArray ("Lorg/apache/lucene/index/Terms;", new JObject [0]));
+			Lu.Def ("index/PostingsEnum").On ("featureRequested", (s, a) => (J.I (a [0]) & J.I (a [1])) == J.I (a [1]));
 			foreach (var (name, get) in new (string, Func<Terms, object>) [] { ("getDocCount", t => t.DocCount), ("getSumDocFreq", t => t.SumDocFreq),
 				("getSumTotalTermFreq", t => t.SumTotalTermFreq), ("hasFreqs", t => t.HasFreqs), ("hasOffsets", t => t.HasOffsets),
 				("hasPositions", t => t.HasPositions), ("hasPayloads", t => t.HasPayloads), ("size", t => t.Count) })
