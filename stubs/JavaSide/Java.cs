@@ -44,6 +44,9 @@ namespace JavaSide
 			return o;
 		}
 
+		/// <summary>A java.io.File of the path.</summary>
+		internal static JObject JFile (string path) => Obj ("java/io/File", ("path", Vm.Str (path)));
+
 		internal static JObject Throwable (string cls, string message) => Obj (cls, ("message", Vm.Str (message)));
 
 		internal const string CallbackClass = "standin/Callback";

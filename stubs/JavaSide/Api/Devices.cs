@@ -131,7 +131,7 @@ namespace JavaSide.Api
 			recordType = type;
 			recordStart = DateTimeOffset.UtcNow;
 			var root = J.S (ImService.Options? ["sdkStorageRootPath"]) ?? "nim";
-			recordFile = J.Obj ("java/io/File", ("path", Vm.Str (System.IO.Path.Combine (root, "audio", ImService.Serial () + (type == "AMR" ? ".amr" : ".aac")))));
+			recordFile = J.JFile (System.IO.Path.Combine (root, "audio", ImService.Serial () + (type == "AMR" ? ".amr" : ".aac")));
 			Vm.Call (callback, "onRecordReady", "()V");
 			Vm.Call (callback, "onRecordStart", "(Ljava/io/File;L" + RecordType + ";)V", recordFile, J.Enum (RecordType, type));
 		}

@@ -358,7 +358,6 @@ namespace JavaSide.Nim
 		}
 
 		// ---- backup: export and import through the app's processors ----
-		static JObject JFile (string path) => J.Obj ("java/io/File", ("path", Vm.Str (path)));
 
 		static JObject Export (JObject processor, bool remote)
 		{
@@ -375,7 +374,7 @@ namespace JavaSide.Nim
 			var dir = Directory.CreateDirectory (Path.Combine (Root (), "backup")).FullName;
 			var path = Path.Combine (dir, Me.Id + "-" + ImService.Serial () + ".json");
 			File.WriteAllText (path, JsonSerializer.Serialize (rows));
-			var file = Vm.Call (processor, "zip", FileSig, JFile (path)) as JObject;
+			var file = Vm.Call (processor, "zip", FileSig, J.JFile (path)) as JObject;
 			var key = J.S (Vm.Call (processor, "secretKey", "()Ljava/lang/String;"));
 			if (key != null)
 				file = Vm.Call (processor, "encrypt", FileSig, file) as JObject;
@@ -391,7 +390,7 @@ namespace JavaSide.Nim
 				return Futures.Thrown ("processor is null");
 			if (!backups.TryGetValue ((Me.Id, remote), out var backup) || backup.path == null)
 				return Futures.Failed (ImService.NotFound);
-			var file = JFile (backup.path);
+			var file = J.JFile (backup.path);
 			if (backup.key != null)
 				file = Vm.Call (processor, "decrypt", "(Ljava/io/File;Ljava/lang/String;)Ljava/io/File;", file, Vm.Str (backup.key)) as JObject;
 			file = Vm.Call (processor, "unzip", FileSig, file) as JObject;

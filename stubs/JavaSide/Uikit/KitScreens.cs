@@ -125,7 +125,7 @@ namespace JavaSide.Uikit
 			if (!J.B (h ["$offered"]) || !(h ["listener"] is JObject listener))
 				return false;
 			var md5 = System.Convert.ToHexStringLower (System.Security.Cryptography.MD5.HashData (System.IO.File.ReadAllBytes (path)));
-			Vm.Call (listener, "onVideoPicked", "(Ljava/io/File;Ljava/lang/String;)V", J.Obj ("java/io/File", ("path", Vm.Str (path))), Vm.Str (md5));
+			Vm.Call (listener, "onVideoPicked", "(Ljava/io/File;Ljava/lang/String;)V", J.JFile (path), Vm.Str (md5));
 			return true;
 		}
 
