@@ -409,7 +409,9 @@ namespace Tests.Sdk
 			Login ("bob");
 			Login ("alice");
 			NIMSDK.MsgService.RevokeMessage (msg);
-			Login ("bob");
+			NIMSDK.AuthService.Login (Info ("bob", "pw"));
+			Assert.Empty (revoked.Events);
+			NIMSDK.MsgService.QueryRecentContactsBlock ();
 
 			Assert.Equal ("see you", Items<IMMessage> (received.Events.Single ()).Single ().Content);
 			var notice = Assert.IsType<RevokeMsgNotification> (revoked.Events.Single ());

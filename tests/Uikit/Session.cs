@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Views;
+using Com.Ixnotec.Nim.Api;
 using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Recent;
 using Com.Zenvalor.Nim.Uikit.Api.Model.Session;
@@ -167,6 +168,23 @@ public class Session
 		var history = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("bob", SessionTypeEnum.P2p, 0, 10)).Result);
 		Assert.Equal (new [] { "pinned", "The other party revoked a message", "hi" }, history.Select (m => m.Content));
 		Assert.Equal ((MsgTypeEnum.Tip, sent [1].Time), (history [1].MsgType, history [1].Time));
+	}
+
+	[Fact]
+	public void UI7_a_revoke_kept_while_away_reaches_the_kit_after_the_login_so_its_tip_names_the_revoker ()
+	{
+		NimApi.Login ("lena", "pw", new Callback ());
+		NIMSDK.MsgServiceObserve.ObserveRevokeMessage (new NimMessageRevokeObserver (), true);
+		NimApi.Logout ();
+		NimApi.Login ("nora", "pw", new Callback ());
+		NimUIKit.SetMsgRevokeFilter (new KeepPinned ());
+		var sent = new [] { "wrong chat, sorry", "pinned my move: Nf3" }.Select (t => MessageBuilder.CreateTextMessage ("lena", SessionTypeEnum.P2p, t)).ToList ();
+		sent.ForEach (m => NIMSDK.MsgService.SendMessage (m, false));
+		Assert.Equal (new [] { true, false }, sent.Select (KitScreens.Revoke));
+		NimApi.Logout ();
+		NimApi.Login ("lena", "pw", new Callback ());
+		var history = Items<IMMessage> (Answer (NIMSDK.MsgService.QueryMessageList ("nora", SessionTypeEnum.P2p, 0, 10)).Result);
+		Assert.Equal (new [] { "pinned my move: Nf3", "The other party revoked a message" }, history.Select (m => m.Content));
 	}
 
 	[Fact]

@@ -11,7 +11,8 @@
 // Messages: each account has its own store (its local history). A message sent goes into the sender's
 // store; a copy (direction In, session = the sender for P2P, the team for a team) goes to each recipient
 // (the P2P peer, or every team or super-team member but the sender). A recipient that is logged in gets it at once,
-// through the observers; any other gets it when it logs in (offline delivery). The same holds for
+// through the observers; any other gets it when it logs in (offline delivery), once the login has answered
+// the app's callback (with none, at its next service call). The same holds for
 // custom notifications (unless sendToOnlineUserOnly is set: then offline recipients miss it) and for
 // revoke notices. A message filter (IMMessageFilter) answering true drops a received message.
 // Failures use the ResponseCode values: not logged in 403, wrong token 302, bad argument 414, unknown
@@ -87,6 +88,7 @@ namespace JavaSide.Nim
 			History.Clear ();
 			Messages.Reset ();
 			Current = null;
+			Due = null;
 			Status = "LOGGED_OUT";
 			Options = null;
 			Filter = null;
@@ -158,12 +160,18 @@ namespace JavaSide.Nim
 			}
 			Current = account;
 			SetStatus ("LOGGED_IN");
-			DeliverPending (a);
+			Due = () => DeliverPending (a);
 			return Success;
 		}
 
+		/// <summary>What was kept for the account that logged in: handed on once its login has answered the app's
+		/// callback (the login future takes it), else at the app's next service call; a logout keeps it for the next login.</summary>
+		static Action Due;
+		internal static Action TakeDue () { var d = Due; Due = null; return d; }
+
 		internal static void Logout ()
 		{
+			Due = null;
 			if (Current == null)
 				return;
 			Current = null;

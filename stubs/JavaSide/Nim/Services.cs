@@ -117,7 +117,7 @@ namespace JavaSide.Nim
 			public Svc M (string nameOrId, Func<object [], object> body)
 			{
 				names.Add (nameOrId);
-				Class.Method (nameOrId, (self, a) => body (a));
+				Class.Method (nameOrId, (self, a) => { ImService.TakeDue ()?.Invoke (); return body (a); });
 				return this;
 			}
 
@@ -157,7 +157,7 @@ namespace JavaSide.Nim
 				if (!(a [0] is JObject info))
 					return Futures.Thrown ("loginInfo is null");
 				var code = ImService.Login (J.S (info ["account"]), J.S (info ["token"]));
-				return Futures.Done (code, code == ImService.Success ? info : null, ImService.Logout);
+				return Futures.Done (code, code == ImService.Success ? info : null, ImService.Logout, ImService.TakeDue);
 			})
 			.M ("logout", a => { ImService.Logout (); return null; })
 			.M ("getDeviceID", a => device)
