@@ -58,7 +58,7 @@ public class FacadeJobs : FacadeTest
 
 		var again = new UIKitOptions ();
 		NimInitializer.Init (Application.Context, options, again, null);
-		Assert.Same (Vm.Of (options), Vm.LastCall ("com/ixnotec/nim/api/NimInitializer", "Init").Args [1]);
+		Assert.Same (Vm.Of (options), Vm.LastCall ("com/ixnotec/nim/api/NimInitializer", "init").Args [1]);
 		Assert.Same (again, NimUIKit.Options);
 		Assert.False (NimApi.AllowCommentAndThumbMessage ());
 		var activity = new Activity ();

@@ -3,7 +3,7 @@
 // it stands for on the service objects, so both show in the call log.
 // - ConfigSDK keeps the context, the SDKOptions and the allow-comment-and-thumb flag; InitSDKDelay
 //   registers the IMMessageFilter and initialises the UI kit (NimUIKit.init) with that context and the
-//   UIKitOptions; Init (and NimInitializer.Init) does both; NimInitializer.InitSDK is InitSDKDelay with
+//   UIKitOptions; Init (and NimInitializer.init) does both; NimInitializer.initSDK is InitSDKDelay with
 //   the context it takes.
 // - Login/Logout go through AuthService (the first login registers the account with its token); a
 //   successful login tells the UI kit its account (NimUIKit.loginSuccess) before the app's callback; the
@@ -67,8 +67,8 @@ namespace JavaSide.Api
 			const string init = "(Landroid/content/Context;Lcom/zenvalor/nimlib/sdk/SDKOptions;Lcom/zenvalor/nim/uikit/api/UIKitOptions;Lcom/zenvalor/nimlib/sdk/team/model/IMMessageFilter;)V";
 			Vm.Define (Pkg + "NimInitializer", "java/lang/Object")
 				.Method ("<init>", (s, a) => null)
-				.Method ("Init." + init, (s, a) => { Config (a [0], a [1], false); InitDelay (a [2], a [3]); return null; })
-				.Method ("InitSDK", (s, a) => { context = a [0] as JObject; InitDelay (a [1], a [2]); return null; });
+				.Method ("init." + init, (s, a) => { Config (a [0], a [1], false); InitDelay (a [2], a [3]); return null; })
+				.Method ("initSDK", (s, a) => { context = a [0] as JObject; InitDelay (a [1], a [2]); return null; });
 
 			Vm.Define (Pkg + "NimApi", "java/lang/Object")
 				.Method ("ConfigSDK", (s, a) => { Config (a [0], a [1], J.B (a [2])); return null; })
