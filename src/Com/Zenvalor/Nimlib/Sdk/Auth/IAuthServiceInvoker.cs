@@ -5,7 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Zenvalor.Nimlib.Sdk.Auth {
-#if SECOND_COPY // IAuthService stands twice: the copy built is the public one of iAuthService.2.cs
+#if SECOND_COPY // IAuthService stands twice: the copy built is the public one of IAuthService.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenvalor.nimlib.sdk.auth']/interface[@name='AuthService']"
 	[Register ("com/zenvalor/nimlib/sdk/auth/AuthService", "", "Com.Zenvalor.Nimlib.Sdk.Auth.IAuthServiceInvoker")]
 	internal partial interface IAuthService : IJavaObject
