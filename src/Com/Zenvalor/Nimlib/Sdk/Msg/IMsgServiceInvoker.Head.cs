@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Zenvalor.Nimlib.Sdk.Msg {
-	// The head of IMsgServiceInvoker, whose other pieces are IMsgServiceInvoker.cs, .2.cs, .3.cs,
-	// Java.Interop.IJavaPeerable.cs and Com.Zenvalor.Nimlib.Sdk.Msg.IMsgServiceInvoker(.2).cs; _members is in the last.
+	// The head of IMsgServiceInvoker, whose other pieces are IMsgServiceInvoker.cs, .History.cs, .RecentContacts.cs,
+	// .MessageQueries.cs, Com.Zenvalor.Nimlib.Sdk.Msg.IMsgServiceInvoker.cs and .Updates.cs; _members is in the last.
 	[global::Android.Runtime.Register ("com/zenvalor/nimlib/sdk/msg/MsgService", DoNotGenerateAcw=true)]
 	internal partial class IMsgServiceInvoker : global::Java.Lang.Object, IMsgService {
 
