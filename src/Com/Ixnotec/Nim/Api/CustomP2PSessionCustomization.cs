@@ -35,17 +35,17 @@ namespace Com.Ixnotec.Nim.Api
             {
                 // A null value becomes a zero handle, so the Java field is set to null rather than
                 // to an empty string.
-                var __id_value = JNIEnv.NewString(value);
+                var native_value = JNIEnv.NewString(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("currentSessionId.Ljava/lang/String;", this, new JniObjectReference(__id_value));
+                    _members.InstanceFields.SetValue("currentSessionId.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
                     // SetValue stores its own reference in the Java field, so the temporary local
                     // reference can be deleted right away.
-                    JNIEnv.DeleteLocalRef(__id_value);
+                    JNIEnv.DeleteLocalRef(native_value);
 
                 }
             }
@@ -63,15 +63,15 @@ namespace Com.Ixnotec.Nim.Api
             set
             {
                 // ToLocalJniHandle returns zero for null, which clears the Java field.
-                var __id_value = JNIEnv.ToLocalJniHandle(value);
+                var native_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("sessionCallback.Lcom/ixnotec/nim/api/NimSessionObserveCallback;", this, new JniObjectReference(__id_value));
+                    _members.InstanceFields.SetValue("sessionCallback.Lcom/ixnotec/nim/api/NimSessionObserveCallback;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(__id_value);
+                    JNIEnv.DeleteLocalRef(native_value);
 
                 }
 
@@ -159,11 +159,11 @@ namespace Com.Ixnotec.Nim.Api
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __id_sessionId = JNIEnv.NewString(sessionId);
+            var native_sessionId = JNIEnv.NewString(sessionId);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_sessionId);
+                __args[0] = new JniArgumentValue(native_sessionId);
                 // A null callback is passed as a zero handle, which Java receives as null. The
                 // cast assumes every non-null callback is a Java.Lang.Object peer.
                 __args[1] = new JniArgumentValue(callback == null ? IntPtr.Zero : ((global::Java.Lang.Object)callback).Handle);
@@ -178,7 +178,7 @@ namespace Com.Ixnotec.Nim.Api
                 // NewString gives a local reference that only this call frame owns. It is released
                 // here on both success and failure, so repeated construction does not exhaust the
                 // local reference table.
-                JNIEnv.DeleteLocalRef(__id_sessionId);
+                JNIEnv.DeleteLocalRef(native_sessionId);
                 // This keeps the callback's managed peer reachable until the Java constructor has
                 // returned. Without it, the handle taken above could be collected mid-call.
                 GC.KeepAlive(callback);
@@ -213,16 +213,16 @@ namespace Com.Ixnotec.Nim.Api
             [global::Android.Runtime.Register("setCommentExtData", "(Ljava/lang/String;)V", "GetSetCommentExtData_Ljava_lang_String_Handler")]
             set
             {
-                var __id_data = JNIEnv.NewString(value);
+                var native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                    __args[0] = new JniArgumentValue(__id_data);
+                    __args[0] = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setCommentExtData.(Ljava/lang/String;)V", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(__id_data);
+                    JNIEnv.DeleteLocalRef(native_value);
 
                 }
             }
@@ -302,17 +302,17 @@ namespace Com.Ixnotec.Nim.Api
         [global::Android.Runtime.Register("onCommentCapture", "(Ljava/lang/String;)V", "GetOnCommentCapture_Ljava_lang_String_Handler")]
         public virtual unsafe void OnCommentCapture(string messageJson)
         {
-            var __id_messageJson = JNIEnv.NewString(messageJson);
+            var native_messageJson = JNIEnv.NewString(messageJson);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__id_messageJson);
+                __args[0] = new JniArgumentValue(native_messageJson);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("onCommentCapture.(Ljava/lang/String;)V", this, __args);
 
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__id_messageJson);
+                JNIEnv.DeleteLocalRef(native_messageJson);
             }
         }
 
@@ -352,22 +352,22 @@ namespace Com.Ixnotec.Nim.Api
         [global::Android.Runtime.Register("onShareMessage", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnShareMessage_Ljava_lang_String_Ljava_lang_String_Handler")]
         public virtual unsafe void OnShareMessage(string type, string data)
         {
-            var __id_type = JNIEnv.NewString(type);
+            var native_type = JNIEnv.NewString(type);
             // Both strings are created before the try block. If the second NewString throws, the
             // first local reference is not released.
-            var __id_data = JNIEnv.NewString(data);
+            var native_data = JNIEnv.NewString(data);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_type);
-                __args[1] = new JniArgumentValue(__id_data);
+                __args[0] = new JniArgumentValue(native_type);
+                __args[1] = new JniArgumentValue(native_data);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("onShareMessage.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
             }
             finally
             {
                 // Both references are always deleted, including when the Java call throws.
-                JNIEnv.DeleteLocalRef(__id_type);
-                JNIEnv.DeleteLocalRef(__id_data);
+                JNIEnv.DeleteLocalRef(native_type);
+                JNIEnv.DeleteLocalRef(native_data);
 
             }
         }
