@@ -75,9 +75,9 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Main {
 		/// GetObjectClass is freed right away.
 		/// </summary>
 		public ICustomPushContentProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {
-			var __jniSelf = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (__jniSelf);
-			JNIEnv.DeleteLocalRef (__jniSelf);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_getPushContent_Lcom_zenvalor_nimlib_sdk_msg_model_IMMessage_;

@@ -71,9 +71,9 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Main {
 		/// this reference.
 		/// </summary>
 		public IOnlineStateChangeObserverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {
-			var __jniSelf = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (__jniSelf);
-			JNIEnv.DeleteLocalRef (__jniSelf);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_onlineStateChange_Ljava_util_Set_;

@@ -79,9 +79,9 @@ namespace Com.Zenvalor.Nim.Uikit.Api.Model.Robot {
 		/// this call frame, then the local is deleted to free its slot.
 		/// </summary>
 		public IRobotInfoProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {
-			var __jniSelf = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (__jniSelf);
-			JNIEnv.DeleteLocalRef (__jniSelf);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_getAllRobotAccounts;
