@@ -116,10 +116,10 @@ namespace Org.Apache.Lucene.Util
 		{
 			// The string is wrapped in a temporary Java.Lang.String only for the call and disposed
 			// straight after; a null string is passed through as null.
-			var p0_cast = p0 == null ? null : new global::Java.Lang.String (p0);
-			int __result = UTF16toUTF8 (p0_cast, p1, p2, p3);
+			var jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
+			int __result = UTF16toUTF8 (jls_p0, p1, p2, p3);
 			// Dispose is skipped if the call throws, leaving the wrapper to the finalizer.
-			p0_cast?.Dispose ();
+			jls_p0?.Dispose ();
 			return __result;
 		}
 

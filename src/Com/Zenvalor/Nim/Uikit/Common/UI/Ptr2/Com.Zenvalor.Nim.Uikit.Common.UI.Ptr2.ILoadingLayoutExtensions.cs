@@ -15,30 +15,30 @@ namespace Com.Zenvalor.Nim.Uikit.Common.UI.Ptr2
 			// Null stays null so Java gets a null label; otherwise a temporary Java string is made
 			// and disposed once the call returns, because the Java side holds its own reference by
 			// then.
-			global::Java.Lang.String lsp0 = p0 == null ? null : new global::Java.Lang.String (p0);
-			self.SetLastUpdatedLabel (lsp0);
-			((global::Java.Lang.Object)lsp0)?.Dispose ();
+			global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
+			self.SetLastUpdatedLabel (jls_p0);
+			jls_p0?.Dispose ();
 		}
 
 		public static void SetPullLabel(this global::Com.Zenvalor.Nim.Uikit.Common.UI.Ptr2.ILoadingLayout self, string p0)
 		{
-			global::Java.Lang.String lsp0 = p0 == null ? null : new global::Java.Lang.String (p0);
-			self.SetPullLabel (lsp0);
-			((global::Java.Lang.Object)lsp0)?.Dispose ();
+			global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
+			self.SetPullLabel (jls_p0);
+			jls_p0?.Dispose ();
 		}
 
 		public static void SetRefreshingLabel(this global::Com.Zenvalor.Nim.Uikit.Common.UI.Ptr2.ILoadingLayout self, string p0)
 		{
-			global::Java.Lang.String lsp0 = p0 == null ? null : new global::Java.Lang.String (p0);
-			self.SetRefreshingLabel (lsp0);
-			((global::Java.Lang.Object)lsp0)?.Dispose ();
+			global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
+			self.SetRefreshingLabel (jls_p0);
+			jls_p0?.Dispose ();
 		}
 
 		public static void SetReleaseLabel(this global::Com.Zenvalor.Nim.Uikit.Common.UI.Ptr2.ILoadingLayout self, string p0)
 		{
-			global::Java.Lang.String lsp0 = p0 == null ? null : new global::Java.Lang.String (p0);
-			self.SetReleaseLabel (lsp0);
-			((global::Java.Lang.Object)lsp0)?.Dispose ();
+			global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
+			self.SetReleaseLabel (jls_p0);
+			jls_p0?.Dispose ();
 		}
 
 	}
