@@ -54,13 +54,13 @@ namespace Com.Alibaba.Fastjson.Serializer {
 
 			// NewArray makes a JNI local reference to a Java String[] copy of properties; it must
 			// be freed in the finally block so local references do not pile up.
-			var __r0 = global::Android.Runtime.JNIEnv.NewArray(properties);
+			var native_properties = global::Android.Runtime.JNIEnv.NewArray(properties);
 			try {
 
 				const string __id = "(Ljava/lang/Class;[Ljava/lang/String;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
-				__args [1] = new JniArgumentValue (__r0);
+				__args [1] = new JniArgumentValue (native_properties);
 				// Start and Finish are split so the handle can be bound between them, letting Java
 				// calls back into this object during construction find the managed peer.
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
@@ -74,8 +74,8 @@ namespace Com.Alibaba.Fastjson.Serializer {
 				if (properties != null) {
 					// Copying back lets any change Java made to the array show up in the caller's
 					// properties array before the local reference is deleted.
-					global::Android.Runtime.JNIEnv.CopyArray(__r0, properties);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__r0);
+					global::Android.Runtime.JNIEnv.CopyArray(native_properties, properties);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_properties);
 				}
 				// KeepAlive holds the managed wrappers until the JNI call has finished, so their
 				// handles cannot be collected while Java still reads them.
@@ -96,12 +96,12 @@ namespace Com.Alibaba.Fastjson.Serializer {
 
 			// The Java String[] made here is a local reference and is deleted in the finally block
 			// once the constructor returns.
-			var __r0 = global::Android.Runtime.JNIEnv.NewArray(properties);
+			var native_properties = global::Android.Runtime.JNIEnv.NewArray(properties);
 			try {
 
 				const string __id = "([Ljava/lang/String;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__r0);
+				__args [0] = new JniArgumentValue (native_properties);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				// Binding the handle before FinishCreateInstance lets callbacks made during Java
 				// construction reach this managed peer.
@@ -109,8 +109,8 @@ namespace Com.Alibaba.Fastjson.Serializer {
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				if (properties != null) {
-					global::Android.Runtime.JNIEnv.CopyArray(__r0, properties);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__r0);
+					global::Android.Runtime.JNIEnv.CopyArray(native_properties, properties);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_properties);
 				}
 				global::System.GC.KeepAlive (properties);
 			}

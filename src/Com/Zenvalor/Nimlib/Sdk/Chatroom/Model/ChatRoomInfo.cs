@@ -92,13 +92,13 @@ namespace Com.Zenvalor.Nimlib.Sdk.Chatroom.Model {
                 return;
 
             try {
-                var __a = stackalloc JniArgumentValue [1];
+                var __args = stackalloc JniArgumentValue [1];
                 // A null parcel is passed to Java as a null reference rather than throwing here.
                 // What happens next is up to the Java constructor.
-                __a [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __a);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __a);
+                _members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
             } finally {
                 // Keeps the managed Parcel reachable until the Java constructor returns, so its
                 // handle cannot be released by a collection in the middle of the call.

@@ -51,13 +51,13 @@ namespace Com.Zenvalor.Nim.Uikit.Business.Contact.Core.Query
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference C;
+			JniObjectReference __r;
 
 			// StartCreateInstance passes GetType() so a managed subclass gets its Java peer
 			// created; FinishCreateInstance must run after SetHandle so the constructor call
 			// targets this handle.
-			C = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (C.Handle, JniHandleOwnership.TransferLocalRef);
+			__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			
 		}
