@@ -1,4 +1,4 @@
-// STAND-IN for the Java side of fastjson (com.alibaba.fastjson) for the jobs FJ-1 … FJ-5: Java objects written
+// STAND-IN for the Java side of fastjson (com.alibaba.fastjson): Java objects written
 // as JSON text through JSONSerializer/SerializeWriter with the serialize filters applied (PropertyPreFilter,
 // PropertyFilter, NameFilter, ValueFilter, BeforeFilter, AfterFilter, SimplePropertyPreFilter), JSON text parsed
 // into JSONObject/JSONArray or a bean (through a registered ObjectDeserializer or an ExtraProcessor),

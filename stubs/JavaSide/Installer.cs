@@ -1,5 +1,5 @@
 // STAND-IN: the Java side of the bound library, for the stand-in VM: declares the Java classes whose
-// results the jobs need (the IM SDK's entry points and services over the in-memory IM service of Nim/,
+// results the callers need (the IM SDK's entry points and services over the in-memory IM service of Nim/,
 // and the facade com/ixnotec/nim/api of Api/). The VM runs Install() once at start.
 [assembly: StandIn.JavaSide (typeof (JavaSide.Installer))]
 

@@ -1,5 +1,5 @@
 // STAND-IN for the Java side of json.org's org.json.JSONArray and org.json.JSONTokener and of Android's
-// org.json.JSONObject (jobs OJ-1, OJ-2): arrays and objects built, read and written as JSON text, and JSON
+// org.json.JSONObject: arrays and objects built, read and written as JSON text, and JSON
 // text tokenised, doing the real work on the stand-in VM. Values that implement org.json.JSONString are
 // written through their toJSONString(), which reaches a C# implementation through its connector. A JSONObject
 // holds its members in "nameValuePairs" (in the order put), reads and converts them as Android's does, and

@@ -1,4 +1,4 @@
-// STAND-IN, added for the IM SDK's message jobs that the Java side above leaves out (same conventions: the
+// STAND-IN, added for the IM SDK's message calls that the Java side above leaves out (same conventions: the
 // work is done on the in-memory IM service of ImService.cs, futures as Futures.cs says). Services.Install
 // calls Install once the service models are set; it adds to the same services' models (Services.Extend):
 // - file attachments (com/zenvalor/nimlib/sdk/msg/attachment/FileAttachment, the base of the image,

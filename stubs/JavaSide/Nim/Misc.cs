@@ -1,4 +1,4 @@
-// STAND-IN, added for the IM SDK's configuration, login-sync and cache jobs (same conventions as
+// STAND-IN, added for the IM SDK's configuration, login-sync and cache calls (same conventions as
 // Messages.cs; Services.Install calls Install):
 // - NosTokenSceneConfig: a new one (and defaultConfig()) holds the default IM and profile scenes
 //   (NimNosSceneKeyConstant keys) at NEVER_EXPIRE (0); appendCustomScene(scene, days) adds or sets one

@@ -1,4 +1,4 @@
-// STAND-IN for the IM SDK's Java model classes that the jobs get from the library: messages made by
+// STAND-IN for the IM SDK's Java model classes that the app gets from the library: messages made by
 // MessageBuilder (class standin/nim/Message, implementing com/zenvalor/nimlib/sdk/msg/model/IMMessage),
 // attachments, recent contacts, user profiles, teams and team members, friends — Java objects whose
 // getters read back their fields as plain beans. Also the constructors of the SDK classes the app makes

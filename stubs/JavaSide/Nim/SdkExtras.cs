@@ -1,4 +1,4 @@
-// STAND-IN, added for the IM SDK jobs that the Java side above leaves out (same conventions: the work is
+// STAND-IN, added for the IM SDK calls that the Java side above leaves out (same conventions: the work is
 // done on the in-memory IM service of ImService.cs, futures as Futures.cs says). It declares:
 // - custom attachments: a message's getAttachStr() is its attachment's toJson(false); a received custom
 //   message's getAttachment() is what the parser registered with MsgService.registerCustomAttachmentParser

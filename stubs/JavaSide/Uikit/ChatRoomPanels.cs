@@ -1,4 +1,4 @@
-// STAND-IN for the UI kit's chat-room part (UI-14), fed with the IM SDK's chat rooms (Nim/ChatRooms.cs):
+// STAND-IN for the UI kit's chat-room part, fed with the IM SDK's chat rooms (Nim/ChatRooms.cs):
 // NimUIKit.enterChatRoomSuccess(result, independent) keeps my member of the room in ChatRoomMemberCache
 // (getChatRoomMember answers it) and exitedChatRoom(roomId) drops the room from it; ChatRoomMsgListPanel
 // keeps its container (KitScreens.cs makes it), and the messages it is given (onIncomingMessage, onMsgSend)

@@ -3,9 +3,9 @@
 //   NimUIKit getters hand them out); each keeps its registered observers (registerXxx(observer, true),
 //   false removes) and hands each notifyXxx on to them; NimUIKit.notifyOnlineStateChange goes to the
 //   online-state observers. The data caches (KitData.cs) notify them of the SDK's changes.
-// - MessageListPanelHelper (UI-5): its local-message observers are told of each added message and of
+// - MessageListPanelHelper: its local-message observers are told of each added message and of
 //   each cleared session.
-// - MultiRetweetMsgCreatorFactory (UI-7): registerCreator (and NimUIKit.registerCustomMsgCreator) keeps
+// - MultiRetweetMsgCreatorFactory: registerCreator (and NimUIKit.registerCustomMsgCreator) keeps
 //   the app's creator; createMsg hands the messages, the encrypt flag and the callback to its create,
 //   or answers onFailed(CreateMessageCallback.FAILED_CODE_NOT_SUPPORT = 1) when none is registered.
 using System.Collections.Generic;

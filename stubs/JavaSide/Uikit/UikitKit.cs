@@ -1,5 +1,5 @@
 // STAND-IN: the Java side of the UI kit's entry classes (com.zenvalor.nim.uikit.api.NimUIKit, which hands
-// every call to impl.NimUIKitImpl) and of its contact-change observable, only as far as the UI jobs need:
+// every call to impl.NimUIKitImpl) and of its contact-change observable, only as far as its callers need:
 // init keeps the context and options, then the kit reports that it is set up (notifyCacheBuildComplete)
 // to the UIKitInitStateListener; the logged-in account is kept; the observable keeps its observers and
 // hands each notification on to them; each of the kit's singletons (getInstance) is made once. Init,

@@ -1,5 +1,5 @@
 // STAND-IN for the members of Mono.Android's Org.Json.JSONObject (part of the Mono.Android stand-in; see README)
-// that an app reads, builds and writes a JSON object with (OJ-1), with Mono.Android's names and signatures.
+// that an app reads, builds and writes a JSON object with, keeping Mono.Android's names and signatures.
 // Each calls the Java method of the same name on the stand-in VM (its Java side is in stubs/JavaSide/OrgJson.cs).
 // GetJSONArray is left out: its return type, org.json.JSONArray, is bound by the project itself (Get returns it).
 using System.Linq;
