@@ -32,11 +32,11 @@ namespace JavaSide.Lucene
 		};
 
 		/// <summary>A Java CharTokenizer as a Lucene.Net one.</summary>
-		sealed class Chars : global::Lucene.Net.Analysis.Util.CharTokenizer
+		sealed class JavaCharTokenizer : global::Lucene.Net.Analysis.Util.CharTokenizer
 		{
 			internal readonly JObject Java;
 
-			internal Chars (JObject java, TextReader input) : base (LuceneVersion.LUCENE_48, Token.TOKEN_ATTRIBUTE_FACTORY, input) { Java = java; }
+			internal JavaCharTokenizer (JObject java, TextReader input) : base (LuceneVersion.LUCENE_48, Token.TOKEN_ATTRIBUTE_FACTORY, input) { Java = java; }
 
 			protected override bool IsTokenChar (int c) => (bool) Vm.Call (Java, "isTokenChar", "(I)Z", c);
 
@@ -57,7 +57,7 @@ namespace JavaSide.Lucene
 		internal static Analyzer Of (JObject analyzer) => (Analyzer) (analyzer ["$ln"] ??= Analyzer.NewAnonymous ((field, input) => {
 			var components = (JObject) Vm.Call (analyzer, "createComponents", "(Ljava/lang/String;)Lorg/apache/lucene/analysis/Analyzer$TokenStreamComponents;", Vm.Str (field));
 			var source = (JObject) components ["source"];
-			source ["$ln"] = new Chars (source, input);
+			source ["$ln"] = new JavaCharTokenizer (source, input);
 			return new TokenStreamComponents ((Tokenizer) source ["$ln"]);
 		}, (field, input) => {
 			var reader = (JObject) Vm.Call (analyzer, "initReader", "(Ljava/lang/String;Ljava/io/Reader;)Ljava/io/Reader;", Vm.Str (field), J.Obj (Lu.P + "analysis/ReusableStringReader", ("$ln", input)));
@@ -69,7 +69,7 @@ namespace JavaSide.Lucene
 		internal static void Install ()
 		{
 			Lu.Def ("analysis/Analyzer")
-				.On ("tokenStream.(Ljava/lang/String;Ljava/lang/String;)Lorg/apache/lucene/analysis/TokenStream;", (s, a) => ((Chars) Of (s).GetTokenStream (J.S (a [0]), J.S (a [1]))).Java)
+				.On ("tokenStream.(Ljava/lang/String;Ljava/lang/String;)Lorg/apache/lucene/analysis/TokenStream;", (s, a) => ((JavaCharTokenizer) Of (s).GetTokenStream (J.S (a [0]), J.S (a [1]))).Java)
 				.On ("initReader", (s, a) => a [1]);
 			Vm.Define (Lu.P + "analysis/ReusableStringReader", "java/io/Reader")
 				.Method ("read.([CII)I", (s, a) => ((TextReader) s ["$ln"]).Read ((char []) ((JObject) a [0]).Value, J.I (a [1]), J.I (a [2])) is int n && n > 0 ? n : -1);

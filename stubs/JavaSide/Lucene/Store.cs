@@ -30,39 +30,39 @@ namespace JavaSide.Lucene
 			public override void ReadBytes (byte [] b, int offset, int length) => Vm.Call (java, "readBytes", "([BII)V", Vm.NewArray ("B", b), offset, length);
 		}
 
-		static DataOutput O (JObject o) => (DataOutput) (o ["$out"] ??= new Out (o));
+		static DataOutput Output (JObject o) => (DataOutput) (o ["$out"] ??= new Out (o));
 
-		static DataInput I (JObject o) => (DataInput) (o ["$in"] ??= new In (o));
+		static DataInput Input (JObject o) => (DataInput) (o ["$in"] ??= new In (o));
 
 		internal static void Install ()
 		{
 			Lu.Def ("store/DataOutput")
 				.On ("writeByte", Lu.Do ((s, a) => Lu.Ln<DataOutput> (s).WriteByte ((byte) (sbyte) a [0])))
 				.On ("writeBytes.([BII)V", Lu.Do ((s, a) => Lu.Ln<DataOutput> (s).WriteBytes (Lu.Bytes (a [0]), J.I (a [1]), J.I (a [2]))))
-				.On ("writeInt", Lu.Do ((s, a) => O (s).WriteInt32 (J.I (a [0]))))
-				.On ("writeVInt", Lu.Do ((s, a) => O (s).WriteVInt32 (J.I (a [0]))))
-				.On ("writeZInt", Lu.Do ((s, a) => O (s).WriteVInt32 ((J.I (a [0]) << 1) ^ (J.I (a [0]) >> 31))))
-				.On ("writeLong", Lu.Do ((s, a) => O (s).WriteInt64 (J.L (a [0]))))
-				.On ("writeVLong", Lu.Do ((s, a) => O (s).WriteVInt64 (J.L (a [0]))))
+				.On ("writeInt", Lu.Do ((s, a) => Output (s).WriteInt32 (J.I (a [0]))))
+				.On ("writeVInt", Lu.Do ((s, a) => Output (s).WriteVInt32 (J.I (a [0]))))
+				.On ("writeZInt", Lu.Do ((s, a) => Output (s).WriteVInt32 ((J.I (a [0]) << 1) ^ (J.I (a [0]) >> 31))))
+				.On ("writeLong", Lu.Do ((s, a) => Output (s).WriteInt64 (J.L (a [0]))))
+				.On ("writeVLong", Lu.Do ((s, a) => Output (s).WriteVInt64 (J.L (a [0]))))
 				.On ("writeSetOfStrings", Lu.Do ((s, a) => {
-					O (s).WriteVInt32 (((JObject) a [0]).Set.Count);
+					Output (s).WriteVInt32 (((JObject) a [0]).Set.Count);
 					foreach (var value in ((JObject) a [0]).Set)
-						O (s).WriteString (value.Str);
+						Output (s).WriteString (value.Str);
 				}))
-				.On ("writeString", Lu.Do ((s, a) => O (s).WriteString (J.S (a [0]))));
+				.On ("writeString", Lu.Do ((s, a) => Output (s).WriteString (J.S (a [0]))));
 			Lu.Def ("store/DataInput")
 				.On ("readByte", (s, a) => (sbyte) Lu.Ln<DataInput> (s).ReadByte ())
 				.On ("readBytes.([BII)V", Lu.Do ((s, a) => Lu.Ln<DataInput> (s).ReadBytes (Lu.Bytes (a [0]), J.I (a [1]), J.I (a [2]))))
-				.On ("readInt", (s, a) => I (s).ReadInt32 ())
-				.On ("readVInt", (s, a) => I (s).ReadVInt32 ())
+				.On ("readInt", (s, a) => Input (s).ReadInt32 ())
+				.On ("readVInt", (s, a) => Input (s).ReadVInt32 ())
 				.On ("readZInt", (s, a) => {
-					int n = I (s).ReadVInt32 ();
+					int n = Input (s).ReadVInt32 ();
 					return (int) ((uint) n >> 1) ^ -(n & 1);
 				})
-				.On ("readLong", (s, a) => I (s).ReadInt64 ())
-				.On ("readVLong", (s, a) => I (s).ReadVInt64 ())
-				.On ("readSetOfStrings", (s, a) => Vm.NewSet (Enumerable.Range (0, I (s).ReadVInt32 ()).Select (_ => Vm.Str (I (s).ReadString ())).ToList ()))
-				.On ("readString", (s, a) => I (s).ReadString ());
+				.On ("readLong", (s, a) => Input (s).ReadInt64 ())
+				.On ("readVLong", (s, a) => Input (s).ReadVInt64 ())
+				.On ("readSetOfStrings", (s, a) => Vm.NewSet (Enumerable.Range (0, Input (s).ReadVInt32 ()).Select (_ => Vm.Str (Input (s).ReadString ())).ToList ()))
+				.On ("readString", (s, a) => Input (s).ReadString ());
 			Lu.Def ("store/RAMOutputStream")
 				.On ("<init>.()V", (s, a) => Lu.Set (s, new RAMOutputStream ()))
 				.On ("getFilePointer", (s, a) => Lu.Ln<RAMOutputStream> (s).Position)

@@ -24,10 +24,10 @@ namespace JavaSide.Lucene
 		const string Versions = "4_0_0_ALPHA 4_0_0_BETA 4_0_0 4_1_0 4_2_0 4_2_1 4_3_0 4_3_1 4_4_0 4_5_0 4_5_1 4_6_0 4_6_1 4_7_0 4_7_1 4_7_2 4_8_0 4_8_1 "
 			+ "4_9_0 4_9_1 4_10_0 4_10_1 4_10_2 4_10_3 4_10_4 5_0_0 5_1_0 5_2_0 5_2_1 5_3_0";
 
-		sealed class Tim : TimSorter
+		sealed class JavaTimSorter : TimSorter
 		{
 			readonly JObject java;
-			internal Tim (JObject java, int maxTempSlots) : base (maxTempSlots) { this.java = java; }
+			internal JavaTimSorter (JObject java, int maxTempSlots) : base (maxTempSlots) { this.java = java; }
 			object Call (string name, string ret, int i, int j) => Vm.Call (java, name, "(II)" + ret, i, j);
 			protected override int Compare (int i, int j) => (int) Call ("compare", "I", i, j);
 			protected override void Swap (int i, int j) => Call ("swap", "V", i, j);
@@ -88,8 +88,8 @@ namespace JavaSide.Lucene
 					.On ("get", (s, a) => Lu.Ln<IBits> (s).Get (J.I (a [0])))
 					.On ("length", (s, a) => Lu.Ln<IBits> (s).Length);
 			Lu.Def ("util/TimSorter")
-				.On ("<init>", (s, a) => Lu.Set (s, new Tim (s, J.I (a [0]))))
-				.On ("sort", Lu.Do ((s, a) => Lu.Ln<Tim> (s).Sort (J.I (a [0]), J.I (a [1]))));
+				.On ("<init>", (s, a) => Lu.Set (s, new JavaTimSorter (s, J.I (a [0]))))
+				.On ("sort", Lu.Do ((s, a) => Lu.Ln<JavaTimSorter> (s).Sort (J.I (a [0]), J.I (a [1]))));
 			Lu.Def ("util/PriorityQueue")
 				.On ("<init>", (s, a) => Lu.Set (s, new Queue (s, J.I (a [0]))))
 				.On ("add", (s, a) => Lu.Ln<Queue> (s).Add ((JObject) a [0]))
