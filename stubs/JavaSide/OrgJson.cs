@@ -120,10 +120,10 @@ namespace JavaSide
 				ReadArray (t, self);
 				break;
 			case JObject s when s.Str != null:
-				var t2 = new JObject (Vm.Class (Tokener));
-				t2 ["$text"] = s.Str;
-				t2 ["$pos"] = 0;
-				ReadArray (t2, self);
+				var tokener = new JObject (Vm.Class (Tokener));
+				tokener ["$text"] = s.Str;
+				tokener ["$pos"] = 0;
+				ReadArray (tokener, self);
 				break;
 			case JObject c when c.Value is IEnumerable items && !(c.Value is IDictionary):
 				foreach (var i in items)
