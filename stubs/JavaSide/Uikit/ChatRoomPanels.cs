@@ -16,7 +16,7 @@ namespace JavaSide.Uikit
 		const string Cache = "com/zenvalor/nim/uikit/impl/cache/ChatRoomMemberCache";
 		const string Panel = "com/zenvalor/nim/uikit/business/chatroom/module/ChatRoomMsgListPanel";
 
-		static JObject Members => (JObject) Vm.CallStatic (Cache, "getInstance", "()L" + Cache + ";");
+		static JObject MemberCache => (JObject) Vm.CallStatic (Cache, "getInstance", "()L" + Cache + ";");
 
 		static Dictionary<(string room, string account), JObject> Kept (JObject cache) =>
 			cache ["$members"] as Dictionary<(string, string), JObject> ?? (Dictionary<(string, string), JObject>) (cache ["$members"] = new Dictionary<(string, string), JObject> ());
@@ -25,8 +25,8 @@ namespace JavaSide.Uikit
 		{
 			foreach (var kit in new [] { "com/zenvalor/nim/uikit/api/NimUIKit", "com/zenvalor/nim/uikit/impl/NimUIKitImpl" })
 				Vm.Define (kit)
-					.Method ("enterChatRoomSuccess", (s, a) => Vm.Call (Members, "saveMyMember", "(Lcom/zenvalor/nimlib/sdk/chatroom/model/ChatRoomMember;)V", (a [0] as JObject)? ["member"]))
-					.Method ("exitedChatRoom", (s, a) => Vm.Call (Members, "clearRoomCache", "(Ljava/lang/String;)V", a [0]));
+					.Method ("enterChatRoomSuccess", (s, a) => Vm.Call (MemberCache, "saveMyMember", "(Lcom/zenvalor/nimlib/sdk/chatroom/model/ChatRoomMember;)V", (a [0] as JObject)? ["member"]))
+					.Method ("exitedChatRoom", (s, a) => Vm.Call (MemberCache, "clearRoomCache", "(Ljava/lang/String;)V", a [0]));
 			Vm.Define (Cache)
 				.Method ("saveMyMember", (s, a) => {
 					if (a [0] is JObject m)

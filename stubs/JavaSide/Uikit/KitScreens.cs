@@ -49,7 +49,7 @@ namespace JavaSide.Uikit
 	public sealed class RecentContactsScreen
 	{
 		internal JObject Callback;
-		const string RC = "(Lcom/zenvalor/nimlib/sdk/msg/model/RecentContact;";
+		const string RecentContactParam = "(Lcom/zenvalor/nimlib/sdk/msg/model/RecentContact;";
 
 		/// <summary>The recent contacts shown, newest first: contact id and digest.</summary>
 		public IReadOnlyList<(string ContactId, string Digest)> Items { get; private set; }
@@ -58,10 +58,10 @@ namespace JavaSide.Uikit
 		{
 			var custom = UikitKit.Get ("recentCustomization") as JObject ?? Vm.New (Widgets.Kit + "api/model/recent/RecentCustomization");
 			Items = J.Items (Sdk ("msg/MsgService", "queryRecentContactsBlock", "()Ljava/util/List;")).Select (r => (J.S (r ["contactId"]), J.S (
-				J.Name (r ["msgType"]) == "tip" ? Vm.Call (Callback, "getDigestOfTipMsg", RC + ")Ljava/lang/String;", r)
+				J.Name (r ["msgType"]) == "tip" ? Vm.Call (Callback, "getDigestOfTipMsg", RecentContactParam + ")Ljava/lang/String;", r)
 				: J.Name (r ["msgType"]) == "custom" && r ["attachment"] is JObject att
-					? Vm.Call (Callback, "getDigestOfAttachment", RC + "Lcom/zenvalor/nimlib/sdk/msg/attachment/MsgAttachment;)Ljava/lang/String;", r, att)
-				: Vm.Call (custom, "getDefaultDigest", RC + ")Ljava/lang/String;", r)))).ToList ();
+					? Vm.Call (Callback, "getDigestOfAttachment", RecentContactParam + "Lcom/zenvalor/nimlib/sdk/msg/attachment/MsgAttachment;)Ljava/lang/String;", r, att)
+				: Vm.Call (custom, "getDefaultDigest", RecentContactParam + ")Ljava/lang/String;", r)))).ToList ();
 			Vm.Call (Callback, "onUnreadCountChange", "(I)V", J.I (Sdk ("msg/MsgService", "getTotalUnreadCount", "()I")));
 		}
 	}

@@ -16,7 +16,7 @@ namespace JavaSide.Uikit
 		const string Player = Widgets.Kit + "common/media/audioplayer/";
 		const string Listener = "L" + Player + "BaseAudioControl$AudioControlListener;";
 		const string Playable = "(L" + Player + "Playable;)V";
-		const string Playing = "standin/uikit/PlayListener";
+		const string PlayListener = "standin/uikit/PlayListener";
 
 		internal static void Install ()
 		{
@@ -35,7 +35,7 @@ namespace JavaSide.Uikit
 					s ["audioControlListener"] = a [1];
 					s ["currentAudioStreamType"] = a [2];
 					s ["playing"] = true;
-					var listener = J.Obj (Playing, ("control", s), ("playable", playable));
+					var listener = J.Obj (PlayListener, ("control", s), ("playable", playable));
 					s ["$player"] = listener;
 					Api.Devices.Play (J.S (Vm.Call (playable, "getPath", "()Ljava/lang/String;")), listener);
 					return true;
@@ -48,7 +48,7 @@ namespace JavaSide.Uikit
 					return null;
 				});
 			// What the audio player tells the control about the playback it started.
-			Vm.Define (Playing, "java/lang/Object")
+			Vm.Define (PlayListener, "java/lang/Object")
 				.Method ("onPrepared", (s, a) => Tell (s, "onAudioControllerReady", false))
 				.Method ("onCompletion", (s, a) => Tell (s, "onEndPlay", true))
 				.Method ("onInterrupt", (s, a) => Tell (s, "onEndPlay", true))

@@ -26,14 +26,14 @@ namespace JavaSide.Uikit
 		const string Core = Widgets.Kit + "business/contact/core/";
 		const string Query = Core + "query/TextQuery";
 		const string Item = Core + "item/ContactItem";
-		const string Select = Widgets.Kit + "business/contact/selector/adapter/ContactSelectAdapter";
+		const string SelectAdapter = Widgets.Kit + "business/contact/selector/adapter/ContactSelectAdapter";
 		internal const string Contact = "standin/uikit/Contact";
 		const string Keys = "22233344455566677778889999";
 
 		internal static void Install ()
 		{
 			Vm.Define (Query, "java/lang/Object").Method ("<init>", (s, a) => { s ["text"] = a [0]; return null; });
-			foreach (var name in new [] { Core + "model/ContactDataAdapter", Select })
+			foreach (var name in new [] { Core + "model/ContactDataAdapter", SelectAdapter })
 				Vm.Define (name).Method ("<init>", (s, a) => {
 					s ["groupStrategy"] = a [1];
 					s ["dataProvider"] = a [2];
@@ -52,7 +52,7 @@ namespace JavaSide.Uikit
 				.Method ("getCount", (s, a) => Items (s).Count)
 				.Method ("getItem", (s, a) => Items (s).ElementAtOrDefault (J.I (a [0])))
 				.Method ("getItemId", (s, a) => (long) J.I (a [0]));
-			Vm.Define (Select)
+			Vm.Define (SelectAdapter)
 				.Method ("selectItem", (s, a) => {
 					if (At (s, a [0]) is JObject item && !Selected (s).Contains (item))
 						Selected (s).Add (item);
