@@ -80,7 +80,7 @@ namespace Android.Runtime
 			}
 		}
 
-		static Member M (IntPtr id)
+		static Member MemberOf (IntPtr id)
 		{
 			lock (members) {
 				long i = (long) id - 0x40000000L - 1;
@@ -98,17 +98,17 @@ namespace Android.Runtime
 		// ---- calls ----
 		static object Call (IntPtr jobject, IntPtr jmethod, object [] args)
 		{
-			var m = M (jmethod);
+			var m = MemberOf (jmethod);
 			var o = Vm.Deref (jobject) ?? throw new NullReferenceException ($"Java: {m.Name} called on null");
 			return Vm.Invoke (o, o.Class, m.Name, m.Sig, args, Dispatch.Virtual);
 		}
 
-		static object [] Args (IntPtr jmethod, JValue* args) => JniArgs.Read (M (jmethod).Sig, args);
+		static object [] Args (IntPtr jmethod, JValue* args) => JniArgs.Read (MemberOf (jmethod).Sig, args);
 
 		static object [] Args (IntPtr jmethod, JValue [] args)
 		{
 			fixed (JValue* p = args)
-				return JniArgs.Read (M (jmethod).Sig, args == null || args.Length == 0 ? null : p);
+				return JniArgs.Read (MemberOf (jmethod).Sig, args == null || args.Length == 0 ? null : p);
 		}
 
 		static IntPtr Obj (object value) => Vm.NewRef ((JObject) value);
@@ -135,7 +135,7 @@ namespace Android.Runtime
 
 		static object CallNonvirtual (IntPtr jobject, IntPtr jclass, IntPtr jmethod, object [] args)
 		{
-			var m = M (jmethod);
+			var m = MemberOf (jmethod);
 			return Vm.Invoke (Vm.Deref (jobject), ClassOf (jclass), m.Name, m.Sig, args, Dispatch.Nonvirtual);
 		}
 
@@ -144,7 +144,7 @@ namespace Android.Runtime
 
 		static object CallStatic (IntPtr jclass, IntPtr jmethod, object [] args)
 		{
-			var m = M (jmethod);
+			var m = MemberOf (jmethod);
 			return Vm.Invoke (null, ClassOf (jclass), m.Name, m.Sig, args, Dispatch.Static);
 		}
 
@@ -155,14 +155,14 @@ namespace Android.Runtime
 		// ---- fields ----
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
 		{
-			var m = M (jfieldID);
+			var m = MemberOf (jfieldID);
 			return Obj (Vm.GetStaticField (m.Class, m.Name, m.Sig));
 		}
 
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { var m = M (jfieldID); return Obj (Vm.GetField (Vm.Deref (jobject), m.Name, m.Sig)); }
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { var m = M (jfieldID); return (int) Vm.GetField (Vm.Deref (jobject), m.Name, m.Sig); }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => Vm.SetField (Vm.Deref (jobject), M (jfieldID).Name, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Vm.SetField (Vm.Deref (jobject), M (jfieldID).Name, Vm.Deref (val));
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { var m = MemberOf (jfieldID); return Obj (Vm.GetField (Vm.Deref (jobject), m.Name, m.Sig)); }
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { var m = MemberOf (jfieldID); return (int) Vm.GetField (Vm.Deref (jobject), m.Name, m.Sig); }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => Vm.SetField (Vm.Deref (jobject), MemberOf (jfieldID).Name, val);
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Vm.SetField (Vm.Deref (jobject), MemberOf (jfieldID).Name, Vm.Deref (val));
 
 		// ---- creating objects ----
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) =>
