@@ -570,7 +570,7 @@ namespace JavaSide
 			try {
 				switch (v.Value) {
 				case string s:
-					return s.Length == 0 || s == "null" || s == "NULL" ? null : (object) fromText (s);
+					return s.Length == 0 || s == "null" || s == "NULL" ? null : fromText (s);
 				case bool b:
 					return fromNumber (b ? 1 : 0);
 				case char _:

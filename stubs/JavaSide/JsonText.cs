@@ -26,7 +26,7 @@ namespace JavaSide
 				Vm.Define (cls, super);
 			var e = new JObject (c);
 			e ["message"] = Vm.Str (message);
-			return (Exception) Java.Lang.Object.GetObject<Java.Lang.Throwable> (Vm.NewRef (e), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<Java.Lang.Throwable> (Vm.NewRef (e), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>Java's Double.toString.</summary>

@@ -51,7 +51,7 @@ namespace JavaSide.Api
 			Vm.Define (Facade.Pkg + "UserInfoUpdateHelper", "java/lang/Object")
 				.Method ("<init>", (s, a) => null)
 				.Method ("updateName", (s, a) => {
-					J.Answer (a [1] as JObject, ImService.UpdateProfile (new [] { ("name", (object) a [0]) }));
+					J.Answer (a [1] as JObject, ImService.UpdateProfile (new [] { ("name", a [0]) }));
 					return null;
 				})
 				.Method ("updateAvatar", (s, a) => {

@@ -343,7 +343,7 @@ namespace JavaSide.Nim
 		// ---- a message as a JSON row (backups, forwarded message lists) ----
 		static readonly string [] rowFields = { "uuid", "sessionId", "sessionType", "msgType", "content", "fromAccount", "direct", "time" };
 
-		static Dictionary<string, object> Row (JObject m) => rowFields.ToDictionary (f => f, f => m [f] is JObject j ? (object) (j.EnumName ?? j.Str) : m [f]);
+		static Dictionary<string, object> Row (JObject m) => rowFields.ToDictionary (f => f, f => m [f] is JObject j ? j.EnumName ?? j.Str : m [f]);
 
 		static JObject FromRow (Dictionary<string, JsonElement> row)
 		{

@@ -325,7 +325,7 @@ namespace StandIn
 			if (desc [0] == 'L' || desc [0] == '[')
 				throw new InvalidOperationException ($"a {param.Name} parameter is given for the Java type {desc}");
 			var v = Vm.Coerce (value, desc);
-			return param == typeof (byte) ? (object) unchecked ((byte) (sbyte) v) : Convert.ChangeType (v, param);
+			return param == typeof (byte) ? unchecked ((byte) (sbyte) v) : Convert.ChangeType (v, param);
 		}
 	}
 }
