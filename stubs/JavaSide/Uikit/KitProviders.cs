@@ -31,7 +31,7 @@ namespace JavaSide.Uikit
 		const string S = "Ljava/lang/String;";
 		const string Query = "L" + Core + "query/TextQuery;";
 		const string Contact = "L" + Core + "model/IContact;";
-		const int Friend = 1, Team = 2, Msg = 4, AdvancedTeam = 131074, NormalTeam = 131073;
+		internal const int Friend = 1, Team = 2, Msg = 4, AdvancedTeam = 131074, NormalTeam = 131073;
 
 		static string Text (object query) => J.S ((query as JObject)? ["text"]);
 

@@ -79,7 +79,7 @@ namespace JavaSide.Uikit
 						return null;
 					var account = J.S (Vm.Call (user, "getAccount", "()Ljava/lang/String;"));
 					var name = J.S (Vm.Call (user, "getName", "()Ljava/lang/String;"));
-					return J.Obj (Contact, ("contactId", Vm.Str (account)), ("contactType", 1), ("displayName", Vm.Str (string.IsNullOrEmpty (name) ? account : name)));
+					return J.Obj (Contact, ("contactId", Vm.Str (account)), ("contactType", KitProviders.Friend), ("displayName", Vm.Str (string.IsNullOrEmpty (name) ? account : name)));
 				});
 			Vm.Define (Core + "query/TextSearcher")
 				.Method ("contains", (s, a) => Find (J.B (a [0]), J.S (a [1]), J.S (a [2])) >= 0)
