@@ -1,5 +1,5 @@
 // STAND-IN for the Java side of json.org's org.json.JSONArray and org.json.JSONTokener and of Android's
-// org.json.JSONObject (jobs OJ-1, OJ-2): arrays and objects built, read and written as JSON text, and JSON
+// org.json.JSONObject: arrays and objects built, read and written as JSON text, and JSON
 // text tokenised, doing the real work on the stand-in VM. Values that implement org.json.JSONString are
 // written through their toJSONString(), which reaches a C# implementation through its connector. A JSONObject
 // holds its members in "nameValuePairs" (in the order put), reads and converts them as Android's does, and
@@ -120,10 +120,10 @@ namespace JavaSide
 				ReadArray (t, self);
 				break;
 			case JObject s when s.Str != null:
-				var t2 = new JObject (Vm.Class (Tokener));
-				t2 ["$text"] = s.Str;
-				t2 ["$pos"] = 0;
-				ReadArray (t2, self);
+				var tokener = new JObject (Vm.Class (Tokener));
+				tokener ["$text"] = s.Str;
+				tokener ["$pos"] = 0;
+				ReadArray (tokener, self);
 				break;
 			case JObject c when c.Value is IEnumerable items && !(c.Value is IDictionary):
 				foreach (var i in items)
