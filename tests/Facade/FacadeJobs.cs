@@ -33,7 +33,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA1_configure_and_initialise_in_two_steps_or_in_one ()
+	public void Configure_and_initialise_in_two_steps_or_in_one ()
 	{
 		var options = new SDKOptions { AppKey = "key" };
 		var filter = new Filter ();
@@ -68,7 +68,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA2_login_fails_with_a_wrong_token_and_succeeds_with_the_right_one ()
+	public void Login_fails_with_a_wrong_token_and_succeeds_with_the_right_one ()
 	{
 		Login ("alice", "right");
 		NimApi.Logout ();
@@ -89,7 +89,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA3_the_status_observer_is_told_each_status ()
+	public void The_status_observer_is_told_each_status ()
 	{
 		var statuses = new Statuses ();
 		NimApi.RegisterOnlineStatusObserver (statuses);
@@ -112,7 +112,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA4_custom_messages_and_notifications_sent_while_away_arrive_at_the_next_login ()
+	public void Custom_messages_and_notifications_sent_while_away_arrive_at_the_next_login ()
 	{
 		var messages = new Messages ();
 		var notes = new Notes ();
@@ -144,7 +144,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA5_texts_go_to_a_P2P_and_a_team_session ()
+	public void Texts_go_to_a_P2P_and_a_team_session ()
 	{
 		Login ("alice");
 		var p2p = Send ("bob", "hi");
@@ -160,7 +160,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA6_a_batch_is_sent_message_by_message ()
+	public void A_batch_is_sent_message_by_message ()
 	{
 		Login ("alice");
 		var list = new [] { "1", "2", "3" }.Select (t => MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, t)).ToList ();
@@ -175,7 +175,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA7_history_and_the_recent_contact_are_read_back ()
+	public void History_and_the_recent_contact_are_read_back ()
 	{
 		Login ("bob");
 		Send ("alice", "from bob");
@@ -194,7 +194,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA8_my_profile_is_read_renamed_and_given_an_avatar ()
+	public void My_profile_is_read_renamed_and_given_an_avatar ()
 	{
 		Login ("alice");
 		var read = new Callback ();
@@ -231,7 +231,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA9_a_voice_note_is_recorded_and_played ()
+	public void A_voice_note_is_recorded_and_played ()
 	{
 		NimApi.ConfigSDK (Application.Context, new SDKOptions { SdkStorageRootPath = "/data/app" }, false);
 		var voice = new Voice ();
@@ -249,7 +249,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA10_a_P2P_screen_in_comment_mode_tells_what_its_user_did ()
+	public void A_P2P_screen_in_comment_mode_tells_what_its_user_did ()
 	{
 		NimApi.ConfigSDK (Application.Context, new SDKOptions (), true);
 		Login ("alice");
@@ -266,7 +266,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA11_a_team_customization_made_by_the_app_reports_to_its_callback ()
+	public void A_team_customization_made_by_the_app_reports_to_its_callback ()
 	{
 		var events = new SessionEvents ();
 		var custom = new CustomTeamSessionCustomization ("team1", events);
@@ -282,7 +282,7 @@ public class FacadeJobs : FacadeTest
 	}
 
 	[Fact]
-	public void FA12_the_resource_map_gives_ids_defaults_and_the_default_avatar ()
+	public void The_resource_map_gives_ids_defaults_and_the_default_avatar ()
 	{
 		AimCache.Init ();
 		AimCache.SetResourceMap (new Dictionary<string, Java.Lang.Integer> {

@@ -18,7 +18,7 @@ namespace Tests.Json
 	public class JsonJobsTests
 	{
 		[Fact]
-		public void OJ1_BuildAndReadArraysAndObjects ()
+		public void BuildAndReadArraysAndObjects ()
 		{
 			var o = new JSONObject ("{\"a\":1,\"b\":[2,{\"c\":\"d\"}]}");
 			var a = new JSONArray ();
@@ -43,7 +43,7 @@ namespace Tests.Json
 		}
 
 		[Fact]
-		public void OJ2_TokeniseTextAndStringifyAJSONString ()
+		public void TokeniseTextAndStringifyAJSONString ()
 		{
 			var t = new JSONTokener ("{\"k\": [1, 2.5, true]}");
 			Assert.Equal ('{', t.NextClean ());
@@ -59,7 +59,7 @@ namespace Tests.Json
 		}
 
 		[Fact]
-		public void FJ1_SerialiseAJavaObject ()
+		public void SerialiseAJavaObject ()
 		{
 			var map = new JavaDictionary<string, JObject> { { "name", "x" }, { "n", 2 }, { "tags", new JavaList<string> { "a" } } };
 			Assert.Equal ("{\"name\":\"x\",\"n\":2,\"tags\":[\"a\"]}", JSON.ToJSONString (map, false));
@@ -77,7 +77,7 @@ namespace Tests.Json
 		}
 
 		[Fact]
-		public void FJ2_FiltersShapeTheOutput ()
+		public void FiltersShapeTheOutput ()
 		{
 			var rename = new Rename ();
 			var map = new JavaDictionary<string, JObject> { { "n", 2 }, { "secret", "s" } };
@@ -89,7 +89,7 @@ namespace Tests.Json
 		}
 
 		[Fact]
-		public void FJ3_ParseTextIntoATreeOrThroughADeserializer ()
+		public void ParseTextIntoATreeOrThroughADeserializer ()
 		{
 			var parsed = JSON.Parse ("{\"a\":[1,2.5],\"b\":'x'}");
 			Assert.Equal ("parse.(Ljava/lang/String;)Ljava/lang/Object;", Vm.LastCall ("com/alibaba/fastjson/JSON", "parse").Id);
@@ -117,7 +117,7 @@ namespace Tests.Json
 		}
 
 		[Fact]
-		public void FJ4_CastAndConvertValues ()
+		public void CastAndConvertValues ()
 		{
 			Assert.Equal (42, TypeUtils.CastToInt ("42").IntValue ());
 			Assert.Equal ("castToInt.(Ljava/lang/Object;)Ljava/lang/Integer;", Vm.LastCall ("com/alibaba/fastjson/util/TypeUtils", "castToInt").Id);
@@ -130,7 +130,7 @@ namespace Tests.Json
 		}
 
 		[Fact]
-		public void FJ5_AJSONTypeShapesTheGetters ()
+		public void AJSONTypeShapesTheGetters ()
 		{
 			var getters = TypeUtils.ComputeGetters (Java.Lang.Class.FromType (typeof (SimplePropertyPreFilter)), 0, false,
 				new SnakeType (), null, true, true, true, PropertyNamingStrategy.CamelCase);

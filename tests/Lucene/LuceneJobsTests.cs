@@ -67,14 +67,14 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU1_WritesDocumentsDeletesOneByQueryCommitsAndRollsBackTheRest ()
+		public void WritesDocumentsDeletesOneByQueryCommitsAndRollsBackTheRest ()
 		{
 			var reader = Index ("two");
 			Assert.Equal ((2, 3), (reader.NumDocs (), reader.MaxDoc ()));
 		}
 
 		[Fact]
-		public void LU1_DeleteAllDropsTheDocumentsTheWritersRamHeld ()
+		public void DeleteAllDropsTheDocumentsTheWritersRamHeld ()
 		{
 			var dir = Vm.New (P + "store/RAMDirectory");
 			var writer = Writer (dir);
@@ -89,7 +89,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU2_SearchesByTermAndBooleanQueriesAndReadsTheStoredFields ()
+		public void SearchesByTermAndBooleanQueriesAndReadsTheStoredFields ()
 		{
 			var reader = Index ();
 			var searcher = new IndexSearcher (reader);
@@ -116,7 +116,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU3_GroupsTheHitsByAFieldThroughTheAppsGrouper ()
+		public void GroupsTheHitsByAFieldThroughTheAppsGrouper ()
 		{
 			var searcher = new IndexSearcher (Index ());
 			var grouping = new ByAuthor ();
@@ -152,7 +152,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU4_TokenisesWithTheAppsAnalyzerAndNumbersWithANumericTokenStream ()
+		public void TokenisesWithTheAppsAnalyzerAndNumbersWithANumericTokenStream ()
 		{
 			var stream = new Folding ().TokenStream ("body", "Hello, big Wörld!");
 			var term = stream.AddAttribute (Class.ForName ("org.apache.lucene.analysis.tokenattributes.CharTermAttribute"));
@@ -183,7 +183,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU4_ReadsEachTokensOffsetsAndIncrementAndTheAttributeImplsKeepWhatIsSet ()
+		public void ReadsEachTokensOffsetsAndIncrementAndTheAttributeImplsKeepWhatIsSet ()
 		{
 			var stream = new Chat ().TokenStream ("body", "Lunch at 12");
 			var offsets = (PackedTokenAttributeImpl) stream.AddAttribute (Class.ForName ("org.apache.lucene.analysis.tokenattributes.OffsetAttribute"));
@@ -209,7 +209,7 @@ namespace Tests.Lucene
 			word.Aggregate (0, (state, c) => state < 0 ? state : automaton.Step (state, c)) is int end && end >= 0 && automaton.IsAccept (end);
 
 		[Fact]
-		public void LU5_ALevenshteinAutomatonAcceptsTheWordsWithinItsDistance ()
+		public void ALevenshteinAutomatonAcceptsTheWordsWithinItsDistance ()
 		{
 			var fuzzy = new LevenshteinAutomata ("cene", true).ToAutomaton (1, "lu");
 			Assert.Equal (new [] { true, true, true, true, false, false }, new [] { "lucene", "lucane", "lucen", "luecne", "lxcene", "lucxxe" }.Select (w => Accepts (fuzzy, w)));
@@ -217,7 +217,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU5_TheAppsAutomataAreDeterministicFiniteOrEmptyAsBuiltAndReverseAndCompileByThat ()
+		public void TheAppsAutomataAreDeterministicFiniteOrEmptyAsBuiltAndReverseAndCompileByThat ()
 		{
 			var ab = new Automaton (); // "ab" or "ac"
 			int start = ab.CreateState (), middle = ab.CreateState (), end = ab.CreateState ();
@@ -246,7 +246,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU6_ReadsGenerationsAndTheLastCommitFromSegmentsFileNames ()
+		public void ReadsGenerationsAndTheLastCommitFromSegmentsFileNames ()
 		{
 			Assert.Equal (new [] { 0L, 9L, 36L }, new [] { "segments", "segments_9", "segments_10" }.Select (SegmentInfos.GenerationFromSegmentsFileName));
 			Assert.Equal ("segments_b", SegmentInfos.GetLastCommitSegmentsFileName (new [] { "segments_9", "_0.cfs", "segments_b", "segments_a" }));
@@ -280,7 +280,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU6_VisitsStoredFieldsThroughTheAppsVisitorAndSumsTermStatistics ()
+		public void VisitsStoredFieldsThroughTheAppsVisitorAndSumsTermStatistics ()
 		{
 			var reader = Index ();
 			var visitor = new Stored ();
@@ -329,7 +329,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU6_PostingsAskTheAppsEnumForFreqsFlagsHoldFeaturesAndTheEmptiesAreEmpty ()
+		public void PostingsAskTheAppsEnumForFreqsFlagsHoldFeaturesAndTheEmptiesAreEmpty ()
 		{
 			Assert.Equal (PostingsEnum.Freqs, ((Postings) new OneTerm ().Postings (null)).Flags);
 			Assert.Equal ((true, false), (PostingsEnum.FeatureRequested (PostingsEnum.Positions, PostingsEnum.Freqs), PostingsEnum.FeatureRequested (PostingsEnum.Freqs, PostingsEnum.Positions)));
@@ -345,7 +345,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU7_WritesAndReadsBackStoreValuesAndResolvesPaths ()
+		public void WritesAndReadsBackStoreValuesAndResolvesPaths ()
 		{
 			var output = new RAMOutputStream ();
 			output.WriteVInt (300);
@@ -393,7 +393,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void LU8_OrdersVersionsCountsBitsAndSortsThroughTheAppsComparisons ()
+		public void OrdersVersionsCountsBitsAndSortsThroughTheAppsComparisons ()
 		{
 			Assert.Equal (("5.2.1", "5.3.0", true, false), (Version.Lucene521.ToString (), Version.Latest.ToString (), Version.Latest.OnOrAfter (Version.Lucene521), Version.Lucene4100.OnOrAfter (Version.Lucene500)));
 			Assert.Equal (new [] { 1, 10, 63 }, new [] { 1L, 1000L, long.MaxValue }.Select (PackedInts.BitsRequired));
@@ -412,7 +412,7 @@ namespace Tests.Lucene
 		}
 
 		[Fact]
-		public void X1_BitsFromJavaWrapAsTheirRegisteredTypesAndAnswer ()
+		public void BitsFromJavaWrapAsTheirRegisteredTypesAndAnswer ()
 		{
 			var all = Vm.Peer<IBits> (Vm.New (P + "util/Bits$MatchAllBits", 8));
 			var none = Vm.Peer<IBits> (Vm.New (P + "util/Bits$MatchNoBits", 8));

@@ -18,7 +18,7 @@ namespace Tests.Uikit;
 public class Common
 {
 	[Fact]
-	public void UI17_progress_dialog_is_shown_updated_and_dismissed ()
+	public void Progress_dialog_is_shown_updated_and_dismissed ()
 	{
 		var dialog = DialogMaker.ShowProgressDialog (Application.Context, "Loading", false);
 		Assert.IsType<EasyProgressDialog> (dialog);
@@ -38,7 +38,7 @@ public class Common
 	}
 
 	[Fact]
-	public void UI17_alert_dialogs_call_the_app_back_from_their_buttons ()
+	public void Alert_dialogs_call_the_app_back_from_their_buttons ()
 	{
 		var answers = new Answers ();
 		var dialog = EasyAlertDialogHelper.CreateOkCancelDiolag (Application.Context, "Delete?", "It goes for good", true, answers);
@@ -65,7 +65,7 @@ public class Common
 	}
 
 	[Fact]
-	public void UI18_popup_menu_gives_back_the_clicked_item ()
+	public void Popup_menu_gives_back_the_clicked_item ()
 	{
 		var items = new List<PopupMenuItem> { new PopupMenuItem (1, "Copy"), new PopupMenuItem (2, "Delete") };
 		var clicks = new Clicks ();
@@ -85,7 +85,7 @@ public class Common
 	}
 
 	[Fact]
-	public void UI27_zoomable_image_raises_the_users_gestures ()
+	public void Zoomable_image_raises_the_users_gestures ()
 	{
 		var view = new Zoomable ();
 		var got = "";
@@ -100,7 +100,7 @@ public class Common
 	}
 
 	[Fact]
-	public void UI27_auto_refresh_list_refreshes_from_the_ends_its_mode_allows ()
+	public void Auto_refresh_list_refreshes_from_the_ends_its_mode_allows ()
 	{
 		var list = new AutoRefreshListView (Application.Context);
 		var got = "";
@@ -114,7 +114,7 @@ public class Common
 	}
 
 	[Fact]
-	public void UI27_swipe_layout_refreshes_on_a_pull_and_loads_more_on_a_push ()
+	public void Swipe_layout_refreshes_on_a_pull_and_loads_more_on_a_push ()
 	{
 		var layout = new SuperSwipeRefreshLayout (Application.Context);
 		var got = "";
@@ -134,7 +134,7 @@ public class Common
 	}
 
 	[Fact]
-	public void UI27_letter_index_and_drop_badge_raise_the_users_touches ()
+	public void Letter_index_and_drop_badge_raise_the_users_touches ()
 	{
 		var index = new LetterIndexView (Application.Context);
 		var drop = new DropFake (Application.Context, null);

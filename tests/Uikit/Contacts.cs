@@ -40,7 +40,7 @@ public class Contacts
 		Enumerable.Range (0, adapter.Count).Select (i => ((ContactItem) adapter.GetItem (i)).Contact.DisplayName).ToArray ();
 
 	[Fact]
-	public void UI10_contact_list_holds_the_provider_items_by_letter_and_searches ()
+	public void Contact_list_holds_the_provider_items_by_letter_and_searches ()
 	{
 		var friends = new Friends ();
 		var adapter = new ContactDataAdapter (Application.Context, new ContactGroupStrategy (), friends);
@@ -63,7 +63,7 @@ public class Contacts
 	}
 
 	[Fact]
-	public void UI11_contact_picker_keeps_the_selection ()
+	public void Contact_picker_keeps_the_selection ()
 	{
 		var picker = new ContactSelectAdapter (Application.Context, new ContactGroupStrategy (), new Friends ());
 		picker.Load (false);
@@ -88,7 +88,7 @@ public class Contacts
 	}
 
 	[Fact]
-	public void UI12_team_member_grid_leaves_delete_mode_by_switching ()
+	public void Team_member_grid_leaves_delete_mode_by_switching ()
 	{
 		var grid = new Grid ();
 		var adapter = new TeamMemberAdapter (Application.Context, new List<object> (), grid, grid, null);
@@ -99,7 +99,7 @@ public class Contacts
 	}
 
 	[Fact]
-	public void UI13_announcements_are_appended_and_read_back_newest_first ()
+	public void Announcements_are_appended_and_read_back_newest_first ()
 	{
 		NimUIKit.LoginSuccess ("alice");
 		var text = AnnouncementHelper.MakeAnnounceJson (null, "Trip", "Friday");

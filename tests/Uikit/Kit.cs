@@ -22,7 +22,7 @@ public class Kit
 	const string NimUIKitClass = "com/zenvalor/nim/uikit/api/NimUIKit";
 
 	[Fact]
-	public void UI1_init_raises_InitState_when_the_kit_is_set_up ()
+	public void Init_raises_InitState_when_the_kit_is_set_up ()
 	{
 		var impl = new NimUIKitImpl ();
 		object sender = null;
@@ -46,7 +46,7 @@ public class Kit
 	}
 
 	[Fact]
-	public void UI3_start_chatting_opens_the_session_screen_with_its_arguments ()
+	public void Start_chatting_opens_the_session_screen_with_its_arguments ()
 	{
 		var customization = new SessionCustomization ();
 		NimUIKit.StartChatting (Application.Context, "t1", SessionTypeEnum.Team, customization, null);
@@ -57,7 +57,7 @@ public class Kit
 	}
 
 	[Fact]
-	public void UI3_p2p_and_team_sessions_open_a_chat_screen_with_the_given_or_common_customization ()
+	public void P2p_and_team_sessions_open_a_chat_screen_with_the_given_or_common_customization ()
 	{
 		var (common, own) = (new SessionCustomization (), new SessionCustomization ());
 		NimUIKit.SetCommonP2PSessionCustomization (common);
@@ -72,7 +72,7 @@ public class Kit
 	}
 
 	[Fact]
-	public void UI4_clicks_on_a_contact_and_in_a_chat_screen_raise_the_kits_events ()
+	public void Clicks_on_a_contact_and_in_a_chat_screen_raise_the_kits_events ()
 	{
 		NimUIKit.Init (Application.Context);
 		var kit = new NimUIKit ();
@@ -108,7 +108,7 @@ public class Kit
 	}
 
 	[Fact]
-	public void UI25_contact_changes_reach_a_registered_observer ()
+	public void Contact_changes_reach_a_registered_observer ()
 	{
 		NimUIKit.Init (Application.Context);
 		var observer = new FriendsObserver ();

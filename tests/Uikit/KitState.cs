@@ -77,7 +77,7 @@ public class KitState
 		NIMSDK.UserService.UpdateUserInfo (new Dictionary<UserInfoFieldEnum, Java.Lang.Object> { [UserInfoFieldEnum.Name] = new Java.Lang.String (name) });
 
 	[Fact]
-	public void UI2_login_goes_through_the_auth_service_then_the_kit_takes_the_account ()
+	public void Login_goes_through_the_auth_service_then_the_kit_takes_the_account ()
 	{
 		SignIn ("bob");
 		var done = new Callback ();
@@ -98,7 +98,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI5_message_list_helper_tells_its_observers_of_added_and_cleared_messages ()
+	public void Message_list_helper_tells_its_observers_of_added_and_cleared_messages ()
 	{
 		var helper = MessageListPanelHelper.Instance;
 		var local = new Local ();
@@ -125,7 +125,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI7_multi_message_creation_goes_to_the_apps_creator ()
+	public void Multi_message_creation_goes_to_the_apps_creator ()
 	{
 		var messages = new [] { "a", "b" }.Select (t => MessageBuilder.CreateTextMessage ("bob", SessionTypeEnum.P2p, t)).ToList ();
 		var none = new Made ();
@@ -158,7 +158,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI22_scheduled_task_runs_the_apps_Execute_and_reports_its_result ()
+	public void Scheduled_task_runs_the_apps_Execute_and_reports_its_result ()
 	{
 		var finished = new Finished ();
 		var manager = new DefaultTaskManager ();
@@ -180,7 +180,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI23_caches_are_built_from_the_SDK_before_the_kit_is_ready ()
+	public void Caches_are_built_from_the_SDK_before_the_kit_is_ready ()
 	{
 		SignIn ("bob");
 		SignIn ("alice");
@@ -214,7 +214,7 @@ public class KitState
 	static string Shown (Java.Lang.Object item) => item is MsgItem m ? m.Contact.DisplayName + ": " + m.Record.Text : ((ContactItem) item).Contact.DisplayName;
 
 	[Fact]
-	public void UI10_the_kits_own_provider_lists_friends_teams_and_messages_the_query_hits ()
+	public void The_kits_own_provider_lists_friends_teams_and_messages_the_query_hits ()
 	{
 		SignIn ("bob");
 		Rename ("Robert");
@@ -261,7 +261,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI24_user_names_come_from_the_apps_providers ()
+	public void User_names_come_from_the_apps_providers ()
 	{
 		var (names, aliases) = (new Names (), new Aliases ());
 		NimUIKit.Init (Application.Context, names, aliases);
@@ -271,7 +271,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI24_the_kits_notifier_provider_gives_the_SDK_profile_and_the_kits_display_name ()
+	public void The_kits_notifier_provider_gives_the_SDK_profile_and_the_kits_display_name ()
 	{
 		SignIn ("bob");
 		Rename ("Bob");
@@ -290,7 +290,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI25_SDK_changes_and_online_states_reach_the_kits_observers ()
+	public void SDK_changes_and_online_states_reach_the_kits_observers ()
 	{
 		SignIn ("alice");
 		var crew = NewTeam ("crew");
@@ -315,7 +315,7 @@ public class KitState
 	}
 
 	[Fact]
-	public void UI28_time_hex_collection_and_storage_helpers_compute_from_their_input ()
+	public void Time_hex_collection_and_storage_helpers_compute_from_their_input ()
 	{
 		Assert.Equal (("01:05", "01:02:05"), (TimeUtil.SecToTime (65), TimeUtil.SecToTime (3725)));
 		Assert.Equal ("2023-11-15", TimeUtil.GetDateTimeString (Ms (new DateTime (2023, 11, 15, 12, 0, 0, DateTimeKind.Local)), "yyyy-MM-dd"));
@@ -338,7 +338,7 @@ public class KitState
 	static long Ms (DateTime local) => new DateTimeOffset (local).ToUnixTimeMilliseconds ();
 
 	[Fact]
-	public void UI28_times_are_shown_against_the_local_clock ()
+	public void Times_are_shown_against_the_local_clock ()
 	{
 		var (today, yesterday, old) = (DateTime.Today.AddHours (9.5), DateTime.Today.AddDays (-1).AddHours (21), new DateTime (2023, 11, 15, 14, 5, 0, DateTimeKind.Local));
 		Assert.Equal (("09:30", "Yesterday", "Yesterday 21:00"), (TimeUtil.GetTimeShowString (Ms (today), false), TimeUtil.GetTimeShowString (Ms (yesterday), true), TimeUtil.GetTimeShowString (Ms (yesterday), false)));

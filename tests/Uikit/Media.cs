@@ -22,7 +22,7 @@ namespace Tests.Uikit;
 public class Media
 {
 	[Fact]
-	public void UI19_picker_option_setters_chain_and_the_picker_reads_them ()
+	public void Picker_option_setters_chain_and_the_picker_reads_them ()
 	{
 		var option = new ImagePickerOption ().SetPickType (ImagePickerOption.PickType.Video).SetMultiMode (true).SetSelectMax (3).SetTitle ("Clips");
 		var picker = ImagePicker.Instance;
@@ -40,7 +40,7 @@ public class Media
 	}
 
 	[Fact]
-	public void UI19_a_video_picked_from_the_offered_source_reaches_the_listener_with_its_md5 ()
+	public void A_video_picked_from_the_offered_source_reaches_the_listener_with_its_md5 ()
 	{
 		var path = System.IO.Path.GetTempFileName ();
 		System.IO.File.WriteAllText (path, "abc");
@@ -60,7 +60,7 @@ public class Media
 	}
 
 	[Fact]
-	public void UI20_video_model_attaches_its_view_and_tells_observers_of_the_users_play_and_pause ()
+	public void Video_model_attaches_its_view_and_tells_observers_of_the_users_play_and_pause ()
 	{
 		var model = new GLVideoModel (Android.Net.Uri.Parse ("file:///dcim/v.mp4"), 3000);
 		var view = JavaObjects.Made<GLVideoView> ("com/zenvalor/nim/uikit/common/media/imagepicker/video/GLVideoView");
@@ -94,7 +94,7 @@ public class Media
 	}
 
 	[Fact]
-	public void UI21_voice_message_plays_through_the_app_control_on_the_user_stream ()
+	public void Voice_message_plays_through_the_app_control_on_the_user_stream ()
 	{
 		var path = System.IO.Path.GetTempFileName ();
 		var message = MessageBuilder.CreateAudioMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File (path), 2500);

@@ -58,7 +58,7 @@ public class Session
 		new InputPanel (new Container (new Activity (), "bob", SessionTypeEnum.P2p, proxy), new View (Application.Context), actions.ToList ());
 
 	[Fact]
-	public void UI5_input_panel_takes_the_actions_and_hands_the_typed_text_to_the_module_proxy ()
+	public void Input_panel_takes_the_actions_and_hands_the_typed_text_to_the_module_proxy ()
 	{
 		var proxy = new Proxy ();
 		var video = new VideoAction ();
@@ -79,7 +79,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI6_mentions_follow_the_input_text_and_a_message_mentioning_me_is_told ()
+	public void Mentions_follow_the_input_text_and_a_message_mentioning_me_is_told ()
 	{
 		var model = new AitContactsModel ();
 		model.AddAitMember ("bob", "Bob", ItemType.TeamMember, 0);   // "@Bob " at 0..4
@@ -108,7 +108,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI6_a_recent_contact_mentioning_me_stays_marked_until_cleared ()
+	public void A_recent_contact_mentioning_me_stays_marked_until_cleared ()
 	{
 		Login ("bob");
 		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "see you"), false);
@@ -133,7 +133,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI7_the_kit_forwards_only_what_the_forward_filter_lets_through ()
+	public void The_kit_forwards_only_what_the_forward_filter_lets_through ()
 	{
 		Login ("alice");
 		NimUIKit.SetMsgForwardFilter (new NoForwardOfSecrets ());
@@ -155,7 +155,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI7_revoke_filter_is_asked_and_the_revoke_observer_leaves_a_tip_in_place ()
+	public void Revoke_filter_is_asked_and_the_revoke_observer_leaves_a_tip_in_place ()
 	{
 		NIMSDK.MsgServiceObserve.ObserveRevokeMessage (new NimMessageRevokeObserver (), true);
 		Login ("bob");
@@ -171,7 +171,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI7_a_revoke_kept_while_away_reaches_the_kit_after_the_login_so_its_tip_names_the_revoker ()
+	public void A_revoke_kept_while_away_reaches_the_kit_after_the_login_so_its_tip_names_the_revoker ()
 	{
 		NimApi.Login ("lena", "pw", new Callback ());
 		NIMSDK.MsgServiceObserve.ObserveRevokeMessage (new NimMessageRevokeObserver (), true);
@@ -188,7 +188,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI8_robot_replies_are_parsed_into_contents_and_template_elements ()
+	public void Robot_replies_are_parsed_into_contents_and_template_elements ()
 	{
 		const string template = "{\"items\":[{\"tag\":\"text\",\"content\":\"Pick one\"},{\"tag\":\"video\"},"
 			+ "{\"tag\":\"link\",\"type\":\"url\",\"target\":\"https://a.example/1\",\"items\":[{\"tag\":\"text\",\"content\":\"One\"}]}]}";
@@ -213,7 +213,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI9_voice_to_text_is_asked_for_the_message ()
+	public void Voice_to_text_is_asked_for_the_message ()
 	{
 		var message = MessageBuilder.CreateAudioMessage ("bob", SessionTypeEnum.P2p, new Java.IO.File ("v.aac"), 1200);
 		new VoiceTrans (new Activity ()).VoiceToText (message, "scene");
@@ -238,7 +238,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI15_recent_list_takes_digests_from_the_app_and_tells_the_unread_count ()
+	public void Recent_list_takes_digests_from_the_app_and_tells_the_unread_count ()
 	{
 		Login ("bob");
 		NIMSDK.MsgService.SendMessage (MessageBuilder.CreateTextMessage ("alice", SessionTypeEnum.P2p, "lunch?"), false);
@@ -269,7 +269,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI16_emoticon_picker_hands_the_users_pick_to_the_listener ()
+	public void Emoticon_picker_hands_the_users_pick_to_the_listener ()
 	{
 		var picker = new EmoticonPickerView (Application.Context);
 		var listener = new Picked ();
@@ -287,7 +287,7 @@ public class Session
 	}
 
 	[Fact]
-	public void UI26_the_common_session_customization_decides_what_the_input_panel_sends ()
+	public void The_common_session_customization_decides_what_the_input_panel_sends ()
 	{
 		NimUIKit.SetCommonP2PSessionCustomization (new OnlyText ());
 		var proxy = new Proxy ();
