@@ -1,4 +1,4 @@
-// The facade's jobs FA-1 … FA-12 (jobs.md A), each run as the example runs it: through NimApi,
+// The facade's jobs, each run as the example runs it: through NimApi,
 // NimInitializer, the helpers and AimCache on the stand-in host, callbacks arriving in C#.
 using System.Collections.Generic;
 using System.Linq;

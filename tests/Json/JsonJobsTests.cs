@@ -1,4 +1,4 @@
-// The org.json and fastjson jobs (OJ-1, OJ-2, FJ-1 … FJ-5), each run as an app calls them, on the stand-in host.
+// The org.json and fastjson jobs, each run as an app calls them, on the stand-in host.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;

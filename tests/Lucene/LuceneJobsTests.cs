@@ -1,4 +1,4 @@
-// The Lucene jobs (LU-1 … LU-8, X-1) as an app runs them, on the Java side that hands on to Lucene.Net
+// The Lucene jobs as an app runs them, on the Java side that hands on to Lucene.Net
 // (stubs/JavaSide/Lucene). What only Java hands an app (an IndexWriter over a RAMDirectory, a DirectoryReader,
 // Terms and TermQuerys, Bits) is made on the Java side.
 using System.Collections.Generic;

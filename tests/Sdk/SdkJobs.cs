@@ -1,4 +1,4 @@
-// One test per IM SDK job (jobs.md section B): each runs the job as an app does, on the stand-in host.
+// One test per IM SDK job: each runs the job as an app does, on the stand-in host.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Zenvalor.Nimlib.Sdk;
@@ -38,7 +38,7 @@ namespace Tests.Sdk
 	{
 		public SdkJobs () => Fresh ();
 
-		[Fact] // SDK-1
+		[Fact]
 		public void ConfigureTheSdk ()
 		{
 			var scenes = NosTokenSceneConfig.DefaultConfig ().AppendCustomScene ("avatars", 30);
@@ -53,7 +53,7 @@ namespace Tests.Sdk
 			Assert.Equal (("New: alice: hi", "HI"), Messages.Notifications.Single ());
 		}
 
-		[Fact] // SDK-1: the sender's name in the status bar from the options' UserInfoProvider, else the nick or account
+		[Fact] // the sender's name in the status bar from the options' UserInfoProvider, else the nick or account
 		public void NotifierNamesFromUserInfoProvider ()
 		{
 			NimApi.ConfigSDK (Android.App.Application.Context, new SDKOptions {
@@ -81,7 +81,7 @@ namespace Tests.Sdk
 			public override string MakeRevokeMsgTip (string p0, IMMessage p1) => p0;
 		}
 
-		[Fact] // SDK-2
+		[Fact]
 		public void ObtainServicesAndCollectResults ()
 		{
 			Login ("alice");
@@ -104,7 +104,7 @@ namespace Tests.Sdk
 			public override void OnResult (int p0, Java.Lang.Object p1, Java.Lang.Throwable p2) => done (p0, p1);
 		}
 
-		[Fact] // SDK-3
+		[Fact]
 		public void AuthenticateAndManageClients ()
 		{
 			var auth = NIMSDK.AuthService;
@@ -120,7 +120,7 @@ namespace Tests.Sdk
 			Assert.False (string.IsNullOrEmpty (auth.DeviceID));
 		}
 
-		[Fact] // SDK-3, SDK-4: other devices of my account, observed and kicked
+		[Fact] // other devices of my account, observed and kicked
 		public void OtherClientsObservedAndKicked ()
 		{
 			var clients = new Observer ();
@@ -138,7 +138,7 @@ namespace Tests.Sdk
 			Assert.Equal ("iOS 17", Items<IOnlineClient> (clients.Events.Last ()).Single ().Os);
 		}
 
-		[Fact] // SDK-4
+		[Fact]
 		public void ObserveLoginState ()
 		{
 			var status = new Observer ();
@@ -155,7 +155,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { true, true }, members.Events.Select (e => ((Java.Lang.Boolean) e).BooleanValue ()));
 		}
 
-		[Fact] // SDK-5
+		[Fact]
 		public void ComposeMessages ()
 		{
 			var path = System.IO.Path.GetTempFileName ();
@@ -180,7 +180,7 @@ namespace Tests.Sdk
 			Assert.Equal ("parsed {\"card\":7}", Assert.IsType<Card> (received.Single (m => m.Content == "a card").Attachment).Json);
 		}
 
-		[Fact] // SDK-5: a forwarded message list's file detail, read back message by message
+		[Fact] // a forwarded message list's file detail, read back message by message
 		public void ForwardedListDetailReadBack ()
 		{
 			Login ("alice");
@@ -205,7 +205,7 @@ namespace Tests.Sdk
 			public IMsgAttachment Parse (string p0) => new Card ("parsed " + p0);
 		}
 
-		[Fact] // SDK-6
+		[Fact]
 		public void SendRevokeAndNotify ()
 		{
 			Login ("alice");
@@ -237,7 +237,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "saved here only", "ping" }, mine.Select (m => m.Content));
 		}
 
-		[Fact] // SDK-6: a received file fetched from NOS to its attachment's own path, told as its upload was; an unknown message 404
+		[Fact] // a received file fetched from NOS to its attachment's own path, told as its upload was; an unknown message 404
 		public void DownloadReceivedAttachment ()
 		{
 			var path = System.IO.Path.GetTempFileName ();
@@ -259,7 +259,7 @@ namespace Tests.Sdk
 			Assert.Equal ((got.Uuid, 7L), (told.Uuid, told.Total));
 		}
 
-		[Fact] // SDK-7
+		[Fact]
 		public void QueryPullAndSearchHistory ()
 		{
 			Login ("alice");
@@ -285,7 +285,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "three In", "two In" }, Items<IMMessage> (pulled.Result).Select (m => m.Content + " " + m.Direct.Name ()));
 		}
 
-		[Fact] // SDK-7: full-text search through MsgService
+		[Fact] // full-text search through MsgService
 		public void SearchSessionsThroughMsgService ()
 		{
 			Login ("alice");
@@ -298,7 +298,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "carol", "bob" }, Items<MsgIndexRecord> (all.Result).Select (r => r.SessionId));
 		}
 
-		[Fact] // SDK-8
+		[Fact]
 		public void RecentsUnreadCountsAndMySessions ()
 		{
 			Login ("alice");
@@ -323,7 +323,7 @@ namespace Tests.Sdk
 			Assert.Equal (("dave", 5L), (empty.ContactId, empty.Time));
 		}
 
-		[Fact] // SDK-8: recents kept per account and session with their tag and extension; the app's updates told
+		[Fact] // recents kept per account and session with their tag and extension; the app's updates told
 		public void RecentsKeepTagsExtensionsAndMessages ()
 		{
 			Login ("alice");
@@ -348,7 +348,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { ("bob", 1L, "ping"), ("carol", 0L, "welcome") }, recents.Select (r => (r.ContactId, r.Tag, r.Content)).OrderBy (r => r.ContactId));
 		}
 
-		[Fact] // SDK-8: the server's copy of a recent contact deleted, the local one kept; an unknown one 404
+		[Fact] // the server's copy of a recent contact deleted, the local one kept; an unknown one 404
 		public void DeleteRoamingRecentContact ()
 		{
 			Login ("alice");
@@ -364,7 +364,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "bob", "carol" }, svc.QueryRecentContactsBlock ().Select (r => r.ContactId).OrderBy (c => c));
 		}
 
-		[Fact] // SDK-10: the server's broadcast, to the logged-in account now and to another at its next login
+		[Fact] // the server's broadcast, to the logged-in account now and to another at its next login
 		public void ObserveServerBroadcasts ()
 		{
 			Login ("bob");
@@ -381,7 +381,7 @@ namespace Tests.Sdk
 			Assert.True (b.Id > 0 && b.Time > 0);
 		}
 
-		[Fact] // SDK-10: a file attachment's upload told to the attachment-progress observers
+		[Fact] // a file attachment's upload told to the attachment-progress observers
 		public void ObserveAttachmentProgress ()
 		{
 			var path = System.IO.Path.GetTempFileName ();
@@ -396,7 +396,7 @@ namespace Tests.Sdk
 			Assert.Equal ((msg.Uuid, 5L, 5L), (told.Uuid, told.Transferred, told.Total));
 		}
 
-		[Fact] // SDK-10
+		[Fact]
 		public void ObserveMessageEvents ()
 		{
 			var received = new Observer ();
@@ -418,7 +418,7 @@ namespace Tests.Sdk
 			Assert.Equal (("see you", "alice"), (notice.Message.Content, notice.RevokeAccount));
 		}
 
-		[Fact] // SDK-13
+		[Fact]
 		public void ObserveTeams ()
 		{
 			Login ("alice");
@@ -429,7 +429,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "alice", "bob" }, Items<ITeamMember> (updates.Events.Single ()).Select (m => m.Account));
 		}
 
-		[Fact] // SDK-17
+		[Fact]
 		public void UserProfiles ()
 		{
 			Login ("alice");
@@ -446,7 +446,7 @@ namespace Tests.Sdk
 			Assert.Equal ("Alice", Items<INimUserInfo> (updates.Events.Single ()).Single ().Name);
 		}
 
-		[Fact] // SDK-23
+		[Fact]
 		public void RedPacketToken ()
 		{
 			var token = Answer (NIMSDK.RedPacketService.RedPacketAuthToken);
@@ -455,7 +455,7 @@ namespace Tests.Sdk
 			Assert.NotNull (token.Code);
 		}
 
-		[Fact] // SDK-25
+		[Fact]
 		public void RecordAudio ()
 		{
 			var callback = new Recording ();
@@ -480,7 +480,7 @@ namespace Tests.Sdk
 			public void OnRecordReachedMaxTime (int p0) => Log.Add ("max");
 		}
 
-		[Fact] // SDK-26
+		[Fact]
 		public void MockTestHook ()
 		{
 			var svc = Service<IMockTestService> ();
@@ -493,7 +493,7 @@ namespace Tests.Sdk
 			Assert.Equal ("w.()Ljava/util/List;", Vm.LastCall ("w").Id);
 		}
 
-		[Fact] // SDK-9
+		[Fact]
 		public void HistoryMaintenanceAndBackup ()
 		{
 			Login ("alice");
@@ -512,7 +512,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "progress 1/1", "zip", "encrypt", "decrypt k3y", "unzip", "progress 1/1" }, backup.Log);
 		}
 
-		[Fact] // SDK-9: the server's copy of a session cleared up to now; the local database cleared, recents kept unless asked
+		[Fact] // the server's copy of a session cleared up to now; the local database cleared, recents kept unless asked
 		public void ClearServerHistoryAndDatabase ()
 		{
 			Login ("alice");
@@ -565,7 +565,7 @@ namespace Tests.Sdk
 			}
 		}
 
-		[Fact] // SDK-20
+		[Fact]
 		public void Robots ()
 		{
 			SdkExtras.Robots ["bot-1"] = "Helper";
@@ -581,7 +581,7 @@ namespace Tests.Sdk
 			Assert.Equal ("Helper", Assert.IsType<RobotChangedNotify> (changes.Events.Single ()).AddedOrUpdatedRobots.Single ().Name);
 		}
 
-		[Fact] // SDK-22
+		[Fact]
 		public void ServerTimeCacheAndLogs ()
 		{
 			var root = System.IO.Directory.CreateDirectory (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "nim-" + System.Guid.NewGuid ().ToString ("N"))).FullName;
@@ -608,7 +608,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "sdk.log", "sdk2.log" }, zip2.Entries.Select (e => e.Name).OrderBy (n => n));
 		}
 
-		[Fact] // SDK-24
+		[Fact]
 		public void FullTextSearch ()
 		{
 			Login ("alice");
@@ -625,7 +625,7 @@ namespace Tests.Sdk
 			Assert.Equal ((2, "Lunch at noon?", "P2P"), (count, second.Single ().Text, second.Single ().SessionType.Name ()));
 		}
 
-		[Fact] // SDK-24: pages after an anchor, page futures and counts, the search's cache
+		[Fact] // pages after an anchor, page futures and counts, the search's cache
 		public void SearchPagesAndCache ()
 		{
 			Login ("alice");
@@ -646,7 +646,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { 28L, 0L, 28L }, sizes.Append (lucene.CacheSize));
 		}
 
-		[Fact] // SDK-25: an ADTS file's header read
+		[Fact] // an ADTS file's header read
 		public void AdtsFiles ()
 		{
 			var (adts, other) = (System.IO.Path.GetTempFileName (), System.IO.Path.GetTempFileName ());
@@ -656,7 +656,7 @@ namespace Tests.Sdk
 			Assert.Equal ((true, 44100, false), (MediaUtil.IsADTSFile (adts), MediaUtil.GetAacSampleRate (adts), MediaUtil.IsADTSFile (other)));
 		}
 
-		[Fact] // NIM's broadcasts of a delivered message and custom notification reach the app's receiver
+		[Fact] // NIM's broadcasts of a delivered message and custom notification reach the app's receiver
 		public void PushReceiver ()
 		{
 			var context = Android.App.Application.Context;

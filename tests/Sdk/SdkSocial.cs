@@ -1,5 +1,6 @@
-// One test per social IM SDK job (jobs.md section B: SDK-10 team receipts, 11, 12, 14, 15, 16, 18, 19, 21) and the UI kit's
-// chat-room panels fed with chat-room messages (UI-14), each run as an app does on the stand-in host; then
+// One test per social IM SDK job (system messages, teams and their receipts, super teams, chat rooms, friends and the
+// blacklist, presence events, file upload and download, the multiport push setting) and the UI kit's
+// chat-room panels fed with chat-room messages, each run as an app does on the stand-in host; then
 // the rules they rest on.
 using System.Collections.Generic;
 using System.IO;
@@ -60,7 +61,7 @@ namespace Tests.Sdk
 			public IList<string> GetChatRoomLinkAddresses (string p0, string p1) => addresses;
 		}
 
-		[Fact] // SDK-11
+		[Fact]
 		public void SystemMessages ()
 		{
 			Login ("bob");
@@ -88,7 +89,7 @@ namespace Tests.Sdk
 			Assert.Equal (1, svc.QuerySystemMessageUnreadCountBlock ());
 		}
 
-		[Fact] // SDK-12
+		[Fact]
 		public void ManageTeams ()
 		{
 			Login ("alice");
@@ -111,7 +112,7 @@ namespace Tests.Sdk
 				members.Select (m => (m.Account, m.Type.Name (), m.TeamNick, m.IsMute)));
 		}
 
-		[Fact] // SDK-12, SDK-10: team receipts
+		[Fact] // team receipts
 		public void TeamMessageReceipts ()
 		{
 			Login ("alice");
@@ -132,7 +133,7 @@ namespace Tests.Sdk
 			Assert.Equal (new [] { "carol" }, detail.UnAckAccountList);
 		}
 
-		[Fact] // SDK-12: search, my notify type of a team, teams by type, who invited a member, my member extension
+		[Fact] // search, my notify type of a team, teams by type, who invited a member, my member extension
 		public void TeamSearchMuteAndMembers ()
 		{
 			Login ("alice");
@@ -157,7 +158,7 @@ namespace Tests.Sdk
 			Assert.Empty (svc.QueryTeamListByTypeBlock (TeamTypeEnum.Normal));
 		}
 
-		[Fact] // SDK-14
+		[Fact]
 		public void SuperTeams ()
 		{
 			var id = JavaSide.Nim.Teams.CreateSuperTeam ("all hands", "alice", "bob");
@@ -182,7 +183,7 @@ namespace Tests.Sdk
 			Assert.Empty (svc.QueryTeamListBlock ());
 		}
 
-		[Fact] // SDK-14: a super team's notify type, members by page, revoke
+		[Fact] // a super team's notify type, members by page, revoke
 		public void SuperTeamMutePagesAndRevoke ()
 		{
 			var id = JavaSide.Nim.Teams.CreateSuperTeam ("all hands", "alice", "bob", "carol", "dan");
@@ -204,7 +205,7 @@ namespace Tests.Sdk
 			Assert.Single (revokes.Events);
 		}
 
-		[Fact] // SDK-15
+		[Fact]
 		public void ChatRooms ()
 		{
 			Rooms.Open ("room-7", "Lobby", "alice");
@@ -231,7 +232,7 @@ namespace Tests.Sdk
 			Assert.Equal (414, Answer (rooms.PullMessageHistory ("", 0, 10)).Code);
 		}
 
-		[Fact] // SDK-15: managers, muted list, temp mute, blacklist, my role, room info, kick
+		[Fact] // managers, muted list, temp mute, blacklist, my role, room info, kick
 		public void ChatRoomRoles ()
 		{
 			Rooms.Open ("room-7", "Lobby", "alice");
@@ -259,7 +260,7 @@ namespace Tests.Sdk
 			Assert.Single (kicked.Events);
 		}
 
-		[Fact] // SDK-15: a queue a room
+		[Fact] // a room's queue
 		public void ChatRoomQueue ()
 		{
 			Rooms.Open ("room-7", "Lobby", "alice");
@@ -282,7 +283,7 @@ namespace Tests.Sdk
 			Assert.Equal (404, Answer (rooms.PollQueue ("room-7", "")).Code);
 		}
 
-		[Fact] // UI-14
+		[Fact]
 		public void ChatRoomPanels ()
 		{
 			Rooms.Open ("room-7", "Lobby", "alice");
@@ -302,7 +303,7 @@ namespace Tests.Sdk
 			Assert.Null (ChatRoomMemberCache.Instance.GetChatRoomMember ("room-7", "alice"));
 		}
 
-		[Fact] // SDK-16
+		[Fact]
 		public void FriendsAndBlacklist ()
 		{
 			Login ("bob");
@@ -330,7 +331,7 @@ namespace Tests.Sdk
 			Assert.Single (blacklist.Events);
 		}
 
-		[Fact] // SDK-16: muted friends, each account its own set; friend fields
+		[Fact] // muted friends, each account its own set; friend fields
 		public void MutedFriendsAndFriendFields ()
 		{
 			Login ("bob");
@@ -356,7 +357,7 @@ namespace Tests.Sdk
 			Assert.True (svc.IsNeedMessageNotify ("alice"));
 		}
 
-		[Fact] // SDK-18
+		[Fact]
 		public void PresenceEvents ()
 		{
 			Login ("bob");
@@ -383,7 +384,7 @@ namespace Tests.Sdk
 			Assert.Equal ((100000, 10001, "bob"), (ev.EventType, ev.EventValue, ev.PublisherAccount));
 		}
 
-		[Fact] // SDK-19
+		[Fact]
 		public void UploadAndDownloadFiles ()
 		{
 			var dir = Directory.CreateTempSubdirectory ().FullName;
@@ -403,7 +404,7 @@ namespace Tests.Sdk
 			Directory.Delete (dir, true);
 		}
 
-		[Fact] // SDK-21
+		[Fact]
 		public void MultiportPushSetting ()
 		{
 			Login ("alice");

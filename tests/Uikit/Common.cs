@@ -1,4 +1,4 @@
-// UI kit jobs of shared parts: dialogs, popup menu, widgets (jobs.md C: UI-17, UI-18, UI-27).
+// UI kit jobs of shared parts: dialogs, popup menu, widgets.
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;

@@ -1,4 +1,4 @@
-// UI kit jobs of contact lists, pickers, team member grids and announcements (jobs.md C: UI-10..UI-13).
+// UI kit jobs of contact lists, pickers, team member grids and announcements.
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;

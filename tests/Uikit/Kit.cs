@@ -1,5 +1,5 @@
 // UI kit jobs of the entry facade: init and its state, opening screens, click events and the contact
-// observable (jobs.md C: UI-1, UI-3, UI-4, UI-25; the kit's state and data are in KitState.cs).
+// observable (the kit's state and data are in KitState.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;

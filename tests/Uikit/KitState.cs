@@ -1,6 +1,6 @@
 // UI kit jobs of the kit's state and data, each on a fresh IM service and kit: login, the message-list
 // helper, custom message creators, the task framework, data caches, providers, change observables and
-// utilities (jobs.md C: UI-2, UI-5, UI-7, UI-10, UI-22, UI-23, UI-24, UI-25, UI-28); then the rules they rest on.
+// utilities; then the rules they rest on.
 using System;
 using System.Collections.Generic;
 using System.IO;

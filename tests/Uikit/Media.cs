@@ -1,5 +1,4 @@
-// UI kit jobs of media: image/video picking, in-app video playback, voice playback control
-// (jobs.md C: UI-19, UI-20, UI-21).
+// UI kit jobs of media: image/video picking, in-app video playback, voice playback control.
 using System.Linq;
 using Android.App;
 using Java.Interop;

@@ -1,6 +1,6 @@
 // UI kit jobs of the chat screen parts: message list and input panel, @-mentions, forward rules, robot
 // replies, voice-to-text, recent-contact hooks, emoji, screen customization
-// (jobs.md C: UI-5, UI-6, UI-7, UI-8, UI-9, UI-15, UI-16, UI-26; UI-14 is in Sdk/SdkSocial.cs).
+// (the chat-room panels are in Sdk/SdkSocial.cs).
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
