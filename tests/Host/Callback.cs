@@ -9,8 +9,8 @@ namespace Tests
 		public int? Code;
 		public Java.Lang.Object Result;
 		public Java.Lang.Throwable Error;
-		public void OnSuccess (Java.Lang.Object p0) { Code = 200; Result = p0; }
+		public void OnSuccess (Java.Lang.Object p0) { Code = ResponseCode.ResSuccess; Result = p0; }
 		public void OnFailed (int p0) => Code = p0;
-		public void OnException (Java.Lang.Throwable p0) { Code = 1000; Error = p0; }
+		public void OnException (Java.Lang.Throwable p0) { Code = ResponseCode.ResException; Error = p0; }
 	}
 }

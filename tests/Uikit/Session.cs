@@ -194,7 +194,7 @@ public class Session
 			+ "{\"tag\":\"link\",\"type\":\"url\",\"target\":\"https://a.example/1\",\"items\":[{\"tag\":\"text\",\"content\":\"One\"}]}]}";
 		var reply = new RobotResponseContent ("{\"flag\":\"bot\",\"message\":[{\"type\":\"01\",\"content\":\"hi\"},{\"type\":\"11\",\"content\":" + template + "}]}");
 		Assert.Equal (RobotResponseContent.FlagBot, reply.Flag);
-		Assert.Equal (new [] { "01", RobotResponseContent.ResTypeBotComp }, reply.BotContents.Select (c => c.Type));
+		Assert.Equal (new [] { RobotResponseContent.ResTypeBotText, RobotResponseContent.ResTypeBotComp }, reply.BotContents.Select (c => c.Type));
 		Assert.Equal ("hi", reply.BotContents [0].BotMsg);
 		var elements = ElementParseHelper.GetElements (new JSONObject (reply.BotContents [1].BotMsg));
 		Assert.Equal (2, elements.Count);
