@@ -1,7 +1,6 @@
 // The rules the UI kit jobs rest on: contact events sharing one Java listener, Java objects wrapped
 // through the kit's Invokers (interfaces and abstract classes), and calls whose arguments were mended.
 using System;
-using System.Collections.Generic;
 using Android.App;
 using Com.Zenvalor.Nim.Uikit.Api;
 using Com.Zenvalor.Nim.Uikit.Api.Model;
@@ -27,8 +26,7 @@ public class Rules
 		Vm.ClearCalls ();
 		kit.AvatarClick += avatar;
 		kit.ItemLongClick += longClick;
-		var set = new List<CallRecord> (Vm.CallsTo (Kit, "setContactEventListener"));
-		Assert.Single (set);
+		Assert.Single (Vm.CallsTo (Kit, "setContactEventListener"));
 
 		kit.AvatarClick -= avatar;
 		Assert.Single (Vm.CallsTo (Kit, "setContactEventListener"));
