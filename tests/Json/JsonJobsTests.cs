@@ -11,7 +11,7 @@ using Com.Alibaba.Fastjson.Util;
 using Org.Json;
 using StandIn;
 using Xunit;
-using JObject = Java.Lang.Object;
+using JavaObject = Java.Lang.Object;
 
 namespace Tests.Json
 {
@@ -61,7 +61,7 @@ namespace Tests.Json
 		[Fact]
 		public void SerialiseAJavaObject ()
 		{
-			var map = new JavaDictionary<string, JObject> { { "name", "x" }, { "n", 2 }, { "tags", new JavaList<string> { "a" } } };
+			var map = new JavaDictionary<string, JavaObject> { { "name", "x" }, { "n", 2 }, { "tags", new JavaList<string> { "a" } } };
 			Assert.Equal ("{\"name\":\"x\",\"n\":2,\"tags\":[\"a\"]}", JSON.ToJSONString (map, false));
 			var call = Vm.LastCall ("com/alibaba/fastjson/JSON", "toJSONString");
 			Assert.Equal ("toJSONString.(Ljava/lang/Object;Z)Ljava/lang/String;", call.Id);
@@ -71,7 +71,7 @@ namespace Tests.Json
 			var writer = new SerializeWriter ();
 			new JSONSerializer (writer).Write (new JavaList<int> { 1, 2 });
 			Assert.Equal ("[1,2]", Encoding.UTF8.GetString (writer.ToBytes ("UTF-8")));
-			JSON.WriteJSONStringTo (new JavaDictionary<string, JObject> { { "k", new JavaList<string> { "v" } } }, writer);
+			JSON.WriteJSONStringTo (new JavaDictionary<string, JavaObject> { { "k", new JavaList<string> { "v" } } }, writer);
 			new JSONArray ("[{\"a\":[true]}]").Write (writer);
 			Assert.Equal ("[1,2]{\"k\":[\"v\"]}[{\"a\":[true]}]", writer.ToString ());
 		}
@@ -80,7 +80,7 @@ namespace Tests.Json
 		public void FiltersShapeTheOutput ()
 		{
 			var rename = new Rename ();
-			var map = new JavaDictionary<string, JObject> { { "n", 2 }, { "secret", "s" } };
+			var map = new JavaDictionary<string, JavaObject> { { "n", 2 }, { "secret", "s" } };
 			var json = JSON.ToJSONString (map, new ISerializeFilter [] { new Hide (), rename, new Twice (), new Stamp () });
 
 			Assert.Equal ("{\"N\":4,\"v\":1}", json);
@@ -125,7 +125,7 @@ namespace Tests.Json
 			Assert.True (TypeUtils.CastToBoolean ("TRUE").BooleanValue ());
 			Assert.Equal ("2.5", TypeUtils.CastToString (2.5));
 
-			var tree = JSON.ToJSON (new JavaDictionary<string, JObject> { { "l", new JavaList<int> { 1 } } });
+			var tree = JSON.ToJSON (new JavaDictionary<string, JavaObject> { { "l", new JavaList<int> { 1 } } });
 			Assert.Equal ("{\"l\":[1]}", Assert.IsAssignableFrom<JSON> (tree).ToJSONString ());
 		}
 
@@ -139,40 +139,40 @@ namespace Tests.Json
 			Assert.Equal ("managed", Vm.LastCall ("naming").Via);
 		}
 
-		sealed class Money : JObject, IJSONString
+		sealed class Money : JavaObject, IJSONString
 		{
 			public string ToJSONString () => "{\"eur\":5}";
 		}
 
-		sealed class Rename : JObject, INameFilter
+		sealed class Rename : JavaObject, INameFilter
 		{
 			public List<string> Seen = new List<string> ();
-			public string Process (JObject o, string name, JObject value) { Seen.Add (name + "=" + value); return name.ToUpperInvariant (); }
+			public string Process (JavaObject o, string name, JavaObject value) { Seen.Add (name + "=" + value); return name.ToUpperInvariant (); }
 		}
 
-		sealed class Hide : JObject, IPropertyFilter
+		sealed class Hide : JavaObject, IPropertyFilter
 		{
-			public bool Apply (JObject o, string name, JObject value) => name != "secret";
+			public bool Apply (JavaObject o, string name, JavaObject value) => name != "secret";
 		}
 
-		sealed class Twice : JObject, IValueFilter
+		sealed class Twice : JavaObject, IValueFilter
 		{
-			public JObject Process (JObject o, string name, JObject value) => value is Java.Lang.Integer i ? i.IntValue () * 2 : value;
+			public JavaObject Process (JavaObject o, string name, JavaObject value) => value is Java.Lang.Integer i ? i.IntValue () * 2 : value;
 		}
 
 		sealed class Stamp : AfterFilter
 		{
-			public override void WriteAfter (JObject o) => WriteKeyValue ("v", 1);
+			public override void WriteAfter (JavaObject o) => WriteKeyValue ("v", 1);
 		}
 
-		sealed class PointDeserializer : JObject, IObjectDeserializer
+		sealed class PointDeserializer : JavaObject, IObjectDeserializer
 		{
 			public DefaultJSONParser Parser;
 			public Java.Lang.Reflect.IType Type;
-			public JObject Deserialze (DefaultJSONParser p0, Java.Lang.Reflect.IType p1, JObject p2) { Parser = p0; Type = p1; return "point"; }
+			public JavaObject Deserialze (DefaultJSONParser p0, Java.Lang.Reflect.IType p1, JavaObject p2) { Parser = p0; Type = p1; return "point"; }
 		}
 
-		sealed class SnakeType : JObject, Com.Alibaba.Fastjson.Annotation.IJSONType
+		sealed class SnakeType : JavaObject, Com.Alibaba.Fastjson.Annotation.IJSONType
 		{
 			public string [] Orders () => new [] { "maxLevel" };
 			public bool Asm () => true;
